@@ -1,0 +1,331 @@
+using System;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::Uno;
+using global::Uno.UI;
+using global::Uno.UI.Xaml;
+using global::Uno.UI.Xaml.Core;
+using global::Microsoft.UI.Xaml.Controls;
+using global::Uno.Extensions;
+using global::Uno.Toolkit.UI.__Resources;
+using global::Uno.Toolkit;
+using global::Uno.UI.Toolkit;
+using global::Uno.UI.Xaml.Markup;
+
+namespace Uno.Toolkit.UI.__Resources
+{
+	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
+	{
+		private sealed partial class ax
+		{
+			internal void ald()
+			{
+				// The storyboard is built fresh on every call and is not shared. Only the
+				// transition read here ends up holding it.
+				global::Microsoft.UI.Xaml.VisualTransition transition = c269;
+				// Children are added in a fixed order: layout value, visibility value, one
+				// opacity-style track, then six vertical-offset tracks. Nothing in this method
+				// looks children up by index.
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children1 = storyboard.Children;
+				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation1 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames1 = animation1.KeyFrames;
+				//------------------------------
+				// <DiscreteObjectKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame1 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1).Value = (object)"Stretch";
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)keyFrames1).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1);
+				// Each XamlApply handler is created once and stored in a field on alc. Later calls
+				// reuse that same delegate instead of allocating a new one. The null check is the
+				// only place the field gets filled, so clearing the field means the next call
+				// creates a new handler.
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = alc.uz;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler;
+				if (handler1 == null)
+				{
+					// The handler wraps alc.agl, and XamlApply runs it on animation1 before the
+					// animation is added. Whatever that method sets, such as a target or property,
+					// is in place before the storyboard sees the timeline.
+					alc.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.agl);
+					handler1 = objectHandler;
+				}
+				// XamlApply returns the object it was given after running the handler. The cast to
+				// Timeline is what lets the configured animation go into the storyboard's
+				// Children.
+				children1.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
+				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames2 = animation2.KeyFrames;
+				//------------------------------
+				// <DiscreteObjectKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2).Value = (object)"Visible";
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)keyFrames2).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2);
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alc.va;
+				if (handler2 == null)
+				{
+					alc.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.agm);
+					handler2 = objectHandler;
+				}
+				children2.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation3 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames3 = animation3.KeyFrames;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame firstKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame3).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame3).Value = 1d;
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame3);
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection secondKeyFrames3 = animation3.KeyFrames;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame secondKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)secondKeyFrame3).Value = 0d;
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, alc.vb ?? (alc.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alc.agn))));
+				// These locals are declared before the block that uses them. All assignments
+				// happen inside the nested block below, and none of them is read before it is set.
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler3 = alc.vc;
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation4;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames4;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame4;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler4;
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation5;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames5;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame5;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5;
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation6;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames6;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame6;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6;
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children7;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation7;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames7;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame firstKeyFrame7;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection splineKeyFrames7;
+				//------------------------------
+				// <SplineDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame splineKeyFrame7;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler7;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7;
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children8;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation8;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames8;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame Value="0" />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame firstKeyFrame8;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection splineKeyFrames8;
+				//------------------------------
+				// <SplineDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame splineKeyFrame8;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler8;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8;
+				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children9;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation9;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames9;
+				//------------------------------
+				// <DiscreteDoubleKeyFrame Value="0" />
+				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame firstKeyFrame9;
+				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection splineKeyFrames9;
+				//------------------------------
+				// <SplineDoubleKeyFrame />
+				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame splineKeyFrame9;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9;
+				{
+					NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 timelineHandler;
+					// This is the same lazy cache pattern used for handler1 and handler2, this
+					// time for the third animation's handler in alc.vc.
+					if (handler3 == null)
+					{
+						alc.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.ago);
+						handler3 = timelineHandler;
+					}
+					children3.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
+					children4 = storyboard.Children;
+					animation4 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+					keyFrames4 = animation4.KeyFrames;
+					// This frame's value is not a constant. It is bound to
+					// TemplateSettings.HiddenVerticalDelta on the templated parent, so it follows
+					// that setting while the binding is active. If the path cannot be resolved,
+					// the frame gets no value from the binding.
+					keyFrame4 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame4).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames4).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame4, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					{
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
+					})));
+					handler4 = alc.vd;
+					if (handler4 == null)
+					{
+						alc.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agp);
+						handler4 = timelineHandler;
+					}
+					children4.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
+					children5 = storyboard.Children;
+					animation5 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+					keyFrames5 = animation5.KeyFrames;
+					// This offset comes from
+					// CommandBarTemplateSettings.OverflowContentHiddenYTranslation on the
+					// templated parent, so the overflow area starts at its hidden vertical
+					// position.
+					keyFrame5 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame5).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames5).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					{
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentHiddenYTranslation" });
+					})));
+					handler5 = alc.ve;
+					if (handler5 == null)
+					{
+						alc.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agq);
+						handler5 = timelineHandler;
+					}
+					children5.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
+					children6 = storyboard.Children;
+					animation6 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+					keyFrames6 = animation6.KeyFrames;
+					// This frame is bound to CommandBarTemplateSettings.ContentHeight. The track
+					// starts from the content height given by the templated parent, not from a
+					// fixed number.
+					keyFrame6 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame6).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames6).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					{
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight" });
+					})));
+					handler6 = alc.vf;
+					if (handler6 == null)
+					{
+						alc.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agr);
+						handler6 = timelineHandler;
+					}
+					children6.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
+					children7 = storyboard.Children;
+					animation7 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+					keyFrames7 = animation7.KeyFrames;
+					// This track starts at the same HiddenVerticalDelta binding as animation4 and
+					// ends at 0 through the spline frame below. For example, with a delta of 48,
+					// the value moves from 48 down to 0.
+					firstKeyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame7).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(firstKeyFrame7, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					{
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
+					})));
+					splineKeyFrames7 = animation7.KeyFrames;
+					// The spline frame's end value is fixed at 0. Its timing and easing are left
+					// to the handler in alc.vg, and none of that is set in this method.
+					splineKeyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
+					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)splineKeyFrame7).Value = 0d;
+					// This spline handler is a different delegate type from the timeline handlers,
+					// so it is cached in a separate field, alc.vg.
+					splineHandler7 = alc.vg;
+					{
+						NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 keyFrameHandler;
+						if (splineHandler7 == null)
+						{
+							alc.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.ags);
+							splineHandler7 = keyFrameHandler;
+						}
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame7, splineHandler7));
+						handler7 = alc.vh;
+						if (handler7 == null)
+						{
+							alc.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agt);
+							handler7 = timelineHandler;
+						}
+						children7.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
+						children8 = storyboard.Children;
+						animation8 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+						keyFrames8 = animation8.KeyFrames;
+						// Both this track and animation9 begin at a fixed 0 at time zero. They
+						// differ from animation7, which starts from a bound value.
+						firstKeyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8).Value = 0d;
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8);
+						splineKeyFrames8 = animation8.KeyFrames;
+						// The end value of this spline frame is not set here. Only the handler
+						// cached in alc.vi can supply it, so without that handler the frame keeps
+						// its default value.
+						splineKeyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
+						splineHandler8 = alc.vi;
+						if (splineHandler8 == null)
+						{
+							alc.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.agu);
+							splineHandler8 = keyFrameHandler;
+						}
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame8, splineHandler8));
+						handler8 = alc.vj;
+						if (handler8 == null)
+						{
+							alc.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agv);
+							handler8 = timelineHandler;
+						}
+						children8.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
+						children9 = storyboard.Children;
+						animation9 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+						keyFrames9 = animation9.KeyFrames;
+						firstKeyFrame9 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9).Value = 0d;
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9);
+						splineKeyFrames9 = animation9.KeyFrames;
+						// This is the same setup as splineKeyFrame8: the value and timing come
+						// from the handler in alc.vk.
+						splineKeyFrame9 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
+						splineHandler9 = alc.vk;
+						if (splineHandler9 == null)
+						{
+							alc.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.agw);
+							splineHandler9 = keyFrameHandler;
+						}
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, splineHandler9));
+						// This is the last cached timeline handler. Each of the nine animations
+						// has its own field on alc, from uz through vl, so no two animations share
+						// a handler.
+						handler9 = alc.vl;
+						if (handler9 == null)
+						{
+							alc.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agx);
+							handler9 = timelineHandler;
+						}
+						children9.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
+						// The storyboard is attached to the transition only after all nine
+						// timelines have been added to its Children. Any new animation must be
+						// added above this line so that it is part of the storyboard the
+						// transition receives.
+						transition.Storyboard = storyboard;
+					}
+				}
+			}
+		}
+		private sealed partial class ay
+		{
+			/// <summary>
+			/// This field holds the transition for a separate part of the template. It is a public
+			/// field with no logic, and ald does not read it.
+			/// </summary>
+			public global::Microsoft.UI.Xaml.VisualTransition c292;
+			/// <summary>
+			/// This field is a reference back to an instance of the au type nested in the outer
+			/// resource class.
+			/// </summary>
+			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ale;
+		}
+	}
+}

@@ -1,0 +1,132 @@
+namespace Uno.Toolkit.UI.__Resources
+{
+    internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
+    {
+        /// <summary>
+        /// Builds a VisualTransition's storyboard in code. Each animation's target and timing come
+        /// from a handler on alg, so this class only fixes the key-frame values.
+        /// </summary>
+        private sealed class az
+        {
+            public global::Microsoft.UI.Xaml.VisualTransition c308;
+
+            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alg;
+
+            /// <summary>
+            /// Replaces any storyboard already on c308 rather than adding to it, so calling this
+            /// twice leaves only the second set of animations.
+            /// </summary>
+            internal void alh()
+            {
+                var transition = this.c308;
+                var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+
+                // A single discrete frame at time zero, so the new value is applied at once with
+                // no interpolation.
+                var stretchAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+                stretchAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
+                {
+                    KeyTime = global::System.TimeSpan.FromTicks(0L),
+                    Value = "Stretch"
+                });
+                // The handler is created once and cached in alg.vx. Later calls reuse that same
+                // delegate instead of allocating a new one.
+                storyboard.Children.Add(stretchAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    alg.vx ?? (alg.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.ahj))));
+
+                // Also a zero-time discrete frame, so the target is visible from the very start of
+                // the transition and any fade below can be seen.
+                var visibleAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+                visibleAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
+                {
+                    KeyTime = global::System.TimeSpan.FromTicks(0L),
+                    Value = "Visible"
+                });
+                storyboard.Children.Add(visibleAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    alg.vy ?? (alg.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.ahk))));
+
+                var fadeOutAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+                fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
+                {
+                    KeyTime = global::System.TimeSpan.FromTicks(0L),
+                    Value = 1d
+                });
+                // This frame has no KeyTime here. Its time comes from the handler in alg.vz, and
+                // until that time the value stays at 1.
+                fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame { Value = 0d }
+                    .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                        alg.vz ?? (alg.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alg.ahl))));
+                storyboard.Children.Add(fadeOutAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    alg.wa ?? (alg.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.ahm))));
+
+                // Starts from 0 at time zero. The spline frame's target value, time and easing are
+                // all left to the alg.wb handler.
+                var splineAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+                splineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
+                {
+                    KeyTime = global::System.TimeSpan.FromTicks(0L),
+                    Value = 0d
+                });
+                splineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
+                    .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                        alg.wb ?? (alg.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.ahn))));
+                storyboard.Children.Add(splineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    alg.wc ?? (alg.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.aho))));
+
+                // The first frame's value is not fixed. It is bound through the templated parent
+                // to CommandBarTemplateSettings.ContentHeight, so the animation starts from the
+                // bar's current content height, for example 48 when the content is 48 high.
+                var contentHeightAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+                contentHeightAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
+                {
+                    KeyTime = global::System.TimeSpan.FromTicks(0L)
+                }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(keyFrame =>
+                    {
+                        // The binding only resolves once the storyboard runs inside a template.
+                        // Outside one, there is no templated parent to read the value from.
+                        keyFrame.SetBinding(
+                            global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
+                            new global::Microsoft.UI.Xaml.Data.Binding
+                            {
+                                RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
+                                Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")
+                            });
+                    })));
+                // Eases from the bound height down to 0, with timing set by alg.wd, so the region
+                // collapses from its measured size.
+                contentHeightAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame { Value = 0d }
+                    .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                        alg.wd ?? (alg.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.ahp))));
+                storyboard.Children.Add(contentHeightAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    alg.we ?? (alg.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.ahq))));
+
+                var lastSplineAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+                lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
+                {
+                    KeyTime = global::System.TimeSpan.FromTicks(0L),
+                    Value = 0d
+                });
+                lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
+                    .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                        alg.wf ?? (alg.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.ahr))));
+                storyboard.Children.Add(lastSplineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+                    alg.wg ?? (alg.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.ahs))));
+
+                // Assigned only after every child has been added, so the transition never holds a
+                // partly built storyboard.
+                transition.Storyboard = storyboard;
+            }
+        }
+
+        /// <summary>
+        /// Pairs a VisualState with the shared au instance. No behaviour is defined here.
+        /// </summary>
+        private sealed class ba
+        {
+            public global::Microsoft.UI.Xaml.VisualState c326;
+
+            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ali;
+        }
+    }
+}

@@ -1,0 +1,186 @@
+using System;
+using Windows.UI;
+using Windows.UI.Text;
+using Uno;
+using Uno.Disposables;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Documents;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Interop;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Navigation;
+
+namespace Uno.Toolkit.UI.__Resources
+{
+	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
+	{
+		private sealed partial class bn
+		{
+			internal void amj()
+			{
+				//VisualTransition
+				var c91 = c90;
+				//Storyboard
+				var c92 = new Storyboard();
+				//TimelineCollection
+				var c94 = c92.Children;
+				//ObjectAnimationUsingKeyFrames
+				var c95 = new ObjectAnimationUsingKeyFrames();
+				//ObjectKeyFrameCollection
+				var c96 = c95.KeyFrames;
+				//DiscreteObjectKeyFrame
+				var c97 = new DiscreteObjectKeyFrame();
+				//KeyTime
+				((ObjectKeyFrame)c97).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, ami.qn ?? (ami.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ami.aby))));
+				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, ami.qo ?? (ami.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.abz))));
+				//TimelineCollection
+				var c99 = c92.Children;
+				//ObjectAnimationUsingKeyFrames
+				var c100 = new ObjectAnimationUsingKeyFrames();
+				//ObjectKeyFrameCollection
+				var c101 = c100.KeyFrames;
+				//DiscreteObjectKeyFrame
+				var c102 = new DiscreteObjectKeyFrame();
+				//KeyTime
+				((ObjectKeyFrame)c102).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				//RelativeSource
+				//Binding
+				((ObjectKeyFrame)c102).SetBinding(ObjectKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CornerRadius"});
+				((DependencyObjectCollection<ObjectKeyFrame>)c101).Add((ObjectKeyFrame)c102);
+				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, ami.qp ?? (ami.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.aca))));
+				//TimelineCollection
+				var c103 = c92.Children;
+				//ObjectAnimationUsingKeyFrames
+				var c104 = new ObjectAnimationUsingKeyFrames();
+				//ObjectKeyFrameCollection
+				var c105 = c104.KeyFrames;
+				//DiscreteObjectKeyFrame
+				var c106 = new DiscreteObjectKeyFrame();
+				//KeyTime
+				((ObjectKeyFrame)c106).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((ObjectKeyFrame)c106).Value = (object)"Visible";
+				((DependencyObjectCollection<ObjectKeyFrame>)c105).Add((ObjectKeyFrame)c106);
+				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, ami.qq ?? (ami.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.acb))));
+				//TimelineCollection
+				var c107 = c92.Children;
+				//ObjectAnimationUsingKeyFrames
+				var c108 = new ObjectAnimationUsingKeyFrames();
+				//ObjectKeyFrameCollection
+				var c109 = c108.KeyFrames;
+				//DiscreteObjectKeyFrame
+				var c110 = new DiscreteObjectKeyFrame();
+				//KeyTime
+				((ObjectKeyFrame)c110).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((ObjectKeyFrame)c110).Value = (object)"Stretch";
+				((DependencyObjectCollection<ObjectKeyFrame>)c109).Add((ObjectKeyFrame)c110);
+				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, ami.qr ?? (ami.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.acc))));
+				//TimelineCollection
+				var c111 = c92.Children;
+				//ObjectAnimationUsingKeyFrames
+				var c112 = new ObjectAnimationUsingKeyFrames();
+				//ObjectKeyFrameCollection
+				var c113 = c112.KeyFrames;
+				//DiscreteObjectKeyFrame
+				var c114 = new DiscreteObjectKeyFrame();
+				//KeyTime
+				((ObjectKeyFrame)c114).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((ObjectKeyFrame)c114).Value = (object)"Visible";
+				((DependencyObjectCollection<ObjectKeyFrame>)c113).Add((ObjectKeyFrame)c114);
+				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, ami.qs ?? (ami.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.acd))));
+				//TimelineCollection
+				var c115 = c92.Children;
+				//DoubleAnimationUsingKeyFrames
+				var c116 = new DoubleAnimationUsingKeyFrames();
+				//DoubleKeyFrameCollection
+				var c117 = c116.KeyFrames;
+				//DiscreteDoubleKeyFrame
+				var c118 = new DiscreteDoubleKeyFrame();
+				//KeyTime
+				((DoubleKeyFrame)c118).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((DoubleKeyFrame)c118).Value = (double)1.0;
+				((DependencyObjectCollection<DoubleKeyFrame>)c117).Add((DoubleKeyFrame)c118);
+				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, ami.qt ?? (ami.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.ace))));
+				//TimelineCollection
+				var c119 = c92.Children;
+				//DoubleAnimationUsingKeyFrames
+				var c120 = new DoubleAnimationUsingKeyFrames();
+				//DoubleKeyFrameCollection
+				var c121 = c120.KeyFrames;
+				//DiscreteDoubleKeyFrame
+				var c122 = new DiscreteDoubleKeyFrame();
+				//KeyTime
+				((DoubleKeyFrame)c122).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((DoubleKeyFrame)c122).Value = (double)0.0;
+				((DependencyObjectCollection<DoubleKeyFrame>)c121).Add((DoubleKeyFrame)c122);
+				//DoubleKeyFrameCollection
+				var c123 = c120.KeyFrames;
+				//SplineDoubleKeyFrame
+				var c124 = new SplineDoubleKeyFrame();
+				//Value
+				((DoubleKeyFrame)c124).Value = (double)0.0;
+				((DependencyObjectCollection<DoubleKeyFrame>)c123).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, ami.qu ?? (ami.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.acf))));
+				((DependencyObjectCollection<Timeline>)c119).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, ami.qv ?? (ami.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.acg))));
+				//TimelineCollection
+				var c125 = c92.Children;
+				//DoubleAnimationUsingKeyFrames
+				var c126 = new DoubleAnimationUsingKeyFrames();
+				//DoubleKeyFrameCollection
+				var c127 = c126.KeyFrames;
+				//DiscreteDoubleKeyFrame
+				var c128 = new DiscreteDoubleKeyFrame();
+				//KeyTime
+				((DoubleKeyFrame)c128).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				((DependencyObjectCollection<DoubleKeyFrame>)c127).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, ami.qw ?? (ami.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(ami.ach))));
+				//DoubleKeyFrameCollection
+				var c129 = c126.KeyFrames;
+				//SplineDoubleKeyFrame
+				var c130 = new SplineDoubleKeyFrame();
+				((DependencyObjectCollection<DoubleKeyFrame>)c129).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, ami.qx ?? (ami.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.aci))));
+				((DependencyObjectCollection<Timeline>)c125).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, ami.qy ?? (ami.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.acj))));
+				//TimelineCollection
+				var c131 = c92.Children;
+				//DoubleAnimationUsingKeyFrames
+				var c132 = new DoubleAnimationUsingKeyFrames();
+				//DoubleKeyFrameCollection
+				var c133 = c132.KeyFrames;
+				//DiscreteDoubleKeyFrame
+				var c134 = new DiscreteDoubleKeyFrame();
+				//KeyTime
+				((DoubleKeyFrame)c134).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
+				//RelativeSource
+				//Binding
+				((DoubleKeyFrame)c134).SetBinding(DoubleKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CommandBarTemplateSettings.NegativeOverflowContentHeight"});
+				((DependencyObjectCollection<DoubleKeyFrame>)c133).Add((DoubleKeyFrame)c134);
+				//DoubleKeyFrameCollection
+				var c135 = c132.KeyFrames;
+				//SplineDoubleKeyFrame
+				var c136 = new SplineDoubleKeyFrame();
+				//Value
+				((DoubleKeyFrame)c136).Value = (double)0.0;
+				((DependencyObjectCollection<DoubleKeyFrame>)c135).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, ami.qz ?? (ami.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ack))));
+				((DependencyObjectCollection<Timeline>)c131).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, ami.ra ?? (ami.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.acl))));
+				//Storyboard
+				var c137 = c92;
+				((VisualTransition)c91).Storyboard = (Storyboard)c137;
+			}
+		}
+
+		private sealed partial class bo
+		{
+			/// <summary>
+			/// Field holding a VisualTransition for this scope. It has the same name as a local in
+			/// amj, but the two are separate.
+			/// </summary>
+			public VisualTransition c112;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au amk;
+		}
+	}
+}
