@@ -13,7 +13,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.UI.Text;
 using InlineCollection = Microsoft.UI.Xaml.Documents.InlineCollection;
-using ItemsChangedEventArgs = Microsoft.UI.Xaml.Data.ItemsChangedEventArgs;
 
 #pragma warning disable 114
 #pragma warning disable 108

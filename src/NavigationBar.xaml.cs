@@ -14,12 +14,12 @@ namespace Uno.Toolkit.UI.__Resources
 			var __rootInstance__ = this;
 			// One name scope is created for the whole template and attached to the root below, so
 			// names such as "MoreButton" resolve within this bar instance.
-			var __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			var __nameScope = nameScope;
 			global::Microsoft.UI.Xaml.UIElement __rootInstance__Inner = default;
 			global::Microsoft.UI.Xaml.FrameworkElement __rootInstance__FrameworkElement;
 			global::Microsoft.UI.Xaml.DependencyObject __nameScopeOwner;
 			__rootInstance__Inner =
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
  new global::Microsoft.UI.Xaml.Controls.Grid()
 {
 // IsParsing stays true while properties and children are set in the initializer. It is cleared by
@@ -30,16 +30,16 @@ Resources =
 {
 ["AppBarButtonHasFlyoutChevronVisibility"] = global::Microsoft.UI.Xaml.Visibility.Collapsed,
 ["OverlayOpeningAnimation"] = new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner__, (__ResourceOwner) => 
-__rootInstance__.BuildOverlayOpeningAnimation(__ResourceOwner)
+__rootInstance__.XamlApplyHandler_0(__ResourceOwner)
 ),
 ["OverlayClosingAnimation"] = new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner__, (__ResourceOwner) => 
-__rootInstance__.BuildOverlayClosingAnimation(__ResourceOwner)
+__rootInstance__.XamlApplyHandler_3(__ResourceOwner)
 ),
 [typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)] = new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner__, (__ResourceOwner__) => new global::Microsoft.UI.Xaml.Style(typeof (global::Microsoft.UI.Xaml.Controls.SplitButton))
 {
 // Split buttons placed in this bar resolve their style from SplitButtonCommandBarStyle through the
 // static resource resolver. If that key cannot be resolved, BasedOn gets no base style.
-BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof (global::Microsoft.UI.Xaml.Style), global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_)
+BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof (global::Microsoft.UI.Xaml.Style), global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_)
 }
 )
 ,
@@ -47,28 +47,28 @@ BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingle
 {
 // This uses the same base key as the SplitButton style above, so toggle split buttons look the
 // same as split buttons inside the bar.
-BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof (global::Microsoft.UI.Xaml.Style), global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_)
+BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof (global::Microsoft.UI.Xaml.Style), global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_)
 }
 )
 },
 Name = "LayoutRoot",
-Clip = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+Clip = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.RectangleGeometry()
 {
 // This transform is handed to the control as RootTranslationTransform, so the clip rectangle can
 // be shifted independently of the content it clips. The rectangle itself comes from the binding
 // below.
-Transform = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+Transform = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.TranslateTransform(), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler5_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.RootTranslationTransform = __XamlApplyHandler5_5604d3),
+__rootInstance__.XamlApplyHandler_6(__XamlApplyHandler5_5604d3)),
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler6_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__XamlApplyHandler6_5604d3.SetBinding(
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__XamlApplyHandler6_5604d3,
 global::Microsoft.UI.Xaml.Media.RectangleGeometry.RectProperty,
 new global::Microsoft.UI.Xaml.Data.Binding()
 {
@@ -84,7 +84,7 @@ Path = "TemplateSettings.ClipRect",
 ),
 Children =
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Grid()
 {
 // The content root is pinned to the top and enables XY keyboard navigation, so arrow keys move
@@ -109,21 +109,21 @@ Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.Gr
 MinWidth = 6,
 },
 },
-RenderTransform = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+RenderTransform = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.TranslateTransform(), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler5_9f76 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowTranslationTransform = __XamlApplyHandler5_9f76),
+__rootInstance__.XamlApplyHandler_7(__XamlApplyHandler5_9f76)),
 Children =
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Grid()
 {
 IsParsing = true,
 ColumnDefinitions =
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 {
 // The main row is auto, star, auto: the command presenter and the primary commands size to their
@@ -134,8 +134,8 @@ Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.Gr
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler7_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.MainColumnFirstColumn = __XamlApplyHandler7_5604d3),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+__rootInstance__.XamlApplyHandler_8(__XamlApplyHandler7_5604d3)),
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 {
 Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
@@ -143,8 +143,8 @@ Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.Gr
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler7_9f76 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.MainColumnSecondColumn = __XamlApplyHandler7_9f76),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+__rootInstance__.XamlApplyHandler_9(__XamlApplyHandler7_9f76)),
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 {
 Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
@@ -152,11 +152,11 @@ Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.Gr
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler7_1c7f8d =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.MainColumnThirdColumn = __XamlApplyHandler7_1c7f8d),
+__rootInstance__.XamlApplyHandler_10(__XamlApplyHandler7_1c7f8d)),
 },
 Children =
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 {
 IsParsing = true,
@@ -165,9 +165,9 @@ Name = "MainCommandPresenter",
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler8_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.MainCommandPresenter = __XamlApplyHandler8_5604d3
+__rootInstance__.XamlApplyHandler_11(__XamlApplyHandler8_5604d3)
 ),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.ContentControl()
 {
 IsParsing = true,
@@ -177,9 +177,9 @@ IsTabStop = false,
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler9_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.TitleControlPresenter = __XamlApplyHandler9_5604d3
+__rootInstance__.XamlApplyHandler_12(__XamlApplyHandler9_5604d3)
 ),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.ItemsControl()
 {
 // The primary commands are centered horizontally in their column. The items panel is built by a
@@ -188,21 +188,21 @@ IsParsing = true,
 Name = "PrimaryItemsControl",
 HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 IsTabStop = false,
-ItemsPanel = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner__, __owner =>
+ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner__, (__owner, __settings) =>
 new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_UnoToolkitUI__Resources_NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2NavigationBarRDSC3().Build(__owner)
 ),
 }, 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler10_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.PrimaryItemsControl = __XamlApplyHandler10_5604d3),
+__rootInstance__.XamlApplyHandler_13(__XamlApplyHandler10_5604d3)),
 },
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_5604d3.CreationComplete()),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Button()
 {
 // The more button is an access-key scope, so access keys of the overflow commands are grouped
@@ -211,7 +211,7 @@ IsParsing = true,
 Name = "MoreButton",
 VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top,
 IsAccessKeyScope = true,
-Content = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIcon()
+Content = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIcon()
 {
 // The icon height matches its font size, 20, so the glyph box does not grow past the button's
 // content height.
@@ -225,30 +225,24 @@ Height = 20,
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler12_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.EllipsisIcon = __XamlApplyHandler12_5604d3),
+__rootInstance__.XamlApplyHandler_15(__XamlApplyHandler12_5604d3)),
 }, 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler13_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.MoreButton = __XamlApplyHandler13_5604d3),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+__rootInstance__.XamlApplyHandler_16(__XamlApplyHandler13_5604d3)),
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.ElementStub(() =>
 {
-// This part is created through an ElementStub, so the Border is materialized only when the stub is
-// realized, typically when it is made visible.
-return new global::Microsoft.UI.Xaml.Controls.Border()
-{
-IsParsing = true,
-Name = "OpenBorder",
-Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
-};
+// This part is created through an ElementStub, so the HighContrastBorder is materialized only when
+// the stub is realized, typically when it is made visible.
+return (global::Microsoft.UI.Xaml.UIElement)__rootInstance__.XamlApplyHandler_13_0();
 }), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler15_5d939f =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OpenBorder = __XamlApplyHandler15_5d939f),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+__rootInstance__.XamlApplyHandler_18(__XamlApplyHandler15_5d939f)),
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Border()
 {
 IsParsing = true,
@@ -259,19 +253,18 @@ VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler16_b28d4d =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.BackgroundBorder = __XamlApplyHandler16_b28d4d),
+__rootInstance__.XamlApplyHandler_19(__XamlApplyHandler16_b28d4d)),
 },
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_7e0324 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
 {
-// The container field is assigned before CreationComplete, so any code reacting to creation
-// completing already sees RootGridContainer set.
-__rootInstance__.RootGridContainer = __XamlApplyHandler11_7e0324;
-__XamlApplyHandler11_7e0324.CreationComplete();
+// ContentRoot is registered and bound before CreationComplete, so any code reacting to creation
+// completing already sees it.
+__rootInstance__.XamlApplyHandler_20(__XamlApplyHandler11_7e0324);
 }),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Primitives.Popup()
 {
 // The popup hosts the secondary commands outside the main row's layout, so opening the overflow
@@ -284,21 +277,21 @@ Children = new global::Microsoft.UI.Xaml.Media.TransformCollection()
 {
 // The popup carries two translate transforms applied in sequence, a forward one and a reverse one.
 // Both are handed to the control, so their combined offset positions the overflow area.
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.TranslateTransform(), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler5_5604d3e3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowContentRootTranslateTransform = __XamlApplyHandler5_5604d3e3),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+__rootInstance__.XamlApplyHandler_21(__XamlApplyHandler5_5604d3e3)),
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.TranslateTransform(), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler5_2b181ca1 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowContentRootReverseTranslateTransform = __XamlApplyHandler5_2b181ca1),
+__rootInstance__.XamlApplyHandler_22(__XamlApplyHandler5_2b181ca1)),
 },
 },
-Child = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
+Child = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
 {
 // The overflow content starts fully transparent. It becomes visible only when something, such as
 // the opening animation, raises its opacity, so an open popup with no animation run shows nothing.
@@ -315,12 +308,12 @@ Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.G
 },
 Children =
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Grid()
 {
 IsParsing = true,
 Name = "SecondaryItemsControlShadowWrapper",
-Clip = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+Clip = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.RectangleGeometry()
 {
 // A group is used so the clip can be translated by OverflowContentClipTranslateTransform during
@@ -329,19 +322,19 @@ Transform = new global::Microsoft.UI.Xaml.Media.TransformGroup()
 {
 Children = new global::Microsoft.UI.Xaml.Media.TransformCollection()
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.TranslateTransform(), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler5_5604d3de =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowContentClipTranslateTransform = __XamlApplyHandler5_5604d3de),
+__rootInstance__.XamlApplyHandler_23(__XamlApplyHandler5_5604d3de)),
 },
 },
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler6_5604d3de =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__XamlApplyHandler6_5604d3de.SetBinding(
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__XamlApplyHandler6_5604d3de,
 global::Microsoft.UI.Xaml.Media.RectangleGeometry.RectProperty,
 new global::Microsoft.UI.Xaml.Data.Binding()
 {
@@ -358,19 +351,19 @@ Path = "CommandBarTemplateSettings.OverflowContentClipRect",
 ),
 Children =
 {
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter()
 {
 // The overflow presenter is not a tab stop itself; focus goes to the commands inside it.
 IsParsing = true,
 Name = "SecondaryItemsControl",
 IsTabStop = false,
-RenderTransform = global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+RenderTransform = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Media.TranslateTransform(), 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler5_5604d3ded =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowContentTranslateTransform = __XamlApplyHandler5_5604d3ded),
+__rootInstance__.XamlApplyHandler_24(__XamlApplyHandler5_5604d3ded)),
 ItemContainerStyle = new global::Microsoft.UI.Xaml.Style(typeof (global::Microsoft.UI.Xaml.FrameworkElement))
 {
 // Each overflow item is stretched horizontally with its width reset to NaN (auto), so secondary
@@ -385,15 +378,15 @@ new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler18_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowControl = __XamlApplyHandler18_5604d3
+__rootInstance__.XamlApplyHandler_25(__XamlApplyHandler18_5604d3)
 ),
 },
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_9f76f3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__XamlApplyHandler11_9f76f3.CreationComplete()),
-global::NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+__rootInstance__.XamlApplyHandler_26(__XamlApplyHandler11_9f76f3)),
+global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 {
 // The padding rectangle is exposed to the control as WindowedPopupPadding, so the control can size
@@ -404,26 +397,26 @@ Name = "WindowedPopupPadding",
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler14_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.WindowedPopupPadding = __XamlApplyHandler14_5604d3
+__rootInstance__.XamlApplyHandler_27(__XamlApplyHandler14_5604d3)
 ),
 },
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_9f76f2 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__XamlApplyHandler11_9f76f2.CreationComplete()),
+__rootInstance__.XamlApplyHandler_28(__XamlApplyHandler11_9f76f2)),
 }, 
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler19_5604d3 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.OverflowPopup = __XamlApplyHandler19_5604d3
+__rootInstance__.XamlApplyHandler_29(__XamlApplyHandler19_5604d3)
 ),
 }
 },
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_9f76 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-__rootInstance__.RootGrid = __XamlApplyHandler11_9f76);
+{ __nameScope.RegisterName("LayoutRoot", __XamlApplyHandler11_9f76); __rootInstance__.LayoutRoot = __XamlApplyHandler11_9f76; });
 // The Loading handler moves the template into its "Default" visual state before the first layout,
 // so the bar never shows a state in which no visual state group has been applied. The null check
 // only matters if the root is not a FrameworkElement.

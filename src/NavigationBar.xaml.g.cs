@@ -32,22 +32,20 @@ namespace Uno.Toolkit.UI.__Resources
 	/// </summary>
 	[global::System.ComponentModel.Browsable(false)]
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Windows.Markup.Ignore]
 	internal class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC0
 	{
-		[global::Uno.UI.Resourcing.GeneratedDependentResourceAttribute(typeof(Microsoft.UI.Xaml.UIElement))]
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_12)
 		{
 			global::Microsoft.UI.Xaml.NameScope nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
 			global::Microsoft.UI.Xaml.UIElement build_result = null;
-			build_result = NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new NavigationBarPresenter() { IsParsing = true, Name = "NavigationBarPresenter" }, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler0((NavigationBarPresenter c0) => { 
+			build_result = NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new NavigationBarPresenter() { IsParsing = true, Name = "NavigationBarPresenter" }, (NavigationBarPresenter c0) => { 
 																							#pragma warning disable 618
 								nameScope.RegisterName("NavigationBarPresenter", c0);
 								NavigationBarPresenter = c0;
 								c0.CreationComplete();
 								#pragma warning restore 618
-						}));
+						});
 
 			global::Microsoft.UI.Xaml.DependencyObject dependencyObject = build_result;
 			if (dependencyObject != null)
@@ -85,7 +83,6 @@ namespace Uno.Toolkit.UI.__Resources
 	/// </summary>
 	[global::System.ComponentModel.Browsable(false)]
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Windows.Markup.Ignore]
 	internal class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC1
 	{
 		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
@@ -102,13 +99,12 @@ namespace Uno.Toolkit.UI.__Resources
 				_component_0_Holder.Instance = value;
 			}
 		}
-		[global::Uno.UI.Resourcing.GeneratedDependentResourceAttribute(typeof(Microsoft.UI.Xaml.UIElement))]
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_13)
 		{
 			global::Microsoft.UI.Xaml.NameScope nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
 			global::Microsoft.UI.Xaml.UIElement build_result = null;
-			build_result = NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new Microsoft.UI.Xaml.Controls.CommandBar() { IsParsing = true, Name = "XamlNavigationBarCommandBar" }, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler1((Microsoft.UI.Xaml.Controls.CommandBar c1) => { 
+			build_result = NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new Microsoft.UI.Xaml.Controls.CommandBar() { IsParsing = true, Name = "XamlNavigationBarCommandBar" }, (Microsoft.UI.Xaml.Controls.CommandBar c1) => { 
 																							#pragma warning disable 618
 								nameScope.RegisterName("XamlNavigationBarCommandBar", c1);
 								XamlNavigationBarCommandBar = c1;
@@ -116,7 +112,7 @@ namespace Uno.Toolkit.UI.__Resources
 								_component_0 = c1;
 								c1.CreationComplete();
 								#pragma warning restore 618
-						}));
+						});
 
 			if (build_result is global::Microsoft.UI.Xaml.FrameworkElement feBuildResult) 
 			{ 

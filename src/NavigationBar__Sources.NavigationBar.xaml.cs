@@ -12,7 +12,6 @@ using Uno.UI.Xaml;
 using Uno.UI.Xaml.Controls;
 using Uno.UI.Converters;
 using Uno.Extensions;
-using Uno.Logging;
 
 #pragma warning disable 219
 #pragma warning disable 105

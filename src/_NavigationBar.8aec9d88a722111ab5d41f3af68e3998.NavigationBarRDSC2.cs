@@ -9,7 +9,6 @@ using global::Microsoft.UI.Xaml.Controls;
 using global::Uno.Extensions;
 using global::Uno.Toolkit.UI.__Resources;
 using global::Uno.Toolkit;
-using global::Uno.UI.Toolkit;
 using global::Uno.UI.Xaml.Markup;
 
 namespace Uno.Toolkit.UI.__Resources

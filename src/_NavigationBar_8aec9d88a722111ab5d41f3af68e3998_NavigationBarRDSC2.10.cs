@@ -122,7 +122,7 @@ namespace Uno.Toolkit.UI.__Resources
         /// <summary>
         /// Pairs a VisualState with the shared au instance. No behaviour is defined here.
         /// </summary>
-        private sealed class ba
+        private sealed partial class ba
         {
             public global::Microsoft.UI.Xaml.VisualState c326;
 

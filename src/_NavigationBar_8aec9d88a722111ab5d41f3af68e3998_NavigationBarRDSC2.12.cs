@@ -6,10 +6,8 @@ namespace Uno.Toolkit.UI.__Resources
 		/// Holds the VisualState being filled in and the shared au instance that owns the cached
 		/// apply handlers.
 		/// </summary>
-		private sealed class bb
+		private sealed partial class bb
 		{
-			public Microsoft.UI.Xaml.VisualState c345;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alk;
 
 			/// <summary>
 			/// Names c345 and fills it with a single storyboard of eight key-frame animations.
@@ -176,7 +174,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// Holds only the state field and the link back to the au instance. It has no build method
 		/// of its own here.
 		/// </summary>
-		private sealed class bc
+		private sealed partial class bc
 		{
 			public Microsoft.UI.Xaml.VisualState c362;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alm;

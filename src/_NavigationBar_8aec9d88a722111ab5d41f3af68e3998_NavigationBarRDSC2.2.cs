@@ -1,6 +1,5 @@
 using Uno;
 using Uno.UI;
-using Uno.UI.Data;
 using Uno.UI.Xaml;
 using Uno.UI.Controls;
 using Uno.UI.Controls.Legacy;
@@ -8,13 +7,11 @@ using Uno.UI.DataBinding;
 using Uno.UI.Xaml.Controls;
 using Microsoft.UI.Xaml;
 using Uno.Extensions;
-using Uno.Logging;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Shapes;
 using Windows.UI.Xaml.Automation;
-using Windows.UI.Xaml.Automation.Peers;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
 namespace Uno.Toolkit.UI.__Resources

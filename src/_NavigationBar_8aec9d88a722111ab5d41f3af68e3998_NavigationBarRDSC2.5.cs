@@ -125,30 +125,8 @@ namespace Uno.Toolkit.UI.__Resources
 				NameScope.SetNameScope(pb._component_68, nameScope);
 			}
 
-			/// <summary>
-			/// The target is set both by name and by direct reference, so the animation does not
-			/// depend on a name lookup at run time.
-			/// </summary>
-			internal void TargetContentRootBackground(ObjectAnimationUsingKeyFrames c347)
-			{
-				Storyboard.SetTargetName(c347, "ContentRoot");
-				Storyboard.SetTarget(c347, pb._ContentRootSubject);
-				Storyboard.SetTargetProperty(c347, "Background");
-			}
 
-			internal void TargetContentRootCornerRadius(ObjectAnimationUsingKeyFrames c349)
-			{
-				Storyboard.SetTargetName(c349, "ContentRoot");
-				Storyboard.SetTarget(c349, pb._ContentRootSubject);
-				Storyboard.SetTargetProperty(c349, "CornerRadius");
-			}
 
-			internal void TargetOpenBorderVisibility(ObjectAnimationUsingKeyFrames c351)
-			{
-				Storyboard.SetTargetName(c351, "OpenBorder");
-				Storyboard.SetTarget(c351, pb._OpenBorderSubject);
-				Storyboard.SetTargetProperty(c351, "Visibility");
-			}
 
 			internal void TargetClipGeometryTransformY(DoubleAnimationUsingKeyFrames c353)
 			{
@@ -157,37 +135,9 @@ namespace Uno.Toolkit.UI.__Resources
 				Storyboard.SetTargetProperty(c353, "Y");
 			}
 
-			internal void TargetMoreButtonVerticalAlignment(ObjectAnimationUsingKeyFrames c355)
-			{
-				Storyboard.SetTargetName(c355, "MoreButton");
-				Storyboard.SetTarget(c355, pb._MoreButtonSubject);
-				Storyboard.SetTargetProperty(c355, "VerticalAlignment");
-			}
 
-			internal void TargetHighContrastBorderVisibility(ObjectAnimationUsingKeyFrames c357)
-			{
-				Storyboard.SetTargetName(c357, "HighContrastBorder");
-				Storyboard.SetTarget(c357, pb._HighContrastBorderSubject);
-				Storyboard.SetTargetProperty(c357, "Visibility");
-			}
 
-			internal void TargetOverflowContentRootOpacity(DoubleAnimationUsingKeyFrames c359)
-			{
-				Storyboard.SetTargetName(c359, "OverflowContentRoot");
-				Storyboard.SetTarget(c359, pb._OverflowContentRootSubject);
-				Storyboard.SetTargetProperty(c359, "Opacity");
-			}
 
-			/// <summary>
-			/// The Y property belongs to the overflow content transform, which is why the
-			/// ContentHeight binding above moves the content vertically.
-			/// </summary>
-			internal void TargetOverflowContentRootTransformY(DoubleAnimationUsingKeyFrames c361)
-			{
-				Storyboard.SetTargetName(c361, "OverflowContentRootTransform");
-				Storyboard.SetTarget(c361, pb._OverflowContentRootTransformSubject);
-				Storyboard.SetTargetProperty(c361, "Y");
-			}
 		}
 	}
 }

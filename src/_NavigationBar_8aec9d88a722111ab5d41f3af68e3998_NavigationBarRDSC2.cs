@@ -28,7 +28,7 @@ namespace Uno.Toolkit.UI.__Resources
 			global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame element9 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 			element9.Value = 1;
 			collection5.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(element9, XamlApplyHandler_1));
-			collection3.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(element7, XamlApplyHandler_2));
+			collection3.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(element7, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(XamlApplyHandler_2)));
 			return element6;
 		}
 		private void XamlApplyHandler_1(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance)
@@ -62,7 +62,7 @@ namespace Uno.Toolkit.UI.__Resources
 			global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame element13 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 			element13.Value = 0;
 			collection12.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(element13, XamlApplyHandler_4));
-			collection10.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(element11, XamlApplyHandler_5));
+			collection10.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(element11, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(XamlApplyHandler_5)));
 			return element10;
 		}
 		private void XamlApplyHandler_4(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance)
@@ -93,7 +93,7 @@ namespace Uno.Toolkit.UI.__Resources
 				}
 				, Path = "TemplateSettings.CompactVerticalDelta"
 				};
-				instance.SetBinding(global::Microsoft.UI.Xaml.Media.TranslateTransform.YProperty, binding74);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Media.TranslateTransform.YProperty, binding74);
 			}
 		}
 		private void XamlApplyHandler_7(global::Microsoft.UI.Xaml.Media.TranslateTransform instance)
@@ -351,7 +351,7 @@ namespace Uno.Toolkit.UI.__Resources
 				}
 				}
 				;
-				instance.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, binding115);
+				instance.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, binding115);
 			}
 			_component_6 = instance;
 			instance.CreationComplete();
@@ -372,7 +372,7 @@ namespace Uno.Toolkit.UI.__Resources
 				}
 				, Path = "CommandBarTemplateSettings.OverflowContentHorizontalOffset"
 				};
-				instance.SetBinding(global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, binding116);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, binding116);
 			}
 		}
 		private void XamlApplyHandler_23(global::Microsoft.UI.Xaml.Media.TranslateTransform instance)

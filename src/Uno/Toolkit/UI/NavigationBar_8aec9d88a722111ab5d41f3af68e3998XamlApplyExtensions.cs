@@ -525,5 +525,28 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 				}
 				return instance;
 			}
+
+		/// <summary>
+		/// The settings of the template being built on this thread, while a style's template runs
+		/// one of the Build methods; null elsewhere.
+		/// </summary>
+		[global::System.ThreadStatic]
+		internal static global::Uno.UI.TemplateMaterializationSettings TemplateSettings;
+
+		/// <summary>
+		/// Runs the handler on an element of a kind that has no handler type of its own. Inside a
+		/// template the element is first handed to the template's settings, so the TemplatedParent
+		/// bindings the handler sets resolve against the control being templated.
+		/// </summary>
+		public static T NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply<T>(this T instance, global::System.Action<T> handler)
+			where T : global::Microsoft.UI.Xaml.DependencyObject
+		{
+			if (TemplateSettings != null)
+			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, TemplateSettings);
+			}
+			handler?.Invoke(instance);
+			return instance;
+		}
 	}
 }

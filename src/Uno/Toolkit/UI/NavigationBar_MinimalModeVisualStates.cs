@@ -22,7 +22,7 @@ namespace Uno.Toolkit.UI
 			// enters MinimalClosed never allocates these animations.
 			MarkupHelper.SetVisualStateLazy(s, () =>
 			{
-				s.Name = "MinimalClosed";
+				MarkupHelper.SetXName(s, "MinimalClosed");
 
 				Storyboard storyboard = new Storyboard();
 
@@ -30,7 +30,7 @@ namespace Uno.Toolkit.UI
 				// follows changes to the templated parent instead of being fixed when the
 				// storyboard is built.
 				var verticalDeltaKeyFrame = new DiscreteDoubleKeyFrame { KeyTime = KeyTime.FromTimeSpan(TimeSpan.FromTicks(0)) };
-				verticalDeltaKeyFrame.SetBinding(DoubleKeyFrame.ValueProperty, new Binding
+				BindingOperations.SetBinding(verticalDeltaKeyFrame, DoubleKeyFrame.ValueProperty, new Binding
 				{
 					RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
 					Path = new PropertyPath("TemplateSettings.MinimalVerticalDelta"),
