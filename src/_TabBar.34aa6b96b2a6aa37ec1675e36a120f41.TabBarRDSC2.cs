@@ -27,7 +27,7 @@ namespace Uno.Toolkit.UI.__Resources
 			Microsoft.UI.Xaml.Shapes.Rectangle element_PointerRectangle = new Microsoft.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Name = "PointerRectangle"};
 			// The rectangle starts transparent and collapsed and is shown only by the IconOnly
 			// state.
-			element_PointerRectangle.Fill = Microsoft.UI.Xaml.SolidColorBrushHelper.Transparent;
+			element_PointerRectangle.Fill = new Microsoft.UI.Xaml.Media.SolidColorBrush(Microsoft.UI.Colors.Transparent);
 			element_PointerRectangle.Visibility = Microsoft.UI.Xaml.Visibility.Collapsed;
 			files_gen_ad9c5a9428721aba13972c7c9e07ec2a4a73e312__11.Add(global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(element_PointerRectangle, (global::Microsoft.UI.Xaml.Shapes.Rectangle rectangle) =>
 			{
@@ -103,7 +103,7 @@ namespace Uno.Toolkit.UI.__Resources
 				LayoutRoot = grid;
 				// This is the resting background. The pointer and selection states override it
 				// with theme resources while they are active.
-				BindToTemplatedParent(grid, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "Background");
+				BindToTemplatedParent(grid, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "Background");
 				BindToTemplatedParent(grid, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "BorderBrush");
 				BindToTemplatedParent(grid, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, "BorderThickness");
 				// This makes the root grid, not the whole control, the element that shows the
@@ -116,15 +116,14 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 					{
-						Name = "PointerStates",
 						States =
 						{
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "Normal"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "Normal"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("Normal", state);
 								Normal = state;
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "PointerOver"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "PointerOver"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("PointerOver", state);
 								PointerOver = state;
@@ -135,59 +134,59 @@ namespace Uno.Toolkit.UI.__Resources
 									// PointerOver. Each named element must already be set on its
 									// subject by then, which the apply callbacks above do while
 									// Build runs.
-									state.Name = "PointerOver";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "PointerOver");
 									AddThemeResourceSetter(state, _LayoutRootSubject, "Background", "TabBarItemBackgroundPointerOver");
 									AddThemeResourceSetter(state, _PointerRectangleSubject, "Fill", "TabBarItemBackgroundPointerOver");
 									AddThemeResourceSetter(state, _IconSubject, "Foreground", "TabBarItemForegroundPointerOver");
 									AddThemeResourceSetter(state, _ContentPresenterSubject, "Foreground", "TabBarItemForegroundPointerOver");
 								});
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "Pressed"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "Pressed"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("Pressed", state);
 								Pressed = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "Pressed";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "Pressed");
 									AddThemeResourceSetter(state, _LayoutRootSubject, "Background", "TabBarItemBackgroundPressed");
 									AddThemeResourceSetter(state, _PointerRectangleSubject, "Fill", "TabBarItemBackgroundPressed");
 									AddThemeResourceSetter(state, _IconSubject, "Foreground", "TabBarItemForegroundPressed");
 									AddThemeResourceSetter(state, _ContentPresenterSubject, "Foreground", "TabBarItemForegroundPressed");
 								});
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "Selected"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "Selected"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("Selected", state);
 								Selected = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "Selected";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "Selected");
 									AddThemeResourceSetter(state, _LayoutRootSubject, "Background", "TabBarItemBackgroundSelected");
 									AddThemeResourceSetter(state, _PointerRectangleSubject, "Fill", "TabBarItemBackgroundSelected");
 									AddThemeResourceSetter(state, _IconSubject, "Foreground", "TabBarItemForegroundSelected");
 									AddThemeResourceSetter(state, _ContentPresenterSubject, "Foreground", "TabBarItemForegroundSelected");
 								});
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "PointerOverSelected"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "PointerOverSelected"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("PointerOverSelected", state);
 								PointerOverSelected = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "PointerOverSelected";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "PointerOverSelected");
 									AddThemeResourceSetter(state, _LayoutRootSubject, "Background", "TabBarItemBackgroundSelectedPointerOver");
 									AddThemeResourceSetter(state, _PointerRectangleSubject, "Fill", "TabBarItemBackgroundSelectedPointerOver");
 									AddThemeResourceSetter(state, _IconSubject, "Foreground", "TabBarItemForegroundSelectedPointerOver");
 									AddThemeResourceSetter(state, _ContentPresenterSubject, "Foreground", "TabBarItemForegroundSelectedPointerOver");
 								});
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "PressedSelected"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "PressedSelected"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("PressedSelected", state);
 								PressedSelected = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "PressedSelected";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "PressedSelected");
 									AddThemeResourceSetter(state, _LayoutRootSubject, "Background", "TabBarItemBackgroundSelectedPressed");
 									AddThemeResourceSetter(state, _PointerRectangleSubject, "Fill", "TabBarItemBackgroundSelectedPressed");
 									AddThemeResourceSetter(state, _IconSubject, "Foreground", "TabBarItemForegroundSelectedPressed");
@@ -197,6 +196,7 @@ namespace Uno.Toolkit.UI.__Resources
 						}
 					}, (global::Microsoft.UI.Xaml.VisualStateGroup group) =>
 					{
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(group, "PointerStates");
 						nameScope.RegisterName("PointerStates", group);
 						PointerStates = group;
 					}),
@@ -204,21 +204,20 @@ namespace Uno.Toolkit.UI.__Resources
 					{
 						// Enabled has no setters. Leaving Disabled therefore returns the icon and
 						// text to their foregrounds from the other groups or from the template.
-						Name = "DisabledStates",
 						States =
 						{
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "Enabled"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "Enabled"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("Enabled", state);
 								Enabled = state;
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "Disabled"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "Disabled"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("Disabled", state);
 								Disabled = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "Disabled";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "Disabled");
 									AddThemeResourceSetter(state, _IconSubject, "Foreground", "TabBarItemForegroundDisabled");
 									AddThemeResourceSetter(state, _ContentPresenterSubject, "Foreground", "TabBarItemForegroundDisabled");
 								});
@@ -226,28 +225,28 @@ namespace Uno.Toolkit.UI.__Resources
 						}
 					}, (global::Microsoft.UI.Xaml.VisualStateGroup group) =>
 					{
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(group, "DisabledStates");
 						nameScope.RegisterName("DisabledStates", group);
 						DisabledStates = group;
 					}),
 					global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 					{
-						Name = "TabBarIconPositionStates",
 						States =
 						{
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "IconOnTop"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "IconOnTop"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								// IconOnTop has no setters, so it leaves the layout as built: the
 								// icon in the star row 0 and the text in the Auto row 1 below it.
 								nameScope.RegisterName("IconOnTop", state);
 								IconOnTop = state;
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "IconOnly"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "IconOnly"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("IconOnly", state);
 								IconOnly = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "IconOnly";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IconOnly");
 									// IconOnly is the only state that makes PointerRectangle
 									// visible. In every other state the rectangle stays collapsed,
 									// so its Fill setters in the pointer states have a visible
@@ -256,13 +255,13 @@ namespace Uno.Toolkit.UI.__Resources
 									AddSetter(state, _ContentPresenterSubject, "Visibility", "Collapsed");
 								});
 							}),
-							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(new global::Microsoft.UI.Xaml.VisualState(){Name = "ContentOnly"}, (global::Microsoft.UI.Xaml.VisualState state) =>
+							global::Uno.Toolkit.UI.__Resources.TabBar_34aa6b96b2a6aa37ec1675e36a120f41XamlApplyExtensions.TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(Named(new global::Microsoft.UI.Xaml.VisualState(), "ContentOnly"), (global::Microsoft.UI.Xaml.VisualState state) =>
 							{
 								nameScope.RegisterName("ContentOnly", state);
 								ContentOnly = state;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
-									state.Name = "ContentOnly";
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "ContentOnly");
 									AddSetter(state, _IconBoxSubject, "Visibility", "Collapsed");
 									AddSetter(state, _ContentPresenterSubject, "Margin", ResolveStaticResource("TabBarItemContentOnlyMargin"));
 									// ContentOnly gives the icon row a height of 0 and the content
@@ -276,6 +275,7 @@ namespace Uno.Toolkit.UI.__Resources
 						}
 					}, (global::Microsoft.UI.Xaml.VisualStateGroup group) =>
 					{
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(group, "TabBarIconPositionStates");
 						nameScope.RegisterName("TabBarIconPositionStates", group);
 						TabBarIconPositionStates = group;
 					}),
@@ -315,6 +315,11 @@ namespace Uno.Toolkit.UI.__Resources
 		/// <summary>
 		/// This is the parse context used for every resource lookup in this class.
 		/// </summary>
+		private static T Named<T>(T target, string name) where T : global::Microsoft.UI.Xaml.DependencyObject
+		{
+			global::Uno.UI.Helpers.MarkupHelper.SetXName(target, name);
+			return target;
+		}
 		private static object ParseContext
 		{
 			get
@@ -341,7 +346,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// Binds one property of the target to the named property of the templated parent, so
 		/// changes on the tab item flow into the template.
 		/// </summary>
-		private static void BindToTemplatedParent(global::Microsoft.UI.Xaml.UIElement target, global::Microsoft.UI.Xaml.DependencyProperty property, string path)
+		private static void BindToTemplatedParent(global::Microsoft.UI.Xaml.FrameworkElement target, global::Microsoft.UI.Xaml.DependencyProperty property, string path)
 		{
 			target.SetBinding(property, new global::Microsoft.UI.Xaml.Data.Binding()
 			{
@@ -658,5 +663,24 @@ namespace Uno.Toolkit.UI.__Resources
 		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
+
+		/// <summary>
+		/// Each overload runs its handler on the element and returns it; inside a template the element
+		/// is first handed to the template's settings, as NavigationBar's XamlApply does.
+		/// </summary>
+		public static global::Microsoft.UI.Xaml.VisualState TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler7 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.VisualState>(handler));
+		public static global::Microsoft.UI.Xaml.Controls.RowDefinition TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler4 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.RowDefinition>(handler));
+		public static global::Microsoft.UI.Xaml.VisualStateGroup TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler8 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.VisualStateGroup>(handler));
+		public static global::Microsoft.UI.Xaml.Controls.Grid TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler2 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(handler));
+		public static global::Microsoft.UI.Xaml.Controls.Viewbox TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler6 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.Viewbox>(handler));
+		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler5 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(handler));
+		public static global::Microsoft.UI.Xaml.Shapes.Rectangle TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler3 handler)
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Shapes.Rectangle>(handler));
 	}
 }
