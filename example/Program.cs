@@ -13,6 +13,7 @@ Application.Start(_ => new ExampleApp());
 var resources = Application.Current.Resources;
 resources.MergedDictionaries.Add(new XamlControlsResources());
 resources.MergedDictionaries.Add(GlobalStaticResources.ResourceDictionarySingleton__4.Instance.ResourceDictionary);
+resources.MergedDictionaries.Add(GlobalStaticResources.ResourceDictionarySingleton__6.Instance.ResourceDictionary);
 
 T Templated<T>(T control, object styleKey = null) where T : Control
 {
@@ -43,6 +44,42 @@ Console.WriteLine($"  PrimaryItemsControl: {string.Join(", ", Part<ItemsControl>
 var more = Part<Button>("MoreButton");
 Console.WriteLine($"  MoreButton: Padding {more.Padding}, MinHeight {more.MinHeight}, {more.Visibility}, icon {((FontIcon)more.Content).Name}");
 Console.WriteLine($"  OverflowPopup: IsOpen {Part<Popup>("OverflowPopup").IsOpen}, OverflowContentRoot Opacity {Part<Grid>("OverflowContentRoot").Opacity}");
+
+// TabBar: three items (icon and text, text only, icon only), the second selected, the third disabled.
+var home = new TabBarItem();
+var search = new TabBarItem { IsSelected = true };
+var settings = new TabBarItem { IsEnabled = false };
+var tabBar = Templated(new TabBar { Items = { home, search, settings } });
+var tabBarGrid = (Grid)VisualTreeHelper.GetChild(tabBar, 0);
+Console.WriteLine($"TabBar > {tabBarGrid.Name} > {tabBarGrid.Children[0].GetType().Name}, {tabBar.Items.Count} items");
+// A live tree's ItemsPresenter puts the containers in the TabBarListPanel of the style's ItemsPanel. Without a
+// host no text (nor icon glyph) can be measured, so the panel lays the items out before they get their icons and text.
+var panel = new TabBarListPanel();
+foreach (TabBarItem item in tabBar.Items)
+{
+	panel.Children.Add(item);
+}
+panel.Measure(new Windows.Foundation.Size(360, 64));
+panel.Arrange(new Windows.Foundation.Rect(0, 0, 360, 64));
+Console.WriteLine($"  TabBarListPanel (360 wide): {string.Join(", ", panel.Children.Select(c => LayoutInformation.GetLayoutSlot((FrameworkElement)c)))}");
+home.Icon = new SymbolIcon(Symbol.Home);
+home.Content = "Home";
+search.Content = "Search";
+settings.Icon = new SymbolIcon(Symbol.Setting);
+string Show(object value) => value is SolidColorBrush brush ? brush.Color.ToString() : value?.ToString();
+foreach (TabBarItem item in tabBar.Items)
+{
+	Templated(item);
+	UnoHost.Host.RunQueue();
+	T ItemPart<T>(string name) where T : class => (T)item.FindName(name);
+	var text = ItemPart<ContentPresenter>("ContentPresenter");
+	var states = item.IsSelected ? "Selected" : !item.IsEnabled ? "Disabled" : "Normal";
+	states += item.Icon is null ? ", ContentOnly" : item.Content is null ? ", IconOnly" : ", IconOnTop";
+	Console.WriteLine($"  TabBarItem \"{item.Content}\" ({states}):");
+	Console.WriteLine($"    LayoutRoot Background {Show(ItemPart<Grid>("LayoutRoot").Background)}; PointerRectangle {ItemPart<Microsoft.UI.Xaml.Shapes.Rectangle>("PointerRectangle").Visibility}");
+	Console.WriteLine($"    IconBox {ItemPart<Viewbox>("IconBox").Visibility} {ItemPart<Viewbox>("IconBox").Width}x{ItemPart<Viewbox>("IconBox").Height}, Icon {(ItemPart<ContentPresenter>("Icon").Content as SymbolIcon)?.Symbol}, Foreground {Show(ItemPart<ContentPresenter>("Icon").Foreground)}");
+	Console.WriteLine($"    ContentPresenter {text.Visibility} \"{text.Content}\", Margin {text.Margin}, Foreground {Show(text.Foreground)}");
+}
 
 class ExampleApp : Application
 {

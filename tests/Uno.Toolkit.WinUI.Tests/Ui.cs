@@ -23,6 +23,7 @@ namespace Uno.Toolkit.WinUI.Tests
 				var resources = Application.Current.Resources;
 				resources.MergedDictionaries.Add(new XamlControlsResources());
 				resources.MergedDictionaries.Add(global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.ResourceDictionary);
+				resources.MergedDictionaries.Add(global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__6.Instance.ResourceDictionary);
 				foreach (var work in _work.GetConsumingEnumerable())
 				{
 					work();
