@@ -14,6 +14,8 @@ var resources = Application.Current.Resources;
 resources.MergedDictionaries.Add(new XamlControlsResources());
 resources.MergedDictionaries.Add(GlobalStaticResources.ResourceDictionarySingleton__4.Instance.ResourceDictionary);
 resources.MergedDictionaries.Add(GlobalStaticResources.ResourceDictionarySingleton__6.Instance.ResourceDictionary);
+GlobalStaticResources.RegisterResourceDictionariesBySource();
+resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Toolkit.WinUI/Uno.Toolkit.UI/Resources.xaml") });
 
 T Templated<T>(T control, object styleKey = null) where T : Control
 {
@@ -80,6 +82,51 @@ foreach (TabBarItem item in tabBar.Items)
 	Console.WriteLine($"    IconBox {ItemPart<Viewbox>("IconBox").Visibility} {ItemPart<Viewbox>("IconBox").Width}x{ItemPart<Viewbox>("IconBox").Height}, Icon {(ItemPart<ContentPresenter>("Icon").Content as SymbolIcon)?.Symbol}, Foreground {Show(ItemPart<ContentPresenter>("Icon").Foreground)}");
 	Console.WriteLine($"    ContentPresenter {text.Visibility} \"{text.Content}\", Margin {text.Margin}, Foreground {Show(text.Foreground)}");
 }
+
+// Drawer: a SplitView with DrawerSplitViewTemplate, a pane and content.
+var pane = new TextBlock { Text = "Menu" };
+var splitView = new SplitView
+{
+	Pane = pane,
+	Content = new TextBlock { Text = "Page" },
+	PaneBackground = new SolidColorBrush(Microsoft.UI.Colors.LightGray),
+	IsPaneOpen = true,
+	OpenPaneLength = 280,
+	Template = (ControlTemplate)resources["DrawerSplitViewTemplate"],
+};
+DrawerControlBehavior.SetOpenDirection(splitView, DrawerOpenDirection.Right);
+DrawerControlBehavior.SetDrawerBackground(splitView, new SolidColorBrush(Microsoft.UI.Colors.White));
+DrawerControlBehavior.SetLightDismissOverlayBackground(splitView, new SolidColorBrush(Windows.UI.Color.FromArgb(0x66, 0, 0, 0)));
+splitView.ApplyTemplate();
+var drawer = (DrawerControl)VisualTreeHelper.GetChild(splitView, 0);
+drawer.ApplyTemplate();
+var drawerRoot = (Grid)VisualTreeHelper.GetChild(drawer, 0);
+void ShowDrawer(string when)
+{
+	var overlay = (Border)drawerRoot.Children[1];
+	var drawerBorder = (Border)drawerRoot.Children[2];
+	var shown = ((ContentControl)((Border)((ContentPresenter)drawerBorder.Child).Content).Child).Content as TextBlock;
+	Console.WriteLine($"  {when}: SplitView.IsPaneOpen {splitView.IsPaneOpen}, DrawerControl.IsOpen {drawer.IsOpen}, DrawerDepth {drawer.DrawerDepth}, OpenDirection {drawer.OpenDirection}");
+	Console.WriteLine($"    drawer {drawerBorder.Visibility} {drawerBorder.HorizontalAlignment} {drawerBorder.Width} wide on {Show(drawerBorder.Background)} showing \"{shown?.Text}\"; overlay {overlay.Visibility} {Show(overlay.Background)}");
+}
+Console.WriteLine($"SplitView (DrawerSplitViewTemplate) > DrawerControl, content \"{((((ContentControl)((ContentPresenter)drawerRoot.Children[0]).Content).Content) as TextBlock)?.Text}\"");
+ShowDrawer("IsPaneOpen true");
+drawer.IsOpen = false;
+ShowDrawer("DrawerControl.IsOpen false");
+splitView.OpenPaneLength = 320;
+splitView.IsPaneOpen = true;
+ShowDrawer("OpenPaneLength 320, IsPaneOpen true");
+var rootGridControl = new ContentControl
+{
+	Template = (ControlTemplate)resources["RootGridTemplate"],
+	Background = new SolidColorBrush(Microsoft.UI.Colors.AliceBlue),
+	BorderBrush = new SolidColorBrush(Microsoft.UI.Colors.SteelBlue),
+	BorderThickness = new Thickness(1),
+	CornerRadius = new CornerRadius(8),
+};
+rootGridControl.ApplyTemplate();
+var rootBorder = (Border)VisualTreeHelper.GetChild(rootGridControl, 0);
+Console.WriteLine($"RootGridTemplate: Border Background {Show(rootBorder.Background)}, BorderBrush {Show(rootBorder.BorderBrush)}, BorderThickness {rootBorder.BorderThickness}, CornerRadius {rootBorder.CornerRadius} around {((FrameworkElement)rootBorder.Child).Name}");
 
 class ExampleApp : Application
 {

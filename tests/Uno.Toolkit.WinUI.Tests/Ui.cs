@@ -24,6 +24,8 @@ namespace Uno.Toolkit.WinUI.Tests
 				resources.MergedDictionaries.Add(new XamlControlsResources());
 				resources.MergedDictionaries.Add(global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.ResourceDictionary);
 				resources.MergedDictionaries.Add(global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__6.Instance.ResourceDictionary);
+				global::Uno.Toolkit.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
+				resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("ms-appx:///Uno.Toolkit.WinUI/Uno.Toolkit.UI/Resources.xaml") });
 				foreach (var work in _work.GetConsumingEnumerable())
 				{
 					work();
