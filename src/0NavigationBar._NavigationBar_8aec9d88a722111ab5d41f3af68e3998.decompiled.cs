@@ -9,7 +9,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// The name must match the string the control passes to
 				// VisualStateManager.GoToState; renaming it here alone means this state is never
 				// entered.
-				c400.Name = "MinimalOpenDown";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c400, "MinimalOpenDown");
 				global::Microsoft.UI.Xaml.VisualState state = c400;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
@@ -27,7 +27,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 firstHandler = alq.ya;
 				if (firstHandler == null)
 				{
-					firstHandler = alq.ya = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ajm);
+					firstHandler = alq.ya = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ApplyClipGeometryTransformYTarget);
 				}
 				// XamlApply runs the handler on the animation and returns it. The animation is
 				// added only after the handler has run on it.
@@ -46,7 +46,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 secondHandler = alq.yb;
 				if (secondHandler == null)
 				{
-					secondHandler = alq.yb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ajn);
+					secondHandler = alq.yb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyMoreButtonPaddingTarget);
 				}
 				secondChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondAnimation, secondHandler));
 
@@ -57,11 +57,11 @@ namespace Uno.Toolkit.UI.__Resources
 				thirdKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				// This key frame gets its value from a handler instead of a literal. Its own
 				// handler is cached in alq.yc, separately from the animation handler below it.
-				thirdKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdKeyFrame, alq.yc ?? (alq.yc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alq.ajo))));
+				thirdKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdKeyFrame, alq.yc ?? (alq.yc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alq.ApplyMinimalHeightResource))));
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 thirdHandler = alq.yd;
 				if (thirdHandler == null)
 				{
-					thirdHandler = alq.yd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ajp);
+					thirdHandler = alq.yd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyMoreButtonMinHeightTarget);
 				}
 				thirdChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdAnimation, thirdHandler));
 
@@ -77,7 +77,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 fourthHandler = alq.ye;
 				if (fourthHandler == null)
 				{
-					fourthHandler = alq.ye = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ajq);
+					fourthHandler = alq.ye = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyMoreButtonVerticalAlignmentTarget);
 				}
 				fourthChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fourthAnimation, fourthHandler));
 
@@ -93,7 +93,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 fifthHandler = alq.yf;
 				if (fifthHandler == null)
 				{
-					fifthHandler = alq.yf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ajr);
+					fifthHandler = alq.yf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyHighContrastBorderVisibilityTarget);
 				}
 				fifthChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fifthAnimation, fifthHandler));
 
@@ -109,7 +109,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 sixthHandler = alq.yg;
 				if (sixthHandler == null)
 				{
-					sixthHandler = alq.yg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ajs);
+					sixthHandler = alq.yg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ApplyOverflowContentRootOpacityTarget);
 				}
 				sixthChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(sixthAnimation, sixthHandler));
 
@@ -122,7 +122,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// parent's current content height instead of a fixed number.
 				seventhKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(seventhKeyFrame, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(valueKeyFrame =>
 				{
-					valueKeyFrame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(valueKeyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						// TemplatedParent resolves against the control that owns this template.
 						// The binding path therefore has to exist on that control, not on a
@@ -134,7 +134,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 seventhHandler = alq.yh;
 				if (seventhHandler == null)
 				{
-					seventhHandler = alq.yh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ajt);
+					seventhHandler = alq.yh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ApplyOverflowContentRootTransformYTarget);
 				}
 				seventhChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(seventhAnimation, seventhHandler));
 
@@ -158,7 +158,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// This name must also match the string used in GoToState. It is the counterpart of
 				// the opened state above.
-				c415.Name = "HiddenClosed";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c415, "HiddenClosed");
 				global::Microsoft.UI.Xaml.VisualState state = c415;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
@@ -172,7 +172,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// from the control and is not fixed here.
 				clipKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(clipKeyFrame, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(valueKeyFrame =>
 				{
-					valueKeyFrame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(valueKeyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 						Path = new global::Microsoft.UI.Xaml.PropertyPath("TemplateSettings.HiddenVerticalDelta")

@@ -35,7 +35,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// never enter CompactOpenUp pay nothing for these animations.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(compactOpenUp, new Action(() =>
 				{
-					compactOpenUp.Name = "CompactOpenUp";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(compactOpenUp, "CompactOpenUp");
 					var storyboard = new Storyboard();
 
 					// ContentRoot.Background
@@ -58,7 +58,7 @@ namespace Uno.Toolkit.UI.__Resources
 					cornerRadiusAnimation.KeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						cornerRadiusFrame,
 						new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(frame =>
-							frame.SetBinding(ObjectKeyFrame.ValueProperty, TemplatedParentBinding("CornerRadius")))));
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, ObjectKeyFrame.ValueProperty, TemplatedParentBinding("CornerRadius")))));
 					storyboard.Children.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						cornerRadiusAnimation,
 						wl ?? (wl = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetContentRootCornerRadius))));
@@ -80,7 +80,7 @@ namespace Uno.Toolkit.UI.__Resources
 					contentTransformAnimation.KeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						contentTransformFrame,
 						new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame =>
-							frame.SetBinding(DoubleKeyFrame.ValueProperty, TemplatedParentBinding("TemplateSettings.CompactVerticalDelta")))));
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, DoubleKeyFrame.ValueProperty, TemplatedParentBinding("TemplateSettings.CompactVerticalDelta")))));
 					storyboard.Children.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						contentTransformAnimation,
 						wn ?? (wn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetContentTransformY))));
@@ -119,7 +119,7 @@ namespace Uno.Toolkit.UI.__Resources
 					overflowTransformAnimation.KeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						overflowTransformFrame,
 						new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame =>
-							frame.SetBinding(DoubleKeyFrame.ValueProperty, TemplatedParentBinding("CommandBarTemplateSettings.OverflowContentCompactYTranslation")))));
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, DoubleKeyFrame.ValueProperty, TemplatedParentBinding("CommandBarTemplateSettings.OverflowContentCompactYTranslation")))));
 					storyboard.Children.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						overflowTransformAnimation,
 						wr ?? (wr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootTransformY))));
@@ -133,7 +133,7 @@ namespace Uno.Toolkit.UI.__Resources
 					marginOffsetAnimation.KeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						marginOffsetFrame,
 						new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame =>
-							frame.SetBinding(DoubleKeyFrame.ValueProperty, TemplatedParentBinding("CommandBarTemplateSettings.ContentHeight")))));
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, DoubleKeyFrame.ValueProperty, TemplatedParentBinding("CommandBarTemplateSettings.ContentHeight")))));
 					storyboard.Children.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 						marginOffsetAnimation,
 						ws ?? (ws = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootMarginOffsetTransformY))));

@@ -33,9 +33,9 @@ namespace Uno.Toolkit.UI.__Resources
 				// The handler is created on first use and stored in alu.pk, so later calls reuse
 				// the same delegate instead of allocating a new one. The same
 				// null-check-then-store pattern repeats for every handler below.
-				keyFrames1.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alu.pk ?? (alu.pk = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alu.aav)))); ;
-				children1.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, 
-					alu.pl ?? (alu.pl = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.aaw))));
+				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alu.pk ?? (alu.pk = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alu.ApplyBackgroundOpen_1)))); ;
+				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, 
+					alu.pl ?? (alu.pl = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetContentRootBackground_1))));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
@@ -43,12 +43,12 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames2 = animation2.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				keyFrame2.KeyTime = global::System.TimeSpan.FromTicks(0);
-				keyFrames2.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, frame =>
+				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(frame =>
 				{
 					// The value is bound rather than fixed, so the frame picks up the CornerRadius
 					// of the control whose template holds this transition. A change to that
 					// property is reflected the next time the frame applies.
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						// TemplatedParent resolves only while this storyboard lives inside a
 						// control template. Used outside a template, the binding has no source and
@@ -56,14 +56,14 @@ namespace Uno.Toolkit.UI.__Resources
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"CornerRadius"
 					}); ;
-					}));
+					})));
 				// Unlike the first block, this caches the handler through an explicit null check.
 				// The effect is the same: alu.pm is filled once and then reused.
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alu.pm;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alu.pm;
 				if (handler2 == null) {
-					alu.pm = handler2 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.aax);
+					alu.pm = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetContentRootCornerRadius_1);
 				}
-				children2.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, 					handler2));
+				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, 					handler2));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
@@ -75,11 +75,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// it is converted to the type of whatever property the animation targets.
 				keyFrame3.Value = "Visible";
 				keyFrames3.Add(keyFrame3);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = alu.pn;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = alu.pn;
 				if (handler3 == null) {
-					alu.pn = handler3 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.aay);
+					alu.pn = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetOpenBorderVisibility_1);
 				}
-				children3.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, 					handler3));
+				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, 					handler3));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4 = storyboard.Children;
@@ -91,11 +91,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// property's type when the frame applies.
 				keyFrame4.Value = "Stretch";
 				keyFrames4.Add(keyFrame4);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = alu.po;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = alu.po;
 				if (handler4 == null) {
-					alu.po = handler4 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.aaz);
+					alu.po = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetMoreButtonVerticalAlignment_1);
 				}
-				children4.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, 					handler4));
+				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, 					handler4));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5 = storyboard.Children;
@@ -105,11 +105,11 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame5.KeyTime = global::System.TimeSpan.FromTicks(0);
 				keyFrame5.Value = "Visible";
 				keyFrames5.Add(keyFrame5);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler5 = alu.pp;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler5 = alu.pp;
 				if (handler5 == null) {
-					alu.pp = handler5 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.aba);
+					alu.pp = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetHighContrastBorderVisibility_1);
 				}
-				children5.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, 					handler5));
+				children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, 					handler5));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6 = storyboard.Children;
@@ -121,11 +121,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// from the current value.
 				keyFrame6.Value = (double)1;
 				keyFrames6.Add(keyFrame6);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6 = alu.pq;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6 = alu.pq;
 				if (handler6 == null) {
-					alu.pq = handler6 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.abb);
+					alu.pq = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootOpacity_1);
 				}
-				children6.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, 					handler6));
+				children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, 					handler6));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children7 = storyboard.Children;
@@ -133,9 +133,9 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames7 = animation7.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame7.KeyTime = global::System.TimeSpan.FromTicks(0);
-				keyFrames7.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame7, frame =>
+				keyFrames7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame7, frame =>
 				{
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						// This path goes through a nested settings object on the templated parent.
 						// If that object is null, the binding yields no value for this frame.
@@ -143,11 +143,11 @@ namespace Uno.Toolkit.UI.__Resources
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentCompactYTranslation"
 					}); ;
 					}));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7 = alu.pr;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7 = alu.pr;
 				if (handler7 == null) {
-					alu.pr = handler7 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.abc);
+					alu.pr = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootTransformY_1);
 				}
-				children7.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, 					handler7));
+				children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, 					handler7));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children8 = storyboard.Children;
@@ -155,19 +155,19 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames8 = animation8.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame8.KeyTime = global::System.TimeSpan.FromTicks(0);
-				keyFrames8.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame8, frame =>
+				keyFrames8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame8, frame =>
 				{
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight"
 					}); ;
 					}));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8 = alu.ps;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8 = alu.ps;
 				if (handler8 == null) {
-					alu.ps = handler8 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.abd);
+					alu.ps = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootMarginOffsetTransformY_1);
 				}
-				children8.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, 					handler8));
+				children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, 					handler8));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children9 = storyboard.Children;
@@ -184,19 +184,19 @@ namespace Uno.Toolkit.UI.__Resources
 				// belong to animation9 in insertion order.
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection splineKeyFrames9 = animation9.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame splineKeyFrame9 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9 = alu.pt;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9 = alu.pt;
 				if (splineHandler9 == null) {
-					alu.pt = splineHandler9 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.abe);
+					alu.pt = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.ApplyCompactVerticalDeltaFrame);
 				}
 				// The spline frame's value and timing are not set here; only what its handler
 				// applies takes effect. Frames in a key-frame animation are ordered by KeyTime,
 				// not by the order they were added.
-				splineKeyFrames9.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, 				splineHandler9));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9 = alu.pu;
+				splineKeyFrames9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, 				splineHandler9));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9 = alu.pu;
 				if (handler9 == null) {
-					alu.pu = handler9 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.abf);
+					alu.pu = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetContentTransformY_1);
 				}
-				children9.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, 					handler9));
+				children9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, 					handler9));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children10 = storyboard.Children;
@@ -204,9 +204,9 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames10 = animation10.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame10 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame10.KeyTime = global::System.TimeSpan.FromTicks(0);
-				keyFrames10.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame10, frame =>
+				keyFrames10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame10, frame =>
 				{
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						// The start value comes from the control's own TemplateSettings, not from
 						// CommandBarTemplateSettings like the neighbouring animations. The
@@ -221,19 +221,19 @@ namespace Uno.Toolkit.UI.__Resources
 				// The target is fixed at 0, so this animation always ends with no vertical offset,
 				// whatever the bound start value was.
 				splineKeyFrame10.Value = (double)0;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler10 = alu.pv;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler10 = alu.pv;
 				if (splineHandler10 == null) {
-					alu.pv = splineHandler10 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.abg);
+					alu.pv = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.ApplyNormalSplineFrame_1);
 				}
-				splineKeyFrames10.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame10, 				splineHandler10));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10 = alu.pw;
+				splineKeyFrames10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame10, 				splineHandler10));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10 = alu.pw;
 				if (handler10 == null) {
-					alu.pw = handler10 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.abh);
+					alu.pw = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootClipTransformY_1);
 				}
 				// Each animation is added to a fresh local that reads storyboard.Children again.
 				// All of these locals refer to the same collection, so children are kept in the
 				// order they are added here.
-				children10.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, 				handler10));
+				children10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, 				handler10));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children11 = storyboard.Children;
@@ -241,9 +241,9 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames11 = animation11.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame11 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame11.KeyTime = global::System.TimeSpan.FromTicks(0);
-				keyFrames11.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame11, frame =>
+				keyFrames11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame11, frame =>
 				{
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentHeight"
@@ -255,16 +255,16 @@ namespace Uno.Toolkit.UI.__Resources
 				// OverflowContentHeight and eases to 0. The starting height can change with the
 				// template settings, but the end state is always collapsed.
 				splineKeyFrame11.Value = (double)0;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler11 = alu.px;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler11 = alu.px;
 				if (splineHandler11 == null) {
-					alu.px = splineHandler11 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.abi);
+					alu.px = splineHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.ApplyNormalSplineFrame_2);
 				}
-				splineKeyFrames11.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame11, 				splineHandler11));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler11 = alu.py;
+				splineKeyFrames11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame11, 				splineHandler11));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler11 = alu.py;
 				if (handler11 == null) {
-					alu.py = handler11 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.abj);
+					alu.py = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentTransformY_1);
 				}
-				children11.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, 					handler11));
+				children11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, 					handler11));
 				// The storyboard is assigned only after all eleven children are added. Moving this
 				// assignment earlier would expose a partly built storyboard through the
 				// transition.

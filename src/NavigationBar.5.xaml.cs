@@ -13,7 +13,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// The state is looked up by this name when the control switches visual states, so
 				// renaming it breaks that switch.
-				c439.Name = "HiddenOpenDown";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c439, "HiddenOpenDown");
 				var storyboard = new Storyboard();
 
 				// Every frame in this storyboard is a discrete frame at time zero, so the state
@@ -73,7 +73,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// CommandBarTemplateSettings.ContentHeight instead of a fixed number, so it
 				// follows the current content height. If that path does not resolve, the frame has
 				// no bound value.
-				overflowOffsetFrame.SetBinding(DoubleKeyFrame.ValueProperty, new Binding
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(overflowOffsetFrame, DoubleKeyFrame.ValueProperty, new Binding
 				{
 					RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
 					Path = new PropertyPath("CommandBarTemplateSettings.ContentHeight")
@@ -97,7 +97,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// This only collapses the overflow root. Primary commands keep whatever visibility
 				// they already have.
-				c452.Name = "PrimaryCommandsOnly";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c452, "PrimaryCommandsOnly");
 				var storyboard = new Storyboard();
 
 				var overflowVisibilityAnimation = new ObjectAnimationUsingKeyFrames();
@@ -123,7 +123,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void amd()
 			{
 				// This only collapses the primary items, leaving the overflow area as it is.
-				c455.Name = "SecondaryCommandsOnly";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c455, "SecondaryCommandsOnly");
 				var storyboard = new Storyboard();
 
 				var primaryVisibilityAnimation = new ObjectAnimationUsingKeyFrames();
@@ -148,7 +148,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 			internal void amf()
 			{
-				c460.Name = "DynamicOverflowEnabled";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c460, "DynamicOverflowEnabled");
 				// This state uses setters instead of a storyboard. With the content column set to
 				// Auto and the primary column set to *, the content column sizes to its content
 				// and the primary commands take the remaining width.

@@ -23,7 +23,7 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					// The name is set again here because this lambda builds the state's contents
 					// separately from the registration above.
-					c439.Name = "HiddenOpenDown";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c439, "HiddenOpenDown");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard223081308 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
@@ -132,7 +132,7 @@ namespace Uno.Toolkit.UI.__Resources
 										// being a fixed number, so it follows the bar's height.
 										// For example, with a content height of 48, the overflow
 										// root's transform Y becomes 48.
-										c448.SetBinding(
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c448, 
 											global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 											new global::Microsoft.UI.Xaml.Data.Binding()
 											{
@@ -196,7 +196,7 @@ namespace Uno.Toolkit.UI.__Resources
 		#pragma warning restore 618
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c452, () =>
 				{
-					c452.Name = "PrimaryCommandsOnly";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c452, "PrimaryCommandsOnly");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard223081726 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
@@ -239,7 +239,7 @@ namespace Uno.Toolkit.UI.__Resources
 		#pragma warning restore 618
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c455, () =>
 				{
-					c455.Name = "SecondaryCommandsOnly";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c455, "SecondaryCommandsOnly");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard223081765 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
@@ -306,7 +306,7 @@ namespace Uno.Toolkit.UI.__Resources
 		#pragma warning restore 618
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c460, () =>
 				{
-					c460.Name = "DynamicOverflowEnabled";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c460, "DynamicOverflowEnabled");
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)c460.Setters).Add(
 					new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(pb._ContentControlColumnDefinitionSubject, @"Width"), @"Auto")
 		#line hidden

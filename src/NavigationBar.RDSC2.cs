@@ -13,7 +13,7 @@ namespace Uno.Toolkit.UI.__Resources
 		{
 			internal void alx()
 			{
-				c424.Name = "HiddenOpenUp";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c424, "HiddenOpenUp");
 				var storyboard = new Storyboard();
 
 				var clipAnimation = new DoubleAnimationUsingKeyFrames();
@@ -90,7 +90,7 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero),
 				};
-				keyFrame.SetBinding(DoubleKeyFrame.ValueProperty, new Binding
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, DoubleKeyFrame.ValueProperty, new Binding
 				{
 					RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
 					Path = new PropertyPath(path),

@@ -15,26 +15,26 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame1.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				keyFrame1.Value = "14,11,14,0";
 				keyFrames1.Add(keyFrame1);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = amo.sh;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = amo.sh;
 				
 				if (handler1 == null)
 				{
-					amo.sh = handler1 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.adt);
+					amo.sh = handler1 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._625);
 				}
-				children1.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
+				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames2 = animation2.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				keyFrame2.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				keyFrames2.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, amo.si ?? (amo.si = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amo.adu))));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = amo.sj;
+				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, amo.si ?? (amo.si = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amo._626))));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = amo.sj;
 				
 				if (handler2 == null)
 				{
-					amo.sj = handler2 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.adv);
+					amo.sj = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._627);
 				}
-				children2.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
+				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation3 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames3 = animation3.KeyFrames;
@@ -42,13 +42,13 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame3.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				keyFrame3.Value = "Stretch";
 				keyFrames3.Add(keyFrame3);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = amo.sk;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = amo.sk;
 				
 				if (handler3 == null)
 				{
-					amo.sk = handler3 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.adw);
+					amo.sk = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._629);
 				}
-				children3.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
+				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation4 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames4 = animation4.KeyFrames;
@@ -56,13 +56,13 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame4.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				keyFrame4.Value = "Visible";
 				keyFrames4.Add(keyFrame4);
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = amo.sl;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = amo.sl;
 				
 				if (handler4 == null)
 				{
-					amo.sl = handler4 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.adx);
+					amo.sl = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._631);
 				}
-				children4.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
+				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation5 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames5a = animation5.KeyFrames;
@@ -73,115 +73,115 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames5b = animation5.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame5b = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame5b.Value = 0D;
-				keyFrames5b.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5b, amo.sm ?? (amo.sm = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amo.ady))));
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = amo.sn;
+				keyFrames5b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5b, amo.sm ?? (amo.sm = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amo._632))));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = amo.sn;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation6;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames6;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame6;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children7;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation7;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames7;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame7;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children8;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation8;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames8;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame8;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children9;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation9;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames9a;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame9a;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames9b;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame9b;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler9;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler9;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children10;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation10;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames10a;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame10a;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames10b;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame10b;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler10;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler10;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children11;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation11;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames11a;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame11a;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames11b;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame11b;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler11;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler11;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler11;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler11;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children12;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation12;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames12a;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame12a;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames12b;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame12b;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler12;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler12;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler12;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler12;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children13;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation13;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames13a;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame13a;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames13b;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame13b;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler13;
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler13;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 frameHandler13;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler13;
 				{
 					
 					if (handler5 == null)
 					{
-						amo.sn = handler5 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.adz);
+						amo.sn = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._633);
 					}
-					children5.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
+					children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 					children6 = storyboard.Children;
 					animation6 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames6 = animation6.KeyFrames;
 					keyFrame6 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame6.KeyTime = global::System.TimeSpan.FromTicks(0L);
-					keyFrames6.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.MinimalVerticalDelta")}))));
+					keyFrames6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.MinimalVerticalDelta")}))));
 					handler6 = amo.so;
 					
 					if (handler6 == null)
 					{
-						amo.so = handler6 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aea);
+						amo.so = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._635);
 					}
-					children6.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
+					children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
 					children7 = storyboard.Children;
 					animation7 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames7 = animation7.KeyFrames;
 					keyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame7.KeyTime = global::System.TimeSpan.FromTicks(0L);
-					keyFrames7.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame7, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")}))));
+					keyFrames7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame7, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")}))));
 					handler7 = amo.sp;
 					
 					if (handler7 == null)
 					{
-						amo.sp = handler7 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aeb);
+						amo.sp = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._637);
 					}
-					children7.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
+					children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 					children8 = storyboard.Children;
 					animation8 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames8 = animation8.KeyFrames;
 					keyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame8.KeyTime = global::System.TimeSpan.FromTicks(0L);
-					keyFrames8.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame8, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.ContentHeight")}))));
+					keyFrames8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame8, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.ContentHeight")}))));
 					handler8 = amo.sq;
 					
 					if (handler8 == null)
 					{
-						amo.sq = handler8 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aec);
+						amo.sq = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._639);
 					}
-					children8.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
+					children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 					children9 = storyboard.Children;
 					animation9 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames9a = animation9.KeyFrames;
 					keyFrame9a = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame9a.KeyTime = global::System.TimeSpan.FromTicks(0L);
-					keyFrames9a.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame9a, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.MinimalVerticalDelta")}))));
+					keyFrames9a.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame9a, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.MinimalVerticalDelta")}))));
 					keyFrames9b = animation9.KeyFrames;
 					keyFrame9b = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 					keyFrame9b.Value = 0D;
@@ -189,16 +189,16 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler9 == null)
 					{
-						amo.sr = frameHandler9 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.aed);
+						amo.sr = frameHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._640);
 					}
-					keyFrames9b.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame9b, frameHandler9));
+					keyFrames9b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame9b, frameHandler9));
 					handler9 = amo.ss;
 					
 					if (handler9 == null)
 					{
-						amo.ss = handler9 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aee);
+						amo.ss = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._641);
 					}
-					children9.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
+					children9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
 					children10 = storyboard.Children;
 					animation10 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames10a = animation10.KeyFrames;
@@ -213,16 +213,16 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler10 == null)
 					{
-						amo.st = frameHandler10 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.aef);
+						amo.st = frameHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._642);
 					}
-					keyFrames10b.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame10b, frameHandler10));
+					keyFrames10b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame10b, frameHandler10));
 					handler10 = amo.su;
 					
 					if (handler10 == null)
 					{
-						amo.su = handler10 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aeg);
+						amo.su = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._643);
 					}
-					children10.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, handler10));
+					children10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, handler10));
 					children11 = storyboard.Children;
 					animation11 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames11a = animation11.KeyFrames;
@@ -237,16 +237,16 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler11 == null)
 					{
-						amo.sv = frameHandler11 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.aeh);
+						amo.sv = frameHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._644);
 					}
-					keyFrames11b.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame11b, frameHandler11));
+					keyFrames11b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame11b, frameHandler11));
 					handler11 = amo.sw;
 					
 					if (handler11 == null)
 					{
-						amo.sw = handler11 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aei);
+						amo.sw = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._645);
 					}
-					children11.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, handler11));
+					children11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, handler11));
 					children12 = storyboard.Children;
 					animation12 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames12a = animation12.KeyFrames;
@@ -260,16 +260,16 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler12 == null)
 					{
-						amo.sx = frameHandler12 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.aej);
+						amo.sx = frameHandler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._646);
 					}
-					keyFrames12b.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame12b, frameHandler12));
+					keyFrames12b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame12b, frameHandler12));
 					handler12 = amo.sy;
 					
 					if (handler12 == null)
 					{
-						amo.sy = handler12 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aek);
+						amo.sy = handler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._647);
 					}
-					children12.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation12, handler12));
+					children12.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation12, handler12));
 					children13 = storyboard.Children;
 					animation13 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					keyFrames13a = animation13.KeyFrames;
@@ -283,16 +283,16 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler13 == null)
 					{
-						amo.sz = frameHandler13 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ael);
+						amo.sz = frameHandler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._648);
 					}
-					keyFrames13b.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame13b, frameHandler13));
+					keyFrames13b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame13b, frameHandler13));
 					handler13 = amo.ta;
 					
 					if (handler13 == null)
 					{
-						amo.ta = handler13 = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.aem);
+						amo.ta = handler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._649);
 					}
-					children13.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation13, handler13));
+					children13.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation13, handler13));
 					transition.Storyboard = storyboard;
 				}
 			}

@@ -416,7 +416,11 @@ __rootInstance__.XamlApplyHandler_29(__XamlApplyHandler19_5604d3)
 #pragma warning disable // Disable "CS0219 variable is assigned but its value is never used"
 __XamlApplyHandler11_9f76 =>
 #pragma warning restore // Restore "CS0219 variable is assigned but its value is never used"
-{ __nameScope.RegisterName("LayoutRoot", __XamlApplyHandler11_9f76); __rootInstance__.LayoutRoot = __XamlApplyHandler11_9f76; });
+{
+__nameScope.RegisterName("LayoutRoot", __XamlApplyHandler11_9f76);
+__rootInstance__.LayoutRoot = __XamlApplyHandler11_9f76;
+new au { pb = __rootInstance__, nameScope = __nameScope }.ApplyVisualStateGroups(__XamlApplyHandler11_9f76);
+});
 // The Loading handler moves the template into its "Default" visual state before the first layout,
 // so the bar never shows a state in which no visual state group has been applied. The null check
 // only matters if the root is not a FrameworkElement.

@@ -4,7 +4,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class ComponentSetup
+		private sealed partial class au
 		{
 			internal void SetupMoreButtonAnimation1(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
@@ -101,7 +101,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// The end value is read from the templated parent's TemplateSettings at run time,
 				// not fixed here. If that path does not resolve, the binding supplies no value and
 				// the frame keeps its default.
-				keyFrame.SetBinding(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"TemplateSettings.NegativeHiddenVerticalDelta"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"TemplateSettings.NegativeHiddenVerticalDelta"});
 				pb._component_58 = keyFrame;
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_58, nameScope);
 			}
@@ -119,7 +119,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				// This one binds through CommandBarTemplateSettings rather than TemplateSettings,
 				// so both settings objects must be present on the templated parent.
-				keyFrame.SetBinding(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"CommandBarTemplateSettings.OverflowContentHeight"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"CommandBarTemplateSettings.OverflowContentHeight"});
 				pb._component_59 = keyFrame;
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_59, nameScope);
 			}
@@ -196,7 +196,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				// This frame binds to ContentHeight rather than the overflow height, so here the
 				// content offset tracks the main content size.
-				keyFrame.SetBinding(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"CommandBarTemplateSettings.ContentHeight"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"CommandBarTemplateSettings.ContentHeight"});
 				pb._component_61 = keyFrame;
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_61, nameScope);
 			}
@@ -277,7 +277,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// used in the first transition, so the two transitions move in opposite directions
 				// by the same distance. For example, a delta of 48 gives -48 in one and 48 in the
 				// other.
-				keyFrame.SetBinding(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"TemplateSettings.HiddenVerticalDelta"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"TemplateSettings.HiddenVerticalDelta"});
 				pb._component_64 = keyFrame;
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_64, nameScope);
 			}
@@ -313,7 +313,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// This binds NegativeOverflowContentHeight, the opposite of the
 				// OverflowContentHeight used in the first transition. With an overflow height of
 				// 120, one transition ends at 120 and this one at -120.
-				keyFrame.SetBinding(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"CommandBarTemplateSettings.NegativeOverflowContentHeight"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = @"CommandBarTemplateSettings.NegativeOverflowContentHeight"});
 				pb._component_66 = keyFrame;
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_66, nameScope);
 			}

@@ -13,9 +13,9 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// isThemeResourceExtension is false, so this is resolved as a static resource: the
 				// duration is looked up once and does not follow later theme changes.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c215, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c215, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c215).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c215, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c215, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c215), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					// TemplatedParent makes the binding read from the control that owns this
 					// template, so the frame's end value changes when the owning bar's template
@@ -52,8 +52,8 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void afd(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c218)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c218, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c218, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c218, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c218, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_45 = c218;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_45, nameScope);
 			}
@@ -94,7 +94,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void afh(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c223)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c223, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c223, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_46 = c223;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_46, nameScope);
 			}
@@ -134,7 +134,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void afl(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c230)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c230, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c230, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_47 = c230;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_47, nameScope);
 			}
@@ -154,9 +154,9 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void afn(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c233)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c233, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c233, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c233).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c233, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c233, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c233), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 					Path = "TemplateSettings.MinimalVerticalDelta"
@@ -176,8 +176,8 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 			internal void afp(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c236)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c236, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c236, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c236, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c236, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_49 = c236;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_49, nameScope);
 			}
@@ -192,8 +192,8 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 			internal void afr(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c239)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c239, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c239, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c239, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c239, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_50 = c239;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_50, nameScope);
 			}
@@ -210,11 +210,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void aft(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c242)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				// This theme value is applied to a double property, so the resource must resolve
 				// to a number for the frame to take it.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_51 = c242;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_51, nameScope);
 			}
@@ -230,9 +230,9 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void afv(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c245)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c245, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c245, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c245).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c245, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c245, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c245), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 					Path = "CommandBarTemplateSettings.NegativeOverflowContentHeight"
@@ -304,9 +304,9 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void age(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c261)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c261, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c261, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c261).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c261, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c261, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c261), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 					Path = "TemplateSettings.HiddenVerticalDelta"
@@ -326,8 +326,8 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 			internal void agg(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c264)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c264, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c264, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c264, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c264, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_54 = c264;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_54, nameScope);
 			}
@@ -343,8 +343,8 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 			internal void agi(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c267)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c267, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c267, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c267, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c267, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_55 = c267;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_55, nameScope);
 			}

@@ -52,7 +52,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// when the lambda runs, so pb's subjects are read at that time, not here.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 				{
-					state.Name = "MinimalOpenDown";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "MinimalOpenDown");
 					global::Microsoft.UI.Xaml.VisualState s = state;
 					var child = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 					{
@@ -189,7 +189,7 @@ namespace Uno.Toolkit.UI.__Resources
 								// 48.
 								frames_6.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(child_14, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(keyFrame =>
 								{
-									keyFrame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
 									{
 										// TemplatedParent resolves against the control that uses
 										// this template. If that control has no
@@ -243,7 +243,7 @@ namespace Uno.Toolkit.UI.__Resources
 					"AppBarThemeMinimalHeight",
 					true,
 					false,
-					GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
+					global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 				// The key frame is stored on pb and given the same name scope, so names used from
 				// it resolve in this template's scope.

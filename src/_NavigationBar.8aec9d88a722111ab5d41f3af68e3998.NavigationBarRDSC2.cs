@@ -43,10 +43,10 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler;
 				if (handler1 == null)
 				{
-					// The handler wraps alc.agl, and XamlApply runs it on animation1 before the
+					// The handler wraps alc.SetupMoreButtonAnimation1, and XamlApply runs it on animation1 before the
 					// animation is added. Whatever that method sets, such as a target or property,
 					// is in place before the storyboard sees the timeline.
-					alc.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.agl);
+					alc.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.SetupMoreButtonAnimation1);
 					handler1 = objectHandler;
 				}
 				// XamlApply returns the object it was given after running the handler. The cast to
@@ -65,7 +65,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alc.va;
 				if (handler2 == null)
 				{
-					alc.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.agm);
+					alc.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.SetupHighContrastBorderAnimation1);
 					handler2 = objectHandler;
 				}
 				children2.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
@@ -83,7 +83,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// <DiscreteDoubleKeyFrame />
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame secondKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)secondKeyFrame3).Value = 0d;
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, alc.vb ?? (alc.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alc.agn))));
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, alc.vb ?? (alc.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alc.SetupKeyFrame56))));
 				// These locals are declared before the block that uses them. All assignments
 				// happen inside the nested block below, and none of them is read before it is set.
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler3 = alc.vc;
@@ -150,7 +150,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// time for the third animation's handler in alc.vc.
 					if (handler3 == null)
 					{
-						alc.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.ago);
+						alc.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootOpacityAnimation1);
 						handler3 = timelineHandler;
 					}
 					children3.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
@@ -165,12 +165,12 @@ namespace Uno.Toolkit.UI.__Resources
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame4).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames4).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame4, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
-						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
 					})));
 					handler4 = alc.vd;
 					if (handler4 == null)
 					{
-						alc.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agp);
+						alc.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupClipGeometryTransformAnimation1);
 						handler4 = timelineHandler;
 					}
 					children4.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
@@ -185,12 +185,12 @@ namespace Uno.Toolkit.UI.__Resources
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame5).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames5).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
-						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentHiddenYTranslation" });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentHiddenYTranslation" });
 					})));
 					handler5 = alc.ve;
 					if (handler5 == null)
 					{
-						alc.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agq);
+						alc.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootTransformAnimation1);
 						handler5 = timelineHandler;
 					}
 					children5.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
@@ -204,12 +204,12 @@ namespace Uno.Toolkit.UI.__Resources
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame6).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames6).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
-						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight" });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight" });
 					})));
 					handler6 = alc.vf;
 					if (handler6 == null)
 					{
-						alc.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agr);
+						alc.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootMarginOffsetTransformAnimation1);
 						handler6 = timelineHandler;
 					}
 					children6.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
@@ -223,7 +223,7 @@ namespace Uno.Toolkit.UI.__Resources
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame7).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(firstKeyFrame7, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
-						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
 					})));
 					splineKeyFrames7 = animation7.KeyFrames;
 					// The spline frame's end value is fixed at 0. Its timing and easing are left
@@ -237,14 +237,14 @@ namespace Uno.Toolkit.UI.__Resources
 						NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 keyFrameHandler;
 						if (splineHandler7 == null)
 						{
-							alc.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.ags);
+							alc.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.SetupKeyFrame57);
 							splineHandler7 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame7, splineHandler7));
 						handler7 = alc.vh;
 						if (handler7 == null)
 						{
-							alc.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agt);
+							alc.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupContentTransformAnimation1);
 							handler7 = timelineHandler;
 						}
 						children7.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
@@ -265,14 +265,14 @@ namespace Uno.Toolkit.UI.__Resources
 						splineHandler8 = alc.vi;
 						if (splineHandler8 == null)
 						{
-							alc.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.agu);
+							alc.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.SetupKeyFrame58);
 							splineHandler8 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame8, splineHandler8));
 						handler8 = alc.vj;
 						if (handler8 == null)
 						{
-							alc.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agv);
+							alc.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootClipTransformAnimation1);
 							handler8 = timelineHandler;
 						}
 						children8.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
@@ -290,7 +290,7 @@ namespace Uno.Toolkit.UI.__Resources
 						splineHandler9 = alc.vk;
 						if (splineHandler9 == null)
 						{
-							alc.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.agw);
+							alc.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.SetupKeyFrame59);
 							splineHandler9 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, splineHandler9));
@@ -300,7 +300,7 @@ namespace Uno.Toolkit.UI.__Resources
 						handler9 = alc.vl;
 						if (handler9 == null)
 						{
-							alc.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.agx);
+							alc.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentTransformAnimation1);
 							handler9 = timelineHandler;
 						}
 						children9.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));

@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.__Resources
                 // The handler is created once and cached in alg.vx. Later calls reuse that same
                 // delegate instead of allocating a new one.
                 storyboard.Children.Add(stretchAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.vx ?? (alg.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.ahj))));
+                    alg.vx ?? (alg.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.SetupMoreButtonAnimation3))));
 
                 // Also a zero-time discrete frame, so the target is visible from the very start of
                 // the transition and any fade below can be seen.
@@ -43,7 +43,7 @@ namespace Uno.Toolkit.UI.__Resources
                     Value = "Visible"
                 });
                 storyboard.Children.Add(visibleAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.vy ?? (alg.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.ahk))));
+                    alg.vy ?? (alg.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.SetupHighContrastBorderAnimation3))));
 
                 var fadeOutAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
@@ -55,9 +55,9 @@ namespace Uno.Toolkit.UI.__Resources
                 // until that time the value stays at 1.
                 fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame { Value = 0d }
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.vz ?? (alg.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alg.ahl))));
+                        alg.vz ?? (alg.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alg.SetupKeyFrame63))));
                 storyboard.Children.Add(fadeOutAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.wa ?? (alg.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.ahm))));
+                    alg.wa ?? (alg.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupOverflowContentRootOpacityAnimation3))));
 
                 // Starts from 0 at time zero. The spline frame's target value, time and easing are
                 // all left to the alg.wb handler.
@@ -69,9 +69,9 @@ namespace Uno.Toolkit.UI.__Resources
                 });
                 splineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.wb ?? (alg.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.ahn))));
+                        alg.wb ?? (alg.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.SetupKeyFrame64))));
                 storyboard.Children.Add(splineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.wc ?? (alg.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.aho))));
+                    alg.wc ?? (alg.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupClipGeometryTransformAnimation3))));
 
                 // The first frame's value is not fixed. It is bound through the templated parent
                 // to CommandBarTemplateSettings.ContentHeight, so the animation starts from the
@@ -85,7 +85,7 @@ namespace Uno.Toolkit.UI.__Resources
                     {
                         // The binding only resolves once the storyboard runs inside a template.
                         // Outside one, there is no templated parent to read the value from.
-                        keyFrame.SetBinding(
+                        global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, 
                             global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
                             new global::Microsoft.UI.Xaml.Data.Binding
                             {
@@ -97,9 +97,9 @@ namespace Uno.Toolkit.UI.__Resources
                 // collapses from its measured size.
                 contentHeightAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame { Value = 0d }
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.wd ?? (alg.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.ahp))));
+                        alg.wd ?? (alg.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.SetupKeyFrame65))));
                 storyboard.Children.Add(contentHeightAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.we ?? (alg.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.ahq))));
+                    alg.we ?? (alg.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupOverflowContentRootTransformAnimation3))));
 
                 var lastSplineAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
@@ -109,9 +109,9 @@ namespace Uno.Toolkit.UI.__Resources
                 });
                 lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.wf ?? (alg.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.ahr))));
+                        alg.wf ?? (alg.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.SetupKeyFrame66))));
                 storyboard.Children.Add(lastSplineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.wg ?? (alg.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.ahs))));
+                    alg.wg ?? (alg.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupOverflowContentTransformAnimation3))));
 
                 // Assigned only after every child has been added, so the transition never holds a
                 // partly built storyboard.

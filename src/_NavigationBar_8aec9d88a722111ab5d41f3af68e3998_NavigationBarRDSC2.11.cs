@@ -16,7 +16,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void alj()
 			{
 				// VisualState
-				c326.Name = "CompactOpenUp";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c326, "CompactOpenUp");
 				// VisualState
 				global::Microsoft.UI.Xaml.VisualState s = c326;
 				// Storyboard
@@ -31,20 +31,20 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame xd = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(xd)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(xc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(xd, ali.wj ?? (ali.wj = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ali.ahv)))));
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(xc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(xd, ali.wj ?? (ali.wj = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ali.ApplyBackgroundOpenKeyFrame)))));
 				// Storyboard
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cl = ali.wk;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cl = ali.wk;
 				// Each handler is created once and kept in a field of ali, so later calls of this
 				// method reuse the same delegate instead of allocating a new one; the null check
 				// is the only thing that fills the cache.
 				if ((cl == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
 					// The local e only exists to assign the new handler and store it in the cache
 					// in one step; its value is never read again.
-					cl = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.ahw));
+					cl = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetContentRootBackground));
 					// Writing the handler back to ali.wk is what makes the cache stick; without it
 					// every call would build a new XamlApplyHandler22.
 					ali.wk = e;
@@ -62,20 +62,20 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame co = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(co)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(cn)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(co, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c329) => 
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(cn)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(co, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c329) => 
 				{
-					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(c329)).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CornerRadius")})));
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(c329)), global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CornerRadius")})));
 				})))));
 				// Storyboard
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cp = ali.wl;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cp = ali.wl;
 				// Same caching pattern as above, keyed on ali.wl; each timeline has its own cache
 				// field so handlers are never shared between different targets.
 				if ((cp == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					cp = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.ahx));
+					cp = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetContentRootCornerRadius));
 					ali.wl = e;
 				}
 				// The first three timelines carry no Value of their own besides the bound
@@ -97,15 +97,15 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectAnimationUsingKeyFrames
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(cs)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(ct));
 				// Storyboard
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cu = ali.wm;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cu = ali.wm;
 				// Cached handler for the timeline that switches a part to "Visible"; the string is
 				// left for the platform to convert to the target's Visibility type.
 				if ((cu == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					cu = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.ahy));
+					cu = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetOpenBorderVisibility));
 					ali.wm = e;
 				}
 				cq.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cr, cu)));
@@ -119,21 +119,21 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame cy = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(cy)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(cx)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cy, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c333) => 
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(cx)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c333) => 
 				{
-					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c333)).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("TemplateSettings.CompactVerticalDelta")})));
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c333)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("TemplateSettings.CompactVerticalDelta")})));
 				})))));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 db = ali.wn;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 db = ali.wn;
 				// Cached XamlApplyHandler4 for the double animation; double timelines use a
 				// different handler type than object timelines, so the two kinds cannot share
 				// cache fields.
 				if ((db == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					db = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.ahz));
+					db = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetContentTransformY));
 					ali.wn = e;
 				}
 				// This timeline's value is bound to TemplateSettings.CompactVerticalDelta on the
@@ -155,15 +155,15 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectAnimationUsingKeyFrames
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(dc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(dd));
 				// Storyboard
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 de = ali.wo;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 de = ali.wo;
 				// Cached handler for the timeline that sets "Stretch", which is how the content is
 				// stretched while the bar is open.
 				if ((de == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					de = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.aia));
+					de = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetMoreButtonVerticalAlignment));
 					ali.wo = e;
 				}
 				cz.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(da, de)));
@@ -182,15 +182,15 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectAnimationUsingKeyFrames
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(dh)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(di));
 				// Storyboard
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 dj = ali.wp;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 dj = ali.wp;
 				// Cached handler for a second timeline that sets "Visible", targeting a different
 				// part from the one above.
 				if ((dj == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					dj = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.aib));
+					dj = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetHighContrastBorderVisibility));
 					ali.wp = e;
 				}
 				df.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dg, dj)));
@@ -208,15 +208,15 @@ namespace Uno.Toolkit.UI.__Resources
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn)).Value = 1d;
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(dm)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dp = ali.wq;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dp = ali.wq;
 				// Cached handler for the timeline whose fixed value is 1, the only double in this
 				// state that is not bound.
 				if ((dp == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					dp = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.aic));
+					dp = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetOverflowContentRootOpacity));
 					ali.wq = e;
 				}
 				dk.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dl, dp)));
@@ -230,21 +230,21 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame dt = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dt)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(ds)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dt, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c341) => 
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(ds)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dt, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c341) => 
 				{
-					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c341)).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.OverflowContentCompactYTranslation")})));
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c341)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.OverflowContentCompactYTranslation")})));
 				})))));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 du = ali.wr;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 du = ali.wr;
 				// Cached handler for the timeline bound to
 				// CommandBarTemplateSettings.OverflowContentCompactYTranslation, which places the
 				// overflow content vertically when opening upward.
 				if ((du == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					du = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.aid));
+					du = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetOverflowContentRootTransformY));
 					ali.wr = e;
 				}
 				dq.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dr, du)));
@@ -258,21 +258,21 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame dy = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dy)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(dx)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dy, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c343) => 
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(dx)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c343) => 
 				{
-					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c343)).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")})));
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c343)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")})));
 				})))));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dz = ali.ws;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dz = ali.ws;
 				// Cached handler for the timeline bound to
 				// CommandBarTemplateSettings.ContentHeight, which sizes the overflow content to
 				// the bar's content height.
 				if ((dz == null))
 				{
 					#pragma warning disable 219 // assigned but never used
-					global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
+					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					dz = (e = new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.aie));
+					dz = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetOverflowContentRootMarginOffsetTransformY));
 					ali.ws = e;
 				}
 				// All timelines must be added before the storyboard is assigned to the state, so

@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// The name must match the state that the control's code asks for by string through
 				// the visual state manager. If it is renamed, switching to this state silently
 				// does nothing.
-				c345.Name = @"CompactOpenDown";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(c345, @"CompactOpenDown");
 				Microsoft.UI.Xaml.VisualState state = c345;
 				Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children1 = storyboard.Children;
@@ -29,14 +29,14 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame1.KeyTime = global::System.TimeSpan.FromTicks(0);
 				// Handlers are created on first use and cached on alk, so every later build of
 				// this state reuses one delegate rather than allocating a new one.
-				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alk.wu ?? (alk.wu = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alk.aig))));
+				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alk.wu ?? (alk.wu = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alk.ApplyOpenBackgroundKeyFrame))));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = alk.wv;
 				// Same lazy caching as above. The handler is stored back on alk, so the first call
 				// to all() creates it and every later call shares it.
 				if (handler1 == null)
 				{
 					handler1 =
-					alk.wv = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.aih);
+					alk.wv = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetContentRootBackground);
 				}
 				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
@@ -47,20 +47,20 @@ namespace Uno.Toolkit.UI.__Resources
 				// The frame's value is bound to the templated parent's CornerRadius, not given a
 				// fixed value, so the state follows whatever radius the control has when the
 				// storyboard runs.
-				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame frame) =>
+				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame frame) =>
 				{
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty,
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							Path = (global::Microsoft.UI.Xaml.PropertyPath)@"CornerRadius",
 						});
-				}));
+				})));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alk.ww;
 				if (handler2 == null)
 				{
 					handler2 =
-					alk.ww = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.aii);
+					alk.ww = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetContentRootCornerRadius);
 				}
 				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
@@ -77,7 +77,7 @@ namespace Uno.Toolkit.UI.__Resources
 				if (handler3 == null)
 				{
 					handler3 =
-					alk.wx = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.aij);
+					alk.wx = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetOpenBorderVisibility);
 				}
 				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4 = storyboard.Children;
@@ -93,7 +93,7 @@ namespace Uno.Toolkit.UI.__Resources
 				if (handler4 == null)
 				{
 					handler4 =
-					alk.wy = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.aik);
+					alk.wy = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.TargetClipGeometryTransformY);
 				}
 				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5 = storyboard.Children;
@@ -109,7 +109,7 @@ namespace Uno.Toolkit.UI.__Resources
 				if (handler5 == null)
 				{
 					handler5 =
-					alk.wz = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.ail);
+					alk.wz = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetMoreButtonVerticalAlignment);
 				}
 				children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6 = storyboard.Children;
@@ -123,7 +123,7 @@ namespace Uno.Toolkit.UI.__Resources
 				if (handler6 == null)
 				{
 					handler6 =
-					alk.xa = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.aim);
+					alk.xa = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetHighContrastBorderVisibility);
 				}
 				children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children7 = storyboard.Children;
@@ -137,7 +137,7 @@ namespace Uno.Toolkit.UI.__Resources
 				if (handler7 == null)
 				{
 					handler7 =
-					alk.xb = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.ain);
+					alk.xb = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.TargetOverflowContentRootOpacity);
 				}
 				children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children8 = storyboard.Children;
@@ -150,7 +150,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// binding supplies no value and the frame has nothing useful to apply.
 				keyFrames8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame8, (global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame frame) =>
 				{
-					frame.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
@@ -161,7 +161,7 @@ namespace Uno.Toolkit.UI.__Resources
 				if (handler8 == null)
 				{
 					handler8 =
-					alk.xc = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.aio);
+					alk.xc = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.TargetOverflowContentRootTransformY);
 				}
 				children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 				// The storyboard is attached only after all eight children are added, so the state

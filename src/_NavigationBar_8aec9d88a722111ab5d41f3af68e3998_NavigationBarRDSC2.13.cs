@@ -39,8 +39,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c97 = new DiscreteObjectKeyFrame();
 				//KeyTime
 				((ObjectKeyFrame)c97).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, ami.qn ?? (ami.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ami.aby))));
-				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, ami.qo ?? (ami.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.abz))));
+				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, ami.qn ?? (ami.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ami.ApplyBackgroundOpen_2))));
+				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, ami.qo ?? (ami.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetContentRootBackground_2))));
 				//TimelineCollection
 				var c99 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -53,9 +53,9 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c102).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				//RelativeSource
 				//Binding
-				((ObjectKeyFrame)c102).SetBinding(ObjectKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CornerRadius"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((ObjectKeyFrame)c102), ObjectKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CornerRadius"});
 				((DependencyObjectCollection<ObjectKeyFrame>)c101).Add((ObjectKeyFrame)c102);
-				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, ami.qp ?? (ami.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.aca))));
+				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, ami.qp ?? (ami.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetContentRootCornerRadius_2))));
 				//TimelineCollection
 				var c103 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -68,7 +68,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c106).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c106).Value = (object)"Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)c105).Add((ObjectKeyFrame)c106);
-				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, ami.qq ?? (ami.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.acb))));
+				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, ami.qq ?? (ami.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetOpenBorderVisibility_2))));
 				//TimelineCollection
 				var c107 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -81,7 +81,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c110).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c110).Value = (object)"Stretch";
 				((DependencyObjectCollection<ObjectKeyFrame>)c109).Add((ObjectKeyFrame)c110);
-				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, ami.qr ?? (ami.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.acc))));
+				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, ami.qr ?? (ami.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetMoreButtonVerticalAlignment_3))));
 				//TimelineCollection
 				var c111 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -94,7 +94,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c114).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c114).Value = (object)"Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)c113).Add((ObjectKeyFrame)c114);
-				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, ami.qs ?? (ami.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.acd))));
+				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, ami.qs ?? (ami.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetHighContrastBorderVisibility_3))));
 				//TimelineCollection
 				var c115 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -107,7 +107,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((DoubleKeyFrame)c118).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((DoubleKeyFrame)c118).Value = (double)1.0;
 				((DependencyObjectCollection<DoubleKeyFrame>)c117).Add((DoubleKeyFrame)c118);
-				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, ami.qt ?? (ami.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.ace))));
+				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, ami.qt ?? (ami.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetOverflowContentRootOpacity_3))));
 				//TimelineCollection
 				var c119 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -157,7 +157,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((DoubleKeyFrame)c134).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				//RelativeSource
 				//Binding
-				((DoubleKeyFrame)c134).SetBinding(DoubleKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CommandBarTemplateSettings.NegativeOverflowContentHeight"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((DoubleKeyFrame)c134), DoubleKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CommandBarTemplateSettings.NegativeOverflowContentHeight"});
 				((DependencyObjectCollection<DoubleKeyFrame>)c133).Add((DoubleKeyFrame)c134);
 				//DoubleKeyFrameCollection
 				var c135 = c132.KeyFrames;

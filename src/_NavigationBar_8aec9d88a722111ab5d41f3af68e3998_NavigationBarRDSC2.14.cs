@@ -10,7 +10,7 @@ namespace Uno.Toolkit.UI.__Resources {
             /// slide, height slide and a zero-start animation. All are added to the same Children
             /// collection, so they run side by side.
             /// </summary>
-            private void BuildTransitionStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition) {
+            internal void BuildTransitionStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition) {
                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection stretchChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames stretchAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -64,8 +64,8 @@ namespace Uno.Toolkit.UI.__Resources {
                 // templated parent's current TemplateSettings.CompactVerticalDelta each time the
                 // template is applied. If the path does not resolve, the binding yields no value
                 // and the slide starts from the key frame's own default.
-                deltaStartKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(deltaStartKeyFrame, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(keyFrame => {
-					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.CompactVerticalDelta" });
+                deltaStartKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(deltaStartKeyFrame, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(keyFrame => {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.CompactVerticalDelta" });
 				})));
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection deltaEndKeyFrames = deltaAnimation.KeyFrames;
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame deltaEndKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
@@ -81,8 +81,8 @@ namespace Uno.Toolkit.UI.__Resources {
                 // Bound the same way to CommandBarTemplateSettings.ContentHeight on the templated
                 // parent, so this animation starts from the content height reported when the
                 // transition runs, not a height fixed at build time.
-                heightStartKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(heightStartKeyFrame, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(keyFrame => {
-					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame).SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "CommandBarTemplateSettings.ContentHeight" });
+                heightStartKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(heightStartKeyFrame, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(keyFrame => {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "CommandBarTemplateSettings.ContentHeight" });
 				})));
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection heightEndKeyFrames = heightAnimation.KeyFrames;
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame heightEndKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();

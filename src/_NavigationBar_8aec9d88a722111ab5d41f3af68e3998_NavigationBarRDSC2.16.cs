@@ -11,14 +11,16 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2 : Microsoft.UI.Xaml.ResourceDictionary
 	{
+	private sealed partial class au
+	{
 		#pragma warning disable 0169 // Ignore unused fields
 		#pragma warning disable 0219 // Ignore unused variables
 		/// <summary>
 		/// Builds the storyboard for the given visual transition and assigns it to the transition,
 		/// replacing any storyboard it already had. Targets, durations and easing of each child
-		/// come from the Configure* helpers.
+		/// come from the afg…afw helpers.
 		/// </summary>
-		private void BuildVisualTransitionStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition)
+		internal void BuildVisualTransitionStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition)
 		{
 			// All children start at tick zero, so margin, alignment and visibility are already in
 			// place when the opacity and height changes begin.
@@ -35,7 +37,7 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = "14,11,14,0", }
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation1),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afg)),
 					new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -43,11 +45,11 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{
 								// Only the key time is set inline; the frame's value is supplied
-								// by ConfigureTransitionKeyFrame2.
+								// by afh.
 								KeyTime = System.TimeSpan.FromTicks(0),
-							}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame2)
+							}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(afh))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation2),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afi)),
 					new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -55,7 +57,7 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = "Stretch", }
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation3),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afj)),
 					new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 					{
 						// Makes the target visible at the start so its fade can be seen during the
@@ -65,33 +67,33 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = "Visible", }
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation4),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afk)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						// Both frames here are discrete, so the value holds at 1 and then jumps
-						// straight to 0 at the time ConfigureTransitionKeyFrame5 sets; there is no
+						// straight to 0 at the time afl sets; there is no
 						// fade in between.
 						KeyFrames =
 						{
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 1D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
-							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame5)
+							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(afl))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation5),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afm)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						// Starts at 0 and leaves the end value and timing to
-						// ConfigureTransitionKeyFrame6; with a spline frame the value is
+						// afn; with a spline frame the value is
 						// interpolated, so the target grows smoothly instead of jumping.
 						KeyFrames =
 						{
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 0D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame6)
+								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afn))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation6),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afo)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						// Goes from 1 to 0 along a spline, so unlike the discrete animation above
@@ -101,9 +103,9 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 1D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame7)
+							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afp))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation7),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afq)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -111,9 +113,9 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 1D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame8)
+							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afr))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation8),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afs)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -126,12 +128,12 @@ namespace Uno.Toolkit.UI.__Resources
 								// follows it if that setting changes.
 								KeyTime = System.TimeSpan.FromTicks(0),
 							}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c241 =>
-								c241.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.ContentHeight", })
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c241, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.ContentHeight", })
 							),
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame9)
+								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(aft))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation9),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afu)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -139,11 +141,12 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 0D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionKeyFrame10)
+								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afv))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ConfigureTransitionAnimation10)
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afw))
 				}
 			};
 		}
+	}
 	}
 }

@@ -149,7 +149,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// constant, so the slide distance follows the bar's own
 				// TemplateSettings.CompactVerticalDelta. If that path does not resolve on the
 				// parent, the binding supplies no value and the frame keeps its default.
-				c.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.CompactVerticalDelta" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.CompactVerticalDelta" });
 				pb._component_10 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_10, nameScope);
 			}
@@ -260,7 +260,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// TemplateSettings object. It pairs with the CompactVerticalDelta frame, so
 				// content that moved one way in one transition moves back by the same amount in
 				// the other. Both values need to stay consistent on the control.
-				c.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.NegativeCompactVerticalDelta" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.NegativeCompactVerticalDelta" });
 				pb._component_15 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_15, nameScope);
 			}
@@ -277,7 +277,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// This path goes through CommandBarTemplateSettings, not TemplateSettings as the
 				// delta frames above do. Renaming either settings property on the control breaks
 				// only the frames that use it, and those frames break silently.
-				c.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "CommandBarTemplateSettings.OverflowContentHeight" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "CommandBarTemplateSettings.OverflowContentHeight" });
 				pb._component_16 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_16, nameScope);
 			}

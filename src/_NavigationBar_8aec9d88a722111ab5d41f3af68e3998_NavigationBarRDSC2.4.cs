@@ -7,7 +7,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-						private sealed partial class ____c
+						private sealed partial class au
 						{
 							internal void _620(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c159)
 							{
@@ -20,6 +20,7 @@ namespace Uno.Toolkit.UI.__Resources
 					c159, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlNormalAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							// The easing comes from the shared ControlFastOutSlowInKeySpline
@@ -30,6 +31,7 @@ namespace Uno.Toolkit.UI.__Resources
 					c159, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							// Keeping the key frame in a field on the shared parent lets code
@@ -61,14 +63,14 @@ namespace Uno.Toolkit.UI.__Resources
 							internal void _622(global::Microsoft.UI.Xaml.VisualTransition c161)
 							{
 								// The transition and a back reference to this object are stored in
-								// a small holder, so the storyboard builder _623 can run later
+								// a small holder, so the storyboard builder amp can run later
 								// with both still reachable.
-								var that = new ____c161 () {__parent = this, c161 = c161 };
+								var that = new bq () {amo = this, c161 = c161 };
 
-								// The transition's storyboard is built lazily through _623, only
+								// The transition's storyboard is built lazily through amp, only
 								// when the transition is first needed, which avoids building
 								// animations that never run.
-								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c161, that._623);
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c161, that.amp);
 								
 							}
 
@@ -95,6 +97,7 @@ namespace Uno.Toolkit.UI.__Resources
 					c164, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty,
 					resourceKey: "AppBarThemeMinimalHeight",
 					isThemeResourceExtension: true,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_32 = c164;
@@ -143,6 +146,7 @@ namespace Uno.Toolkit.UI.__Resources
 					c171, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlFastAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_33 = c171;
@@ -203,12 +207,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c180, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlFastAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c180, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_34 = c180;
@@ -231,12 +237,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c183, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlFastAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c183, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_35 = c183;
@@ -261,12 +269,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c186, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlFastAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c186, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_36 = c186;
@@ -289,12 +299,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c189, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlFastAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c189, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 															// The binding reads
@@ -304,7 +316,7 @@ namespace Uno.Toolkit.UI.__Resources
 															// fixed number. If the templated parent does not
 															// expose that path, the binding gives no value and
 															// the frame keeps its default.
-															c189.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource (global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),Path = "TemplateSettings.NegativeMinimalVerticalDelta"});
+															global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c189, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource (global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),Path = "TemplateSettings.NegativeMinimalVerticalDelta"});
 							this.pb._component_37 = c189;
 															global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.pb._component_37, this.nameScope);
 								
@@ -328,12 +340,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c192, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlFastAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c192, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 															// This frame's value is bound to
@@ -342,7 +356,7 @@ namespace Uno.Toolkit.UI.__Resources
 															// distance always matches the measured overflow
 															// height. For example, a 120-pixel overflow area
 															// gets a frame value of 120.
-															c192.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource (global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),Path = "CommandBarTemplateSettings.OverflowContentHeight"});
+															global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c192, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource (global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),Path = "CommandBarTemplateSettings.OverflowContentHeight"});
 							this.pb._component_38 = c192;
 															global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.pb._component_38, this.nameScope);
 								
@@ -360,12 +374,12 @@ namespace Uno.Toolkit.UI.__Resources
 							internal void _650(global::Microsoft.UI.Xaml.VisualTransition c194)
 							{
 								// This holder works like the one in _622 but defers building to
-								// _651.
-								var that = new ____c194 () {__parent = this, c194 = c194 };
+								// amr.
+								var that = new br () {amq = this, c194 = c194 };
 
-								// The storyboard is built lazily through _651, only when the
+								// The storyboard is built lazily through amr, only when the
 								// transition is first needed.
-								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c194, that._651);
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c194, that.amr);
 								
 							}
 
@@ -384,6 +398,7 @@ namespace Uno.Toolkit.UI.__Resources
 					c197, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty,
 					resourceKey: "AppBarThemeMinimalHeight",
 					isThemeResourceExtension: true,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_39 = c197;
@@ -436,12 +451,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c206, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlNormalAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c206, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_40 = c206;
@@ -464,12 +481,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c209, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlNormalAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c209, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_41 = c209;
@@ -492,12 +511,14 @@ namespace Uno.Toolkit.UI.__Resources
 					c212, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
 					resourceKey: "ControlNormalAnimationDuration",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c212, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
 					resourceKey: "ControlFastOutSlowInKeySpline",
 					isThemeResourceExtension: false,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_42 = c212;
@@ -524,6 +545,7 @@ namespace Uno.Toolkit.UI.__Resources
 					c214, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 					resourceKey: "AppBarThemeMinimalHeight",
 					isThemeResourceExtension: true,
+					isHotReloadSupported: false,
 					context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_
 				);
 							this.pb._component_43 = c214;

@@ -29,7 +29,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// still be valid when the state is first used, not just when this method runs.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c345, new Action(() =>
 				{
-					c345.Name = "CompactOpenDown";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c345, "CompactOpenDown");
 					var storyboard = new Storyboard();
 
 					var backgroundAnimation = new ObjectAnimationUsingKeyFrames();
@@ -49,7 +49,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// The corner radius follows the templated parent's CornerRadius
 							// through a binding, so later changes to that property apply while the
 							// state is active.
-							c348.SetBinding(ObjectKeyFrame.ValueProperty, new Binding
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c348, ObjectKeyFrame.ValueProperty, new Binding
 							{
 								RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
 								Path = "CornerRadius"
@@ -99,7 +99,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// CommandBarTemplateSettings.ContentHeight. For example, a content
 							// height of 48 gives a Y offset of 48, placing the overflow directly
 							// below the bar.
-							c360.SetBinding(DoubleKeyFrame.ValueProperty, new Binding
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c360, DoubleKeyFrame.ValueProperty, new Binding
 							{
 								RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
 								Path = "CommandBarTemplateSettings.ContentHeight"

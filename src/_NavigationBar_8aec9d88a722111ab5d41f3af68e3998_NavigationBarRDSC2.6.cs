@@ -28,7 +28,7 @@ namespace Uno.Toolkit.UI.__Resources
 					{
 						// The name is set again inside the deferred builder, so the state carries
 						// it once its contents are built.
-						c381.Name = "MinimalOpenUp";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(c381, "MinimalOpenUp");
 
 						global::Microsoft.UI.Xaml.VisualState s = c381;
 						// Storyboard
@@ -51,7 +51,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// TemplateSettings.MinimalVerticalDelta rather than fixed, so the
 							// offset follows the control's measured size and updates while the
 							// state is active.
-							c382.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c382, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "TemplateSettings.MinimalVerticalDelta"});
 							#pragma warning restore CS0618
 						}
@@ -71,7 +71,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// This uses the same MinimalVerticalDelta as the clip transform, so
 							// the clip and the content move by the same amount. If one changes
 							// without the other, the visible region and the content drift apart.
-							c384.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c384, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "TemplateSettings.MinimalVerticalDelta"});
 							#pragma warning restore CS0618
 						}
@@ -159,7 +159,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// CommandBarTemplateSettings.OverflowContentMinimalYTranslation, a
 							// different settings object from the TemplateSettings used by the clip
 							// and content transforms.
-							c396.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c396, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.OverflowContentMinimalYTranslation"});
 							#pragma warning restore CS0618
 						}
@@ -180,7 +180,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// Together with the translation above, this positions the overflow
 							// content relative to the bar, which is what makes the menu open
 							// upward.
-							c398.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c398, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.ContentHeight"});
 							#pragma warning restore CS0618
 						}
@@ -232,7 +232,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// MinHeight comes from the AppBarThemeMinimalHeight theme resource rather than a
 				// literal. Because it is marked as a theme resource, it is resolved again when the
 				// theme changes.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c388, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isDelayedProperty: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c388, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				#pragma warning disable CS0618
 				// The key frame is kept on pb and given the template's name scope, so the theme
 				// resource can be resolved against the right scope.

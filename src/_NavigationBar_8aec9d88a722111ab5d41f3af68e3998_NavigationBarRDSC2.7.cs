@@ -17,7 +17,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// of the animations below exist until that callback runs.
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c415, () =>
 				{
-					c415.Name = "HiddenClosed";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c415, "HiddenClosed");
 					global::Microsoft.UI.Xaml.VisualState state = c415;
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection slideChildren = storyboard.Children;
@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// The slide distance is bound to the templated parent's
 							// TemplateSettings.HiddenVerticalDelta rather than fixed, so the
 							// hidden offset follows the control's current settings.
-							c416.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.HiddenVerticalDelta" });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c416, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.HiddenVerticalDelta" });
 						}
 					));
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 slideTargetHandler = yj;

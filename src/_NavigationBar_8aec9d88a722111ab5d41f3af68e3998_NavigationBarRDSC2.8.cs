@@ -25,7 +25,7 @@ namespace Uno.Toolkit.UI.__Resources
 						// The name is set again inside the lazy body because the visual state
 						// system matches states by Name once the storyboard exists; dropping this
 						// would leave the materialized state unnamed.
-						visualState.Name = "HiddenOpenUp";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "HiddenOpenUp");
 						var state = visualState;
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection clipTimelines = storyboard.Children;
@@ -35,9 +35,9 @@ namespace Uno.Toolkit.UI.__Resources
 						// Zero ticks makes the discrete frame take effect the instant the state
 						// starts, so the clip jumps straight to its hidden offset.
 						clipKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-						clipKeyFrames.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						clipKeyFrames.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							clipKeyFrame,
-							new global::Uno.Toolkit.UI.__Resources.
+							new global::Uno.Toolkit.UI.
 								NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(
 								frame =>
 								{
@@ -46,7 +46,7 @@ namespace Uno.Toolkit.UI.__Resources
 									// whenever the bar's size changes. If the path cannot be
 									// resolved, the binding yields no value and the clip is not
 									// moved.
-									frame.SetBinding(
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame,
 										global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 										new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.HiddenVerticalDelta" }
 									);
@@ -60,7 +60,7 @@ namespace Uno.Toolkit.UI.__Resources
 						// allocating a new one. The null check creates each delegate only the
 						// first time.
 						var clipHandler = yo;
-						global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.
+						global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.
 							XamlApplyHandler4 doubleHandler;
 						// doubleHandler is shared by several branches below. Each branch assigns
 						// it before reading it, so reusing the one local does not leak a handler
@@ -86,7 +86,7 @@ namespace Uno.Toolkit.UI.__Resources
 							clipHandler = doubleHandler;
 						}
 
-						clipTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						clipTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							clipAnimation,
 							clipHandler
 						)
@@ -99,9 +99,9 @@ namespace Uno.Toolkit.UI.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection contentKeyFrames = contentAnimation.KeyFrames;
 						global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame contentKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 						contentKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-						contentKeyFrames.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						contentKeyFrames.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							contentKeyFrame,
-							new global::Uno.Toolkit.UI.__Resources.
+							new global::Uno.Toolkit.UI.
 								NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(
 								frame =>
 								{
@@ -109,7 +109,7 @@ namespace Uno.Toolkit.UI.__Resources
 									// clip, so the content and its clip move by the same amount
 									// and stay aligned. Changing one path without the other would
 									// make them drift apart.
-									frame.SetBinding(
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame,
 										global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 										new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.HiddenVerticalDelta" }
 									);
@@ -137,7 +137,7 @@ namespace Uno.Toolkit.UI.__Resources
 							contentHandler = doubleHandler;
 						}
 
-						contentTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						contentTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							contentAnimation,
 							contentHandler
 						)
@@ -156,7 +156,7 @@ namespace Uno.Toolkit.UI.__Resources
 						// Object animations take a different handler delegate type
 						// (XamlApplyHandler22) than the double animations, which is why
 						// objectHandler is a separate local.
-						global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.
+						global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.
 							XamlApplyHandler22 objectHandler;
 						if (moreButtonHandler == null)
 						{
@@ -179,7 +179,7 @@ namespace Uno.Toolkit.UI.__Resources
 							moreButtonHandler = objectHandler;
 						}
 
-						moreButtonTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						moreButtonTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							moreButtonAnimation,
 							moreButtonHandler
 						)
@@ -215,7 +215,7 @@ namespace Uno.Toolkit.UI.__Resources
 							highContrastHandler = objectHandler;
 						}
 
-						highContrastTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						highContrastTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							highContrastAnimation,
 							highContrastHandler
 						)
@@ -251,7 +251,7 @@ namespace Uno.Toolkit.UI.__Resources
 							overflowOpacityHandler = doubleHandler;
 						}
 
-						overflowOpacityTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						overflowOpacityTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							overflowOpacityAnimation,
 							overflowOpacityHandler
 						)
@@ -261,13 +261,13 @@ namespace Uno.Toolkit.UI.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection overflowTransformKeyFrames = overflowTransformAnimation.KeyFrames;
 						global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame overflowTransformKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 						overflowTransformKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-						overflowTransformKeyFrames.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						overflowTransformKeyFrames.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							overflowTransformKeyFrame,
-							new global::Uno.Toolkit.UI.__Resources.
+							new global::Uno.Toolkit.UI.
 								NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(
 								frame =>
 								{
-									frame.SetBinding(
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame,
 										global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 										new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.OverflowContentHiddenYTranslation" }
 									);
@@ -295,7 +295,7 @@ namespace Uno.Toolkit.UI.__Resources
 							overflowTransformHandler = doubleHandler;
 						}
 
-						overflowTransformTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						overflowTransformTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							overflowTransformAnimation,
 							overflowTransformHandler
 						)
@@ -305,13 +305,13 @@ namespace Uno.Toolkit.UI.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection overflowMarginKeyFrames = overflowMarginAnimation.KeyFrames;
 						global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame overflowMarginKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 						overflowMarginKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-						overflowMarginKeyFrames.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						overflowMarginKeyFrames.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							overflowMarginKeyFrame,
-							new global::Uno.Toolkit.UI.__Resources.
+							new global::Uno.Toolkit.UI.
 								NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(
 								frame =>
 								{
-									frame.SetBinding(
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame,
 										global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty,
 										new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.ContentHeight" }
 									);
@@ -339,7 +339,7 @@ namespace Uno.Toolkit.UI.__Resources
 							overflowMarginHandler = doubleHandler;
 						}
 
-						overflowMarginTimelines.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+						overflowMarginTimelines.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
 							overflowMarginAnimation,
 							overflowMarginHandler
 						)

@@ -30,7 +30,7 @@ namespace Uno.Toolkit.UI.__Resources
 				bz.Add(ca);
 				// The ??= operator creates each handler delegate once and reuses it on later
 				// calls, so repeated state builds do not allocate new delegates.
-				ax.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(by, ale.vn ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ale.agz)));
+				ax.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(by, ale.vn ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ale.SetupMoreButtonAnimation2)));
 				var cb = x.Children;
 				var cc = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				var cd = cc.KeyFrames;
@@ -40,7 +40,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = "Visible",
 				};
 				cd.Add(ce);
-				cb.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cc, ale.vo ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ale.aha)));
+				cb.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cc, ale.vo ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ale.SetupHighContrastBorderAnimation2)));
 				var cf = x.Children;
 				var cg = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 				var ch = cg.KeyFrames;
@@ -50,7 +50,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = 1,
 				};
 				ch.Add(ci);
-				cf.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cg, ale.vp ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.ahb)));
+				cf.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cg, ale.vp ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.SetupOverflowContentRootOpacityAnimation2)));
 				var cj = x.Children;
 				var ck = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 				var cl = ck.KeyFrames;
@@ -60,9 +60,9 @@ namespace Uno.Toolkit.UI.__Resources
 				};
 				// The frame value is bound to the templated parent rather than fixed, so the start
 				// offset follows TemplateSettings.HiddenVerticalDelta whenever it changes.
-				cl.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cm, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c299) =>
+				cl.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cm, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c299) =>
 				{
-					c299.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.HiddenVerticalDelta" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c299, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.HiddenVerticalDelta" });
 				}
 				)));
 				var cn = ck.KeyFrames;
@@ -73,8 +73,8 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					Value = 0,
 				};
-				cn.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(co, ale.vq ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ale.ahc)));
-				cj.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ck, ale.vr ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.ahd)));
+				cn.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(co, ale.vq ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ale.SetupKeyFrame60)));
+				cj.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(ck, ale.vr ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.SetupClipGeometryTransformAnimation2)));
 				var cp = x.Children;
 				var cq = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 				var cr = cq.KeyFrames;
@@ -88,8 +88,8 @@ namespace Uno.Toolkit.UI.__Resources
 				cr.Add(cs);
 				var ct = cq.KeyFrames;
 				var cu = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-				ct.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cu, ale.vs ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ale.ahe)));
-				cp.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cq, ale.vt ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.ahf)));
+				ct.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cu, ale.vs ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ale.SetupKeyFrame61)));
+				cp.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cq, ale.vt ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.SetupOverflowContentRootTransformAnimation2)));
 				var cv = x.Children;
 				var cw = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 				var cx = cw.KeyFrames;
@@ -97,12 +97,12 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					KeyTime = global::System.TimeSpan.FromTicks(0),
 				};
-				cx.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cy, new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c305) =>
+				cx.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c305) =>
 				{
 					// Starts from the negative overflow content height, so the content slides in
 					// from above by exactly that height. For example, a height of 48 gives -48,
 					// and the animation moves it to 0.
-					c305.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.NegativeOverflowContentHeight" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c305, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.NegativeOverflowContentHeight" });
 				}
 				)));
 				var cz = cw.KeyFrames;
@@ -110,8 +110,8 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					Value = 0,
 				};
-				cz.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(da, ale.vu ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ale.ahg)));
-				cv.Add(global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cw, ale.vv ??= new global::Uno.Toolkit.UI.__Resources.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.ahh)));
+				cz.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(da, ale.vu ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ale.SetupKeyFrame62)));
+				cv.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cw, ale.vv ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ale.SetupOverflowContentTransformAnimation2)));
 				// Assigned last, because the state should only receive a fully built storyboard.
 				s.Storyboard = x;
 			}

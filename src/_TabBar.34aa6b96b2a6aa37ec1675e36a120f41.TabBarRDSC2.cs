@@ -669,18 +669,18 @@ namespace Uno.Toolkit.UI.__Resources
 		/// is first handed to the template's settings, as NavigationBar's XamlApply does.
 		/// </summary>
 		public static global::Microsoft.UI.Xaml.VisualState TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler7 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.VisualState>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.VisualState>(handler));
 		public static global::Microsoft.UI.Xaml.Controls.RowDefinition TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler4 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.RowDefinition>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.RowDefinition>(handler));
 		public static global::Microsoft.UI.Xaml.VisualStateGroup TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler8 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.VisualStateGroup>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.VisualStateGroup>(handler));
 		public static global::Microsoft.UI.Xaml.Controls.Grid TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler2 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(handler));
 		public static global::Microsoft.UI.Xaml.Controls.Viewbox TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler6 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.Viewbox>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.Viewbox>(handler));
 		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler5 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(handler));
 		public static global::Microsoft.UI.Xaml.Shapes.Rectangle TabBar_34aa6b96b2a6aa37ec1675e36a120f41_XamlApply(global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler3 handler)
-			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Shapes.Rectangle>(handler));
+			=> global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(instance, new global::System.Action<global::Microsoft.UI.Xaml.Shapes.Rectangle>(handler));
 	}
 }

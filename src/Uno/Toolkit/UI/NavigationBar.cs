@@ -26,9 +26,6 @@ namespace Uno.Toolkit.UI
 
 		public IList<ICommandBarElement> PrimaryCommands { get; } = new List<ICommandBarElement>();
 
-		/// <summary>The CommandBar template's MinimalClosed state, once ApplyMinimalClosed has built it.</summary>
-		internal VisualState MinimalClosed { get; private set; }
-
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();

@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI
 		/// </summary>
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c339);
 		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c365);
-		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame c359);
+		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c359);
 		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c361);
 
 		/// <summary>
@@ -114,14 +114,14 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 				return instance;
 			}
 			/// <summary>
-			/// Same pattern for LinearDoubleKeyFrame: a null handler leaves the frame untouched.
+			/// Same pattern for SplineDoubleKeyFrame: a null handler leaves the frame untouched.
 			/// </summary>
-			public static global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-			this global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame instance, XamlApplyHandler3 handler)
+			public static global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
+			this global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance, XamlApplyHandler3 handler)
 			{
 				if (handler != null)
 				{
-					handler((global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame)instance);
+					handler((global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)instance);
 				}
 				return instance;
 			}
@@ -539,6 +539,19 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 		/// bindings the handler sets resolve against the control being templated.
 		/// </summary>
 		public static T NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply<T>(this T instance, global::System.Action<T> handler)
+			where T : global::Microsoft.UI.Xaml.FrameworkElement
+			=> Apply(instance, handler);
+
+		public static global::Microsoft.UI.Xaml.Media.RectangleGeometry NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(this global::Microsoft.UI.Xaml.Media.RectangleGeometry instance, global::System.Action<global::Microsoft.UI.Xaml.Media.RectangleGeometry> handler)
+			=> Apply(instance, handler);
+
+		public static global::Microsoft.UI.Xaml.Media.TranslateTransform NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, global::System.Action<global::Microsoft.UI.Xaml.Media.TranslateTransform> handler)
+			=> Apply(instance, handler);
+
+		public static global::Microsoft.UI.Xaml.Controls.ColumnDefinition NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(this global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance, global::System.Action<global::Microsoft.UI.Xaml.Controls.ColumnDefinition> handler)
+			=> Apply(instance, handler);
+
+		internal static T Apply<T>(T instance, global::System.Action<T> handler)
 			where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
 			if (TemplateSettings != null)

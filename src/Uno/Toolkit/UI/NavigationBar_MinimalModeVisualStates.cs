@@ -6,17 +6,19 @@ using System;
 using Uno.UI;
 using Uno.UI.Helpers;
 
-namespace Uno.Toolkit.UI
+namespace Uno.Toolkit.UI.__Resources
 {
-	partial class NavigationBar
+	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
+	{
+	partial class au
 	{
 		#region MinimalClosed state
-		private void ApplyMinimalClosed(VisualState s, NameScope nameScope)
+		internal void ApplyMinimalClosed(VisualState s, NameScope nameScope)
 		{
 			// Registering the state in the name scope lets other visual-state code find it by
 			// name.
 			nameScope.RegisterName("MinimalClosed", s);
-			MinimalClosed = s;
+			pb.MinimalClosed = s;
 
 			// The storyboard is built only when the state is first needed, so a bar that never
 			// enters MinimalClosed never allocates these animations.
@@ -100,4 +102,5 @@ namespace Uno.Toolkit.UI
 		}
 		#endregion
 	}
+}
 }
