@@ -47,6 +47,34 @@ var more = Part<Button>("MoreButton");
 Console.WriteLine($"  MoreButton: Padding {more.Padding}, MinHeight {more.MinHeight}, {more.Visibility}, icon {((FontIcon)more.Content).Name}");
 Console.WriteLine($"  OverflowPopup: IsOpen {Part<Popup>("OverflowPopup").IsOpen}, OverflowContentRoot Opacity {Part<Grid>("OverflowContentRoot").Opacity}");
 
+// The CommandBar template's visual states, entered as the CommandBar itself enters them.
+var layoutRoot = Part<Grid>("LayoutRoot");
+var groups = VisualStateManager.GetVisualStateGroups(layoutRoot);
+Console.WriteLine($"  Visual state groups: {string.Join("; ", groups.Select(g => $"{g.Name} ({string.Join(", ", g.States.Select(s => s.Name))})"))}");
+var columns = ((Grid)Part<Grid>("ContentRoot").Children.OfType<Grid>().First()).ColumnDefinitions;
+void EnterState(string state)
+{
+	VisualStateManager.GoToState(commandBar, state, false);
+	UnoHost.Host.Run(TimeSpan.FromMilliseconds(400));
+	var ellipsis = (Part<FontIcon>("EllipsisIcon").Foreground as SolidColorBrush)?.Color;
+	Console.WriteLine($"  {state}: ContentControl Opacity {Part<ContentControl>("ContentControl").Opacity}, MoreButton Padding {Part<Button>("MoreButton").Padding}, " +
+		$"ContentRoot Background {Part<Grid>("ContentRoot").Background?.GetType().Name}, OpenBorder {Part<Border>("OpenBorder").Visibility}, EllipsisIcon Foreground {ellipsis}, " +
+		$"OverflowContentRoot {Part<Grid>("OverflowContentRoot").Visibility}, columns {columns[1].Width}/{columns[2].Width}");
+}
+foreach (var state in new[] { "MinimalClosed", "CompactOpenDown", "CompactClosed", "Disabled", "Normal", "PrimaryCommandsOnly", "BothCommands", "DynamicOverflowEnabled", "DynamicOverflowDisabled" })
+{
+	EnterState(state);
+}
+Console.WriteLine($"  CommandBarBackgroundOpen is {resources["CommandBarBackgroundOpen"].GetType().Name}");
+foreach (var transition in groups.Single(g => g.Name == "DisplayModeStates").Transitions)
+{
+	VisualStateManager.GoToState(commandBar, transition.From, false);
+	VisualStateManager.GoToState(commandBar, transition.To, true);
+	UnoHost.Host.Run(TimeSpan.FromMilliseconds(50));
+	Console.WriteLine($"  Transition {transition.From} -> {transition.To}, {transition.GeneratedDuration.TimeSpan.TotalMilliseconds} ms: {transition.Storyboard?.Children.Count} animations");
+}
+VisualStateManager.GoToState(commandBar, "CompactClosed", false);
+
 // TabBar: three items (icon and text, text only, icon only), the second selected, the third disabled.
 var home = new TabBarItem();
 var search = new TabBarItem { IsSelected = true };
