@@ -125,18 +125,12 @@ namespace Uno.Toolkit.UI.__Resources
 				NameScope.SetNameScope(pb._component_68, nameScope);
 			}
 
-
-
-
 			internal void TargetClipGeometryTransformY(DoubleAnimationUsingKeyFrames c353)
 			{
 				Storyboard.SetTargetName(c353, "ClipGeometryTransform");
 				Storyboard.SetTarget(c353, pb._ClipGeometryTransformSubject);
 				Storyboard.SetTargetProperty(c353, "Y");
 			}
-
-
-
 
 		}
 	}
