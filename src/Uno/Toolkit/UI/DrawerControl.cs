@@ -1,6 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Helpers;
 
@@ -51,9 +51,9 @@ namespace Uno.Toolkit.UI
 			Template = MarkupHelper.CreateControlTemplate(this, (owner, settings) =>
 			{
 				var content = new ContentPresenter();
-				content.SetBinding(ContentPresenter.ContentProperty, new Microsoft.UI.Xaml.Data.Binding { Path = new PropertyPath(nameof(Content)), Source = this });
+				content.SetBinding(ContentPresenter.ContentProperty, new Binding { Path = new PropertyPath(nameof(Content)), Source = this });
 				var root = new Grid { Children = { content, _overlay, _drawer } };
-				root.SetBinding(Panel.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = new PropertyPath(nameof(Background)), Source = this });
+				root.SetBinding(Panel.BackgroundProperty, new Binding { Path = new PropertyPath(nameof(Background)), Source = this });
 				return root;
 			});
 			UpdateDrawer();
