@@ -346,7 +346,8 @@ namespace Uno.Toolkit.UI.__Resources
 				storyboard.Children.Add(Doubles(amm.adj, Start(0), Spline(amm.adi, null)));
 				storyboard.Children.Add(Doubles(amm.adl, Start(0), Spline(amm.adk, 1)));
 				storyboard.Children.Add(Doubles(amm.adn, Start(0), Spline(amm.adm, 1)));
-				storyboard.Children.Add(Doubles(amm.adp, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(amm.ado, 0)));
+				storyboard.Children.Add(Doubles(amm.adp, Start("TemplateSettings.NegativeMinimalVerticalDelta"), Spline(amm.ado, 0)));
+				storyboard.Children.Add(Doubles(amm._621, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(amm._620, 0)));
 				c129.Storyboard = storyboard;
 			}
 

@@ -133,7 +133,8 @@ namespace Uno.Toolkit.WinUI.Tests
 
 			GoTo(commandBar, "MinimalOpenUp", useTransitions: true);
 
-			Assert.Equal(12, transition.Storyboard.Children.Count);
+			Assert.Equal(13, transition.Storyboard.Children.Count);
+			Assert.Equal(new[] { "OverflowContentRootClipTransform", "OverflowContentTransform" }, transition.Storyboard.Children.Skip(11).Select(Microsoft.UI.Xaml.Media.Animation.Storyboard.GetTargetName));
 			Assert.Equal(1d, Settled(() => Ui.Part<ContentControl>(commandBar, "ContentControl").Opacity, 1));
 			Assert.Equal(new Thickness(14, 11, 14, 0), Ui.Part<Button>(commandBar, "MoreButton").Padding);
 			Assert.Equal(1d, Settled(() => Ui.Part<Grid>(commandBar, "OverflowContentRoot").Opacity, 1));
