@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Helpers;
 
@@ -18,7 +19,9 @@ namespace Uno.Toolkit.UI
 	/// <summary>
 	/// Shows its content and, while IsOpen, its DrawerContent DrawerDepth deep (or as deep as the
 	/// content when FitToDrawerContent) on the side OpenDirection names, on DrawerBackground, over a
-	/// LightDismissOverlayBackground layer that closes the drawer when tapped.
+	/// LightDismissOverlayBackground layer that closes the drawer when tapped. While IsGestureEnabled, a drag
+	/// inward that starts within EdgeSwipeDetectionLength of the drawer's edge opens it, and a drag back
+	/// toward that edge closes it.
 	/// </summary>
 	public partial class DrawerControl : ContentControl
 	{
@@ -43,6 +46,7 @@ namespace Uno.Toolkit.UI
 		private readonly Border _overlay = new Border();
 		private readonly ContentPresenter _drawerPresenter = new ContentPresenter { HorizontalContentAlignment = HorizontalAlignment.Stretch, VerticalContentAlignment = VerticalAlignment.Stretch };
 		private readonly Border _drawer = new Border();
+		private bool _dragFromEdge;
 
 		public DrawerControl()
 		{
@@ -77,8 +81,36 @@ namespace Uno.Toolkit.UI
 
 		public bool FitToDrawerContent { get => (bool)GetValue(FitToDrawerContentProperty); set => SetValue(FitToDrawerContentProperty, value); }
 
+		protected override void OnManipulationStarted(ManipulationStartedRoutedEventArgs e)
+		{
+			base.OnManipulationStarted(e);
+			var (position, size) = IsHorizontal ? (e.Position.X, ActualWidth) : (e.Position.Y, ActualHeight);
+			_dragFromEdge = (IsNearSide ? position : size - position) <= EdgeSwipeDetectionLength;
+		}
+
+		protected override void OnManipulationCompleted(ManipulationCompletedRoutedEventArgs e)
+		{
+			base.OnManipulationCompleted(e);
+			var moved = IsHorizontal ? e.Cumulative.Translation.X : e.Cumulative.Translation.Y;
+			var inward = IsNearSide ? moved : -moved;
+			if (!IsOpen && _dragFromEdge && inward > 0)
+			{
+				IsOpen = true;
+			}
+			else if (IsOpen && inward < 0)
+			{
+				IsOpen = false;
+			}
+		}
+
+		private bool IsHorizontal => OpenDirection is DrawerOpenDirection.Left or DrawerOpenDirection.Right;
+
+		/// <summary>Whether the drawer's side is the one at 0 (left or top), so that inward is the positive direction.</summary>
+		private bool IsNearSide => OpenDirection is DrawerOpenDirection.Left or DrawerOpenDirection.Top;
+
 		private void UpdateDrawer()
 		{
+			ManipulationMode = !IsGestureEnabled ? ManipulationModes.System : IsHorizontal ? ManipulationModes.TranslateX : ManipulationModes.TranslateY;
 			var visibility = IsOpen ? Visibility.Visible : Visibility.Collapsed;
 			_overlay.Visibility = _drawer.Visibility = visibility;
 			_overlay.Background = LightDismissOverlayBackground;
@@ -86,9 +118,8 @@ namespace Uno.Toolkit.UI
 			_drawerPresenter.Content = DrawerContent;
 
 			var depth = FitToDrawerContent ? double.NaN : DrawerDepth;
-			var horizontal = OpenDirection is DrawerOpenDirection.Left or DrawerOpenDirection.Right;
-			_drawer.Width = horizontal ? depth : double.NaN;
-			_drawer.Height = horizontal ? double.NaN : depth;
+			_drawer.Width = IsHorizontal ? depth : double.NaN;
+			_drawer.Height = IsHorizontal ? double.NaN : depth;
 			_drawer.HorizontalAlignment = OpenDirection switch
 			{
 				DrawerOpenDirection.Left => HorizontalAlignment.Left,
