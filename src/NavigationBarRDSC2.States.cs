@@ -226,6 +226,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void ApplyVisualStateGroups(global::Microsoft.UI.Xaml.Controls.Grid layoutRoot)
 			{
+				global::Microsoft.UI.Xaml.VisualStateManager.SetCustomVisualStateManager(layoutRoot, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.TemplateVisualStateManager());
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(layoutRoot, new[]
 				{
 					Group("CommonStates", RegisterCommonStates,
@@ -359,7 +360,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 			private static global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame Start(string templatedParentPath)
 			{
-				var frame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame { KeyTime = global::System.TimeSpan.Zero };
+				var frame = global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame { KeyTime = global::System.TimeSpan.Zero }, null);
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),

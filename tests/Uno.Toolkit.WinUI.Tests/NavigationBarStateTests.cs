@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Toolkit.UI;
 using Xunit;
 
@@ -31,6 +32,14 @@ namespace Uno.Toolkit.WinUI.Tests
 			}
 			return value();
 		}
+
+		/// <summary>The values of the key frames that animate the target's property in the storyboard.</summary>
+		private static object[] Values(Storyboard storyboard, string target, string property = "Y") =>
+			storyboard.Children.Single(t => Storyboard.GetTargetName(t) == target && Storyboard.GetTargetProperty(t) == property) switch
+			{
+				DoubleAnimationUsingKeyFrames doubles => doubles.KeyFrames.Select(f => (object)f.Value).ToArray(),
+				var objects => ((ObjectAnimationUsingKeyFrames)objects).KeyFrames.Select(f => f.Value).ToArray(),
+			};
 
 		[Fact]
 		public void Template_carries_the_four_groups_their_states_and_the_open_close_transitions() => Ui.Run(() =>
@@ -138,6 +147,28 @@ namespace Uno.Toolkit.WinUI.Tests
 			Assert.Equal(1d, Settled(() => Ui.Part<ContentControl>(commandBar, "ContentControl").Opacity, 1));
 			Assert.Equal(new Thickness(14, 11, 14, 0), Ui.Part<Button>(commandBar, "MoreButton").Padding);
 			Assert.Equal(1d, Settled(() => Ui.Part<Grid>(commandBar, "OverflowContentRoot").Opacity, 1));
+		});
+
+		[Fact]
+		public void Key_frames_of_lazily_built_states_and_transitions_take_the_CommandBars_templated_values() => Ui.Run(() =>
+		{
+			var commandBar = CommandBar();
+			var settings = commandBar.TemplateSettings;
+			var group = Group(commandBar, "DisplayModeStates");
+			Storyboard State(string name) => group.States.Single(s => s.Name == name).Storyboard;
+			Storyboard Transition(string from, string to) => group.Transitions.Single(t => t.From == from && t.To == to).Storyboard;
+
+			foreach (var (state, useTransitions) in new[] { ("MinimalClosed", false), ("MinimalOpenUp", true), ("CompactClosed", false), ("CompactOpenUp", true) })
+			{
+				Assert.True(VisualStateManager.GoToState(commandBar, state, useTransitions));
+			}
+
+			Assert.Equal(new object[] { settings.MinimalVerticalDelta }, Values(State("MinimalClosed"), "ClipGeometryTransform"));
+			Assert.Equal(settings.NegativeMinimalVerticalDelta, Values(Transition("MinimalClosed", "MinimalOpenUp"), "OverflowContentRootClipTransform")[0]);
+			Assert.Equal(new object[] { settings.CompactVerticalDelta }, Values(State("CompactOpenUp"), "ContentTransform"));
+			Assert.Equal(new object[] { commandBar.CornerRadius }, Values(State("CompactOpenUp"), "ContentRoot", "CornerRadius"));
+			Assert.Equal(settings.NegativeCompactVerticalDelta, Values(Transition("CompactClosed", "CompactOpenUp"), "OverflowContentRootClipTransform")[0]);
+			Assert.Equal(settings.CompactVerticalDelta, Values(Transition("CompactClosed", "CompactOpenUp"), "ContentTransform").Last());
 		});
 	}
 }

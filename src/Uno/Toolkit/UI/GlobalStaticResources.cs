@@ -14,19 +14,7 @@ namespace Uno.Toolkit.UI
 		/// the XamlApply extensions, so the TemplatedParent bindings of the built elements resolve.
 		/// </summary>
 		private static ControlTemplate Template(object owner, Func<object, UIElement> build) =>
-			MarkupHelper.CreateControlTemplate(owner, (o, settings) =>
-			{
-				var outer = NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.TemplateSettings;
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.TemplateSettings = settings;
-				try
-				{
-					return build(o);
-				}
-				finally
-				{
-					NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.TemplateSettings = outer;
-				}
-			});
+			MarkupHelper.CreateControlTemplate(owner, (o, settings) => NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.WithTemplateSettings(settings, () => build(o)));
 
 		private static Style TemplateStyle(Type targetType, object owner, Func<object, UIElement> build) =>
 			new Style(targetType) { Setters = { new Setter(Control.TemplateProperty, Template(owner, build)) } };

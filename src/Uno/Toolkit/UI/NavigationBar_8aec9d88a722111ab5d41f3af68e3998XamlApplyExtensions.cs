@@ -92,6 +92,7 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance, 
 				// exactly as constructed.
 				if (handler != null)
 				{
+					Apply(instance, null);
 					// The cast is to the parameter's own type, so it changes nothing at run time.
 					// Any exception from the handler propagates and the instance is not returned.
 					handler((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)instance);
@@ -109,6 +110,7 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 			{
 				if (handler != null)
 				{
+					Apply(instance, null);
 					handler((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame)instance);
 				}
 				return instance;
@@ -121,6 +123,7 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 			{
 				if (handler != null)
 				{
+					Apply(instance, null);
 					handler((global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)instance);
 				}
 				return instance;
@@ -305,6 +308,7 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 			{
 				if (handler != null)
 				{
+					Apply(instance, null);
 					handler((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)instance);
 				}
 				return instance;
@@ -550,6 +554,34 @@ this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, 
 
 		public static global::Microsoft.UI.Xaml.Controls.ColumnDefinition NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(this global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance, global::System.Action<global::Microsoft.UI.Xaml.Controls.ColumnDefinition> handler)
 			=> Apply(instance, handler);
+
+		/// <summary>Runs build with these settings handed to the XamlApply extensions, then puts back the ones before.</summary>
+		internal static T WithTemplateSettings<T>(global::Uno.UI.TemplateMaterializationSettings settings, global::System.Func<T> build)
+		{
+			var outer = TemplateSettings;
+			TemplateSettings = settings;
+			try
+			{
+				return build();
+			}
+			finally
+			{
+				TemplateSettings = outer;
+			}
+		}
+
+		/// <summary>
+		/// The VisualStateManager of a built template's root, made while the template builds. The framework builds
+		/// the lazy states and transitions in GoToStateCore, after Build has returned: this hands them the
+		/// template's settings there, so the TemplatedParent bindings of their key frames resolve.
+		/// </summary>
+		internal sealed class TemplateVisualStateManager : global::Microsoft.UI.Xaml.VisualStateManager
+		{
+			private readonly global::Uno.UI.TemplateMaterializationSettings _settings = TemplateSettings;
+
+			protected override bool GoToStateCore(global::Microsoft.UI.Xaml.Controls.Control control, global::Microsoft.UI.Xaml.FrameworkElement templateRoot, string stateName, global::Microsoft.UI.Xaml.VisualStateGroup group, global::Microsoft.UI.Xaml.VisualState state, bool useTransitions) =>
+				WithTemplateSettings(_settings, () => base.GoToStateCore(control, templateRoot, stateName, group, state, useTransitions));
+		}
 
 		internal static T Apply<T>(T instance, global::System.Action<T> handler)
 			where T : global::Microsoft.UI.Xaml.DependencyObject

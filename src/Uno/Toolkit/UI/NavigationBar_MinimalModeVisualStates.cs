@@ -32,6 +32,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// follows changes to the templated parent instead of being fixed when the
 				// storyboard is built.
 				var verticalDeltaKeyFrame = new DiscreteDoubleKeyFrame { KeyTime = KeyTime.FromTimeSpan(TimeSpan.FromTicks(0)) };
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.Apply(verticalDeltaKeyFrame, null);
 				BindingOperations.SetBinding(verticalDeltaKeyFrame, DoubleKeyFrame.ValueProperty, new Binding
 				{
 					RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
