@@ -41,7 +41,7 @@ namespace Uno.Toolkit.UI.__Resources
 							// The main area shows the host's Content and Background, so the host's
 							// own background fills the area behind the pane.
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 							_.CreationComplete();
 						}
 					),
@@ -63,7 +63,7 @@ namespace Uno.Toolkit.UI.__Resources
 							),}, 
 							(_) =>
 							{
-								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "PaneBackground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "PaneBackground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 								_.CreationComplete();
 							}
 						)
@@ -88,7 +88,7 @@ namespace Uno.Toolkit.UI.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Uno.Toolkit.UI.DrawerControl.FitToDrawerContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "(Uno.Toolkit.UI:DrawerControlBehavior.FitToDrawerContent)"});
 					// Background is bound on the drawer as well as on the main content, so both
 					// layers show the host's background.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(_, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 					_.CreationComplete();
 				}
 			);

@@ -75,7 +75,7 @@ namespace Uno.Toolkit.UI.__Resources
 				);
 				((global::Uno.UI.Controls.BindableView)c54)
 				.SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding() { Path="Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }}
 				);
 				((global::Uno.UI.Controls.BindableView)c54)

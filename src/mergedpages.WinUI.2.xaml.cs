@@ -286,7 +286,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				IsParsing = true,
 				Name = "ContentPresenter",
-				TextWrapping = default(global::Microsoft.UI.Xaml.TextWrapping),
+				TextWrapping = global::Microsoft.UI.Xaml.TextWrapping.NoWrap,
 			}, delegate(global::Microsoft.UI.Xaml.Controls.ContentPresenter c619)
 			{
 				// Stored for the Loading handler, which refreshes its margin resource.

@@ -70,7 +70,7 @@ namespace Uno.Toolkit.UI.__Resources
 			}, new mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2bXamlApplyExtensions.XamlApplyHandler1(c597=>{
 				__nameScope.RegisterName("LayoutRoot", (object)c597);
 				__that.LayoutRoot = c597;
-				c597.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+				c597.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					Path = (global::Microsoft.UI.Xaml.PropertyPath) (@"Background"),
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)

@@ -205,7 +205,7 @@ namespace Uno.Toolkit.UI.__Resources
 					__nameScope.RegisterName("TabBarGrid", (object)c608);
 					__that.TabBarGrid = c608;
 					((global::Uno.UI.Controls.BindableView)c608).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background",

@@ -23,7 +23,7 @@ namespace Uno.Toolkit.WinUI.Tests
 			var more = Ui.Part<Button>(commandBar, "MoreButton");
 			Assert.Same(Ui.Resource("EllipsisButton"), more.Style);
 			Assert.Equal(48d, more.MinHeight);
-			Assert.NotNull(Ui.Part<Grid>(commandBar, "LayoutRoot"));
+			Assert.False(Ui.Part<Grid>(commandBar, "LayoutRoot").IsParsing);
 			Assert.NotNull(Ui.Part<Microsoft.UI.Xaml.Controls.Primitives.Popup>(commandBar, "OverflowPopup"));
 		});
 
