@@ -419,7 +419,7 @@ __XamlApplyHandler11_9f76 =>
 {
 __nameScope.RegisterName("LayoutRoot", __XamlApplyHandler11_9f76);
 __rootInstance__.LayoutRoot = __XamlApplyHandler11_9f76;
-new au { pb = __rootInstance__, nameScope = __nameScope }.ApplyVisualStateGroups(__XamlApplyHandler11_9f76);
+new VisualStateBuilder { pb = __rootInstance__, nameScope = __nameScope }.ApplyVisualStateGroups(__XamlApplyHandler11_9f76);
 __XamlApplyHandler11_9f76.CreationComplete();
 });
 // The Loading handler moves the template into its "Default" visual state before the first layout,

@@ -21,7 +21,7 @@ namespace Uno.Toolkit.UI.__Resources
 	/// </summary>
 	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			internal void ApplyEllipsisIconForegroundDisabled(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{
@@ -55,17 +55,17 @@ namespace Uno.Toolkit.UI.__Resources
 				nameScope.RegisterName(@"CommonStates", c);
 				pb.CommonStates = c;
 			}
-			internal void SetupVisualTransition_1(global::Microsoft.UI.Xaml.VisualTransition c)
+			internal void SetupCompactUpOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c)
 			{
 				// The helper keeps both this instance and the transition, so that state stays
 				// reachable for as long as the transition can still be built.
-				var subject = new bg();
+				var subject = new CompactUpOpeningScope();
 				subject.alu = this;
 				subject.c43 = c;
 				// The transition's storyboard is not built here. MarkupHelper receives a builder
 				// and creates the content only when it is needed. The helper object keeps a
 				// reference back to this instance so the builder can later reach pb and nameScope.
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c43, subject.alv);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c43, subject.BuildStoryboard);
 			}
 			internal void ApplyBackgroundOpen_1(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{
@@ -189,14 +189,14 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Y");
 			}
-			internal void SetupVisualTransition_2(global::Microsoft.UI.Xaml.VisualTransition c)
+			internal void SetupCompactUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c)
 			{
-				// This transition is deferred in the same way as SetupVisualTransition_1, but it
+				// This transition is deferred in the same way as SetupCompactUpOpeningTransition, but it
 				// has its own helper type and builder member.
-				var subject = new bm();
+				var subject = new CompactUpClosingScope();
 				subject.amg = this;
 				subject.c69 = c;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c69, subject.amh);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c69, subject.BuildStoryboard);
 			}
 			internal void TargetMoreButtonVerticalAlignment_2(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
@@ -287,14 +287,14 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Y");
 			}
-			internal void SetupVisualTransition_3(global::Microsoft.UI.Xaml.VisualTransition c)
+			internal void SetupCompactDownOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c)
 			{
 				// This transition is deferred in the same way as the others, through its own
 				// helper and builder.
-				var subject = new bn();
+				var subject = new CompactDownOpeningScope();
 				subject.ami = this;
 				subject.c90 = c;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c90, subject.amj);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c90, subject.BuildStoryboard);
 			}
 			internal void ApplyBackgroundOpen_2(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{

@@ -14,7 +14,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			internal void acf(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
@@ -78,13 +78,13 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void acm(global::Microsoft.UI.Xaml.VisualTransition transition)
+			internal void SetupCompactDownClosingTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				// The transition's storyboard is not built here. It is handed over to be created
 				// lazily, so the transition and this instance must stay paired in the object
 				// passed along.
-				var dd = new bo() { amk = this, c112 = transition };
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c112, dd.aml);
+				var dd = new CompactDownClosingScope() { amk = this, c112 = transition };
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c112, dd.BuildStoryboard);
 			}
 			internal void acn(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
@@ -169,13 +169,13 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void acx(global::Microsoft.UI.Xaml.VisualTransition transition)
+			internal void SetupMinimalUpOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				// Like the other transition setup, this defers building the storyboard until the
 				// transition is first needed. The transition and this instance are captured
 				// together so the later build can reach both.
-				var dd = new bp() { amm = this, c129 = transition };
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c129, dd.amn);
+				var dd = new MinimalUpOpeningScope() { amm = this, c129 = transition };
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c129, dd.BuildStoryboard);
 			}
 			internal void acy(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{

@@ -3,14 +3,14 @@ namespace Uno.Toolkit.UI.__Resources {
     
     internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2 {
         
-        partial class au {
+        partial class VisualStateBuilder {
             
             /// <summary>
             /// Builds one storyboard with six child timelines: stretch, visible, fade, vertical
             /// slide, height slide and a zero-start animation. All are added to the same Children
             /// collection, so they run side by side.
             /// </summary>
-            internal void BuildTransitionStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition) {
+            internal void BuildCompactDownClosingStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition) {
                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection stretchChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames stretchAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();

@@ -21,9 +21,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class bn
+		private sealed partial class CompactDownOpeningScope
 		{
-			internal void amj()
+			internal void BuildStoryboard()
 			{
 				//VisualTransition
 				var c91 = c90;
@@ -173,14 +173,14 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed partial class bo
+		private sealed partial class CompactDownClosingScope
 		{
 			/// <summary>
 			/// Field holding a VisualTransition for this scope. It has the same name as a local in
-			/// amj, but the two are separate.
+			/// CompactDownOpeningScope.BuildStoryboard, but the two are separate.
 			/// </summary>
 			public VisualTransition c112;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au amk;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder amk;
 		}
 	}
 }

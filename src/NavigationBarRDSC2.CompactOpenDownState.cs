@@ -12,14 +12,14 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Registers the CompactOpenDown state and defers building its storyboard until the
 			/// state is first needed. Every animation uses a single key frame at time zero, so the
 			/// state switches instantly rather than animating.
 			/// </summary>
-			internal void aif(VisualState c345)
+			internal void ApplyCompactOpenDownState(VisualState c345)
 			{
 				// The state is registered in the name scope up front, so it can be found by name
 				// even before the lazy storyboard is built.

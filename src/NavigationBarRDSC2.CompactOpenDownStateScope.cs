@@ -3,10 +3,10 @@ namespace Uno.Toolkit.UI.__Resources
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
 		/// <summary>
-		/// Holds the VisualState being filled in and the shared au instance that owns the cached
+		/// Holds the VisualState being filled in and the shared VisualStateBuilder instance that owns the cached
 		/// apply handlers.
 		/// </summary>
-		private sealed partial class bb
+		private sealed partial class CompactOpenDownStateScope
 		{
 
 			/// <summary>
@@ -14,7 +14,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Every frame sits at tick 0, so entering the state applies all values at once with no
 			/// visible transition.
 			/// </summary>
-			internal void all()
+			internal void BuildStoryboard()
 			{
 				// The name must match the state that the control's code asks for by string through
 				// the visual state manager. If it is renamed, switching to this state silently
@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alk.wu ?? (alk.wu = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alk.ApplyOpenBackgroundKeyFrame))));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = alk.wv;
 				// Same lazy caching as above. The handler is stored back on alk, so the first call
-				// to all() creates it and every later call shares it.
+				// to BuildStoryboard() creates it and every later call shares it.
 				if (handler1 == null)
 				{
 					handler1 =
@@ -171,13 +171,13 @@ namespace Uno.Toolkit.UI.__Resources
 		}
 
 		/// <summary>
-		/// Holds only the state field and the link back to the au instance. It has no build method
+		/// Holds only the state field and the link back to the VisualStateBuilder instance. It has no build method
 		/// of its own here.
 		/// </summary>
-		private sealed partial class bc
+		private sealed partial class MinimalClosedStateScope
 		{
 			public Microsoft.UI.Xaml.VisualState c362;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alm;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alm;
 		}
 	}
 }

@@ -23,9 +23,9 @@ namespace Uno.Toolkit.UI.__Resources
 
 	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
-			internal void ahu(VisualState compactOpenUp)
+			internal void ApplyCompactOpenUpState(VisualState compactOpenUp)
 			{
 				// The state is registered before lazy setup so it can be found by name and through
 				// pb even if its storyboard has never been built.

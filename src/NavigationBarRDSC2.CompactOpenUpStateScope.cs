@@ -6,14 +6,14 @@ namespace Uno.Toolkit.UI.__Resources
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
 		// c326
-		private sealed partial class ba
+		private sealed partial class CompactOpenUpStateScope
 		{
 			/// <summary>
 			/// Fills the VisualState held in c326 as "CompactOpenUp" and gives it a storyboard
 			/// whose children all use key frames at time zero, so every value is applied at once
 			/// when the state is entered rather than animated over time.
 			/// </summary>
-			internal void alj()
+			internal void BuildStoryboard()
 			{
 				// VisualState
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(c326, "CompactOpenUp");
@@ -284,7 +284,7 @@ namespace Uno.Toolkit.UI.__Resources
 		}
 		
 		// c345
-		private sealed partial class bb
+		private sealed partial class CompactOpenDownStateScope
 		{
 			/// <summary>
 			/// The VisualState this nested class builds; it must be set before its builder method
@@ -295,12 +295,12 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Reference kept alongside the state for the builder to use; its type is only named
 			/// here.
 			/// </summary>
-			public au alk;
+			public VisualStateBuilder alk;
 			
 			/// <summary>
 			/// Does nothing; the fields are filled by the code that creates the instance.
 			/// </summary>
-			public bb()
+			public CompactOpenDownStateScope()
 			{
 			}
 		}

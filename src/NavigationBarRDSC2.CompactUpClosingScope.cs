@@ -4,14 +4,14 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class bm
+		private sealed partial class CompactUpClosingScope
 		{
 			/// <summary>
 			/// Builds the storyboard for the visual transition held in c69 and assigns it only
 			/// after all eight child animations are added, so the transition never holds a partly
 			/// built storyboard.
 			/// </summary>
-			internal void amh()
+			internal void BuildStoryboard()
 			{
 				var rootVisualTransition = c69;
 				var storyboard = new Microsoft.UI.Xaml.Media.Animation.Storyboard();
@@ -137,13 +137,13 @@ namespace Uno.Toolkit.UI.__Resources
 				rootVisualTransition.Storyboard = storyboard;
 			}
 		}
-		private sealed partial class bn
+		private sealed partial class CompactDownOpeningScope
 		{
 			/// <summary>
 			/// Holds the visual transition this nested class works with.
 			/// </summary>
 			public global::Microsoft.UI.Xaml.VisualTransition c90;
-			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ami;
+			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ami;
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace Uno.Toolkit.UI.__Resources
 	#pragma warning disable CS0105 // Ignore duplicate Resource.Dictionary.cs generation
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2 {
 
-		private sealed partial class bg
+		private sealed partial class CompactUpOpeningScope
 		{
 			/// <summary>
 			/// Builds the storyboard for transition c43 and assigns it last, so the transition
@@ -14,7 +14,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// created, filled with key frames, then passed through XamlApply with its handler
 			/// before being added to storyboard.Children.
 			/// </summary>
-			internal void alv()
+			internal void BuildStoryboard()
 			{
 
 
@@ -272,14 +272,14 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 		
-		private sealed partial class bh
+		private sealed partial class HiddenOpenUpStateScope
 		{
 			/// <summary>
 			/// These fields hold a visual state and a reference to an instance of the enclosing
-			/// class's nested type au, for use by code that works with this scope.
+			/// class's nested type VisualStateBuilder, for use by code that works with this scope.
 			/// </summary>
 			public Microsoft.UI.Xaml.VisualState c424;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alw;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alw;
 		}
 #pragma warning restore CS0105
 	}

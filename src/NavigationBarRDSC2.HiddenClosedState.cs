@@ -5,9 +5,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2 
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
-			internal void aju(global::Microsoft.UI.Xaml.VisualState c415)
+			internal void ApplyHiddenClosedState(global::Microsoft.UI.Xaml.VisualState c415)
 			{
 				// Registering the name lets lookups for "HiddenClosed" in this scope find this
 				// state.

@@ -6,17 +6,17 @@ namespace Uno.Toolkit.UI.__Resources
         /// Builds a VisualTransition's storyboard in code. Each animation's target and timing come
         /// from a handler on alg, so this class only fixes the key-frame values.
         /// </summary>
-        private sealed class az
+        private sealed class HiddenDownClosingScope
         {
             public global::Microsoft.UI.Xaml.VisualTransition c308;
 
-            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alg;
+            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alg;
 
             /// <summary>
             /// Replaces any storyboard already on c308 rather than adding to it, so calling this
             /// twice leaves only the second set of animations.
             /// </summary>
-            internal void alh()
+            internal void BuildStoryboard()
             {
                 var transition = this.c308;
                 var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
@@ -120,13 +120,13 @@ namespace Uno.Toolkit.UI.__Resources
         }
 
         /// <summary>
-        /// Pairs a VisualState with the shared au instance. No behaviour is defined here.
+        /// Pairs a VisualState with the shared VisualStateBuilder instance. No behaviour is defined here.
         /// </summary>
-        private sealed partial class ba
+        private sealed partial class CompactOpenUpStateScope
         {
             public global::Microsoft.UI.Xaml.VisualState c326;
 
-            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ali;
+            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ali;
         }
     }
 }

@@ -4,20 +4,20 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class ay
+		private sealed partial class HiddenDownOpeningScope
 		{
 			/// <summary>
 			/// Builds the storyboard for one visual state and assigns it to the state held in c292.
 			/// The animations are added in a fixed order and each one is set up by a shared handler
 			/// cached in a field of ale.
 			/// </summary>
-			internal void alf()
+			internal void BuildStoryboard()
 			{
 				// Captures the target state first so the storyboard is attached to it only after
 				// every child animation is complete.
 				var s = c292;
 				var x = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-				var ax = x.Children;
+				var HiddenUpClosingScope = x.Children;
 				var by = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				var bz = by.KeyFrames;
 				var ca = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
@@ -30,7 +30,7 @@ namespace Uno.Toolkit.UI.__Resources
 				bz.Add(ca);
 				// The ??= operator creates each handler delegate once and reuses it on later
 				// calls, so repeated state builds do not allocate new delegates.
-				ax.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(by, ale.vn ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ale.SetupMoreButtonAnimation2)));
+				HiddenUpClosingScope.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(by, ale.vn ??= new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ale.SetupMoreButtonAnimation2)));
 				var cb = x.Children;
 				var cc = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 				var cd = cc.KeyFrames;

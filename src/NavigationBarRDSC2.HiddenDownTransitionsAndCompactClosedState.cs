@@ -4,7 +4,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			internal void SetupMoreButtonAnimation1(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
@@ -137,14 +137,14 @@ namespace Uno.Toolkit.UI.__Resources
 			/// not when the template is set up. The transition is stored on the helper before the
 			/// action is created so the action always finds it.
 			/// </summary>
-			internal void SetupTransition1(Microsoft.UI.Xaml.VisualTransition transition)
+			internal void SetupHiddenDownOpeningTransition(Microsoft.UI.Xaml.VisualTransition transition)
 			{
-				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.ay();
+				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.HiddenDownOpeningScope();
 				lazy.ale = this;
 				// The transition must be assigned before the action is passed on, because the
 				// action reads it from the helper.
 				lazy.c292 = transition;
-				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c292, new Action(lazy.alf));
+				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c292, new Action(lazy.BuildStoryboard));
 			}
 
 			internal void SetupMoreButtonAnimation2(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
@@ -229,12 +229,12 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Same deferred pattern as the first transition. Each transition gets its own helper
 			/// instance, so the two actions never share state.
 			/// </summary>
-			internal void SetupTransition2(Microsoft.UI.Xaml.VisualTransition transition)
+			internal void SetupHiddenDownClosingTransition(Microsoft.UI.Xaml.VisualTransition transition)
 			{
-				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.az();
+				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.HiddenDownClosingScope();
 				lazy.alg = this;
 				lazy.c308 = transition;
-				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c308, new Action(lazy.alh));
+				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c308, new Action(lazy.BuildStoryboard));
 			}
 
 			internal void SetupMoreButtonAnimation3(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)

@@ -7,9 +7,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class bi
+		private sealed partial class HiddenOpenDownStateScope
 		{
-			internal void alz()
+			internal void BuildStoryboard()
 			{
 				// The state is looked up by this name when the control switches visual states, so
 				// renaming it breaks that switch.
@@ -88,12 +88,12 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed class bj
+		private sealed class PrimaryCommandsOnlyStateScope
 		{
 			public VisualState c452;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ama;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ama;
 
-			internal void amb()
+			internal void BuildStoryboard()
 			{
 				// This only collapses the overflow root. Primary commands keep whatever visibility
 				// they already have.
@@ -115,12 +115,12 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed class bk
+		private sealed class SecondaryCommandsOnlyStateScope
 		{
 			public VisualState c455;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au amc;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder amc;
 
-			internal void amd()
+			internal void BuildStoryboard()
 			{
 				// This only collapses the primary items, leaving the overflow area as it is.
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(c455, "SecondaryCommandsOnly");
@@ -141,12 +141,12 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed class bl
+		private sealed class DynamicOverflowEnabledStateScope
 		{
 			public VisualState c460;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ame;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ame;
 
-			internal void amf()
+			internal void BuildStoryboard()
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(c460, "DynamicOverflowEnabled");
 				// This state uses setters instead of a storyboard. With the content column set to
@@ -161,10 +161,10 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed partial class bm
+		private sealed partial class CompactUpClosingScope
 		{
 			public VisualTransition c69;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au amg;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder amg;
 		}
 	}
 }

@@ -4,13 +4,13 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Registers the HiddenOpenDown state and, on first use, builds a storyboard that sets
 			/// clip, button alignment, border visibility, opacity and overflow offset.
 			/// </summary>
-			internal void akh(global::Microsoft.UI.Xaml.VisualState c439)
+			internal void ApplyHiddenOpenDownState(global::Microsoft.UI.Xaml.VisualState c439)
 			{
 				nameScope.RegisterName("HiddenOpenDown",c439);
 		#pragma warning disable 618
@@ -168,7 +168,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The group is registered for name lookup only. Its states are built by their own
 			/// methods.
 			/// </summary>
-			internal void akn(global::Microsoft.UI.Xaml.VisualStateGroup c450)
+			internal void RegisterDisplayModeStates(global::Microsoft.UI.Xaml.VisualStateGroup c450)
 			{
 				nameScope.RegisterName("DisplayModeStates",c450);
 		#pragma warning disable 618
@@ -180,7 +180,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This state has no storyboard or setters. Entering it lets properties changed by the
 			/// other states in the group return to their template values.
 			/// </summary>
-			internal void ako(global::Microsoft.UI.Xaml.VisualState c451)
+			internal void RegisterBothCommandsState(global::Microsoft.UI.Xaml.VisualState c451)
 			{
 				nameScope.RegisterName("BothCommands",c451);
 		#pragma warning disable 618
@@ -188,7 +188,7 @@ namespace Uno.Toolkit.UI.__Resources
 		#pragma warning restore 618
 			}
 
-			internal void akp(global::Microsoft.UI.Xaml.VisualState c452)
+			internal void ApplyPrimaryCommandsOnlyState(global::Microsoft.UI.Xaml.VisualState c452)
 			{
 				nameScope.RegisterName("PrimaryCommandsOnly",c452);
 		#pragma warning disable 618
@@ -231,7 +231,7 @@ namespace Uno.Toolkit.UI.__Resources
 				});
 			}
 
-			internal void akr(global::Microsoft.UI.Xaml.VisualState c455)
+			internal void ApplySecondaryCommandsOnlyState(global::Microsoft.UI.Xaml.VisualState c455)
 			{
 				nameScope.RegisterName("SecondaryCommandsOnly",c455);
 		#pragma warning disable 618
@@ -278,7 +278,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The group is registered for name lookup only. Its states are built by their own
 			/// methods.
 			/// </summary>
-			internal void akt(global::Microsoft.UI.Xaml.VisualStateGroup c458)
+			internal void RegisterAvailableCommandsStates(global::Microsoft.UI.Xaml.VisualStateGroup c458)
 			{
 				nameScope.RegisterName("AvailableCommandsStates",c458);
 		#pragma warning disable 618
@@ -290,7 +290,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This state has no setters. The column widths set by DynamicOverflowEnabled apply
 			/// only while that state is active and revert when this one is entered.
 			/// </summary>
-			internal void aku(global::Microsoft.UI.Xaml.VisualState c459)
+			internal void RegisterDynamicOverflowDisabledState(global::Microsoft.UI.Xaml.VisualState c459)
 			{
 				nameScope.RegisterName("DynamicOverflowDisabled",c459);
 		#pragma warning disable 618
@@ -298,7 +298,7 @@ namespace Uno.Toolkit.UI.__Resources
 		#pragma warning restore 618
 			}
 
-			internal void akv(global::Microsoft.UI.Xaml.VisualState c460)
+			internal void ApplyDynamicOverflowEnabledState(global::Microsoft.UI.Xaml.VisualState c460)
 			{
 				nameScope.RegisterName("DynamicOverflowEnabled",c460);
 		#pragma warning disable 618
@@ -322,7 +322,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The group is registered for name lookup only. Its states are built by their own
 			/// methods.
 			/// </summary>
-			internal void akw(global::Microsoft.UI.Xaml.VisualStateGroup c461)
+			internal void RegisterDynamicOverflowStates(global::Microsoft.UI.Xaml.VisualStateGroup c461)
 			{
 				nameScope.RegisterName("DynamicOverflowStates",c461);
 		#pragma warning disable 618

@@ -2,7 +2,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Wires the "HiddenOpenUp" visual state: the name is registered and the state stored
@@ -10,7 +10,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// animation in it has a single key frame at time zero, so entering the state applies
 			/// all values at once with no visible transition.
 			/// </summary>
-			internal void ajz(global::Microsoft.UI.Xaml.VisualState visualState)
+			internal void ApplyHiddenOpenUpState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				// Registering in the name scope up front lets lookups by name find the state even
 				// before its lazy body has run.

@@ -9,9 +9,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class bh
+		private sealed partial class HiddenOpenUpStateScope
 		{
-			internal void alx()
+			internal void BuildStoryboard()
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(c424, "HiddenOpenUp");
 				var storyboard = new Storyboard();
@@ -108,10 +108,10 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed partial class bi
+		private sealed partial class HiddenOpenDownStateScope
 		{
 			public VisualState c439;
-			public au aly;
+			public VisualStateBuilder aly;
 		}
 	}
 }

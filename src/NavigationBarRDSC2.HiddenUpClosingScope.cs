@@ -15,9 +15,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class ax
+		private sealed partial class HiddenUpClosingScope
 		{
-			internal void ald()
+			internal void BuildStoryboard()
 			{
 				// The storyboard is built fresh on every call and is not shared. Only the
 				// transition read here ends up holding it.
@@ -313,18 +313,18 @@ namespace Uno.Toolkit.UI.__Resources
 				}
 			}
 		}
-		private sealed partial class ay
+		private sealed partial class HiddenDownOpeningScope
 		{
 			/// <summary>
 			/// This field holds the transition for a separate part of the template. It is a public
-			/// field with no logic, and ald does not read it.
+			/// field with no logic, and BuildStoryboard does not read it.
 			/// </summary>
 			public global::Microsoft.UI.Xaml.VisualTransition c292;
 			/// <summary>
-			/// This field is a reference back to an instance of the au type nested in the outer
+			/// This field is a reference back to an instance of the VisualStateBuilder type nested in the outer
 			/// resource class.
 			/// </summary>
-			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au ale;
+			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ale;
 		}
 	}
 }

@@ -14,9 +14,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
     internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
     {
-        private sealed partial class aw
+        private sealed partial class HiddenUpOpeningScope
         {
-            internal void alb()
+            internal void BuildStoryboard()
             {
                 //Windows.UI.Xaml.VisualTransition
                 global::Microsoft.UI.Xaml.VisualTransition s = c247;
@@ -274,10 +274,10 @@ namespace Uno.Toolkit.UI.__Resources
             }
         }
 
-        private sealed partial class ax
+        private sealed partial class HiddenUpClosingScope
         {
             public global::Microsoft.UI.Xaml.VisualTransition c269;
-            public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.au alc;
+            public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alc;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-	partial class au
+	partial class VisualStateBuilder
 	{
 		#region MinimalClosed state
 		internal void ApplyMinimalClosed(VisualState s, NameScope nameScope)

@@ -4,9 +4,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class bc
+		private sealed partial class MinimalClosedStateScope
 		{
-			internal void aln()
+			internal void BuildStoryboard()
 			{
 				c362.Name = "MinimalClosed";
 				var visualState = c362;
@@ -107,10 +107,10 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed partial class bd
+		private sealed partial class MinimalOpenUpStateScope
 		{
 			public global::Microsoft.UI.Xaml.VisualState c381;
-			public au alo;
+			public VisualStateBuilder alo;
 		}
 	}
 }

@@ -2,7 +2,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Key frame whose end time and easing come from the shared duration and spline
@@ -65,17 +65,17 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 			/// <summary>
 			/// The transition's storyboard is built lazily: the helper object captures this builder
-			/// and the transition, and d.amt runs only when the transition is first needed, so
+			/// and the transition, and d.BuildStoryboard runs only when the transition is first needed, so
 			/// unused transitions cost nothing up front.
 			/// </summary>
-			internal void aff(global::Microsoft.UI.Xaml.VisualTransition c220)
+			internal void SetupMinimalDownClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c220)
 			{
 				// A separate helper instance per call keeps each transition's captured state
 				// apart, so two transitions never share a builder closure.
-				var d = new bs();
+				var d = new MinimalDownClosingScope();
 				d.ams = this;
 				d.c220 = c220;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c220, d.amt);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c220, d.BuildStoryboard);
 			}
 			/// <summary>
 			/// Object key frames, not double frames, are needed because Padding is a Thickness, and
@@ -247,15 +247,15 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c246, "Y");
 			}
 			/// <summary>
-			/// Same lazy pattern as the other transitions: the storyboard is produced by d.alb on
+			/// Same lazy pattern as the other transitions: the storyboard is produced by d.BuildStoryboard on
 			/// first use, with this builder and the transition captured in the helper.
 			/// </summary>
-			internal void afx(global::Microsoft.UI.Xaml.VisualTransition c247)
+			internal void SetupHiddenUpOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c247)
 			{
-				var d = new aw();
+				var d = new HiddenUpOpeningScope();
 				d.ala = this;
 				d.c247 = c247;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c247, d.alb);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c247, d.BuildStoryboard);
 			}
 			internal void afy(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
 			{
@@ -355,14 +355,14 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c268, "Y");
 			}
 			/// <summary>
-			/// Another lazily built transition. d.ald runs only when the transition is needed.
+			/// Another lazily built transition. d.BuildStoryboard runs only when the transition is needed.
 			/// </summary>
-			internal void agk(global::Microsoft.UI.Xaml.VisualTransition c269)
+			internal void SetupHiddenUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c269)
 			{
-				var d = new ax();
+				var d = new HiddenUpClosingScope();
 				d.alc = this;
 				d.c269 = c269;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c269, d.ald);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c269, d.BuildStoryboard);
 			}
 		}
 	}

@@ -11,7 +11,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2 : Microsoft.UI.Xaml.ResourceDictionary
 	{
-	private sealed partial class au
+	private sealed partial class VisualStateBuilder
 	{
 		#pragma warning disable 0169 // Ignore unused fields
 		#pragma warning disable 0219 // Ignore unused variables
@@ -20,7 +20,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// replacing any storyboard it already had. Targets, durations and easing of each child
 		/// come from the afg…afw helpers.
 		/// </summary>
-		internal void BuildVisualTransitionStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition)
+		internal void BuildMinimalDownClosingStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition)
 		{
 			// All children start at tick zero, so margin, alignment and visibility are already in
 			// place when the opacity and height changes begin.

@@ -28,20 +28,20 @@ namespace Uno.Toolkit.UI.__Resources
 	{
 		/// <summary>
 		/// Builds the storyboard for the transition held in c194 and uses amq as the source and
-		/// cache of the apply handlers; both fields must be set before amr is called.
+		/// cache of the apply handlers; both fields must be set before BuildStoryboard is called.
 		/// </summary>
-		private sealed class br
+		private sealed class MinimalDownOpeningScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c194;
-			public au amq;
-									public br() {}
+			public VisualStateBuilder amq;
+									public MinimalDownOpeningScope() {}
 			/// <summary>
 			/// Adds ten timelines that each start at time zero: four discrete object animations
 			/// (padding, alignment, visibility and a handler-supplied value) and six double
 			/// animations (an opacity jump and five eased moves or fades). Calling it again
 			/// replaces the transition's storyboard but reuses the cached handlers.
 			/// </summary>
-			internal void amr()
+			internal void BuildStoryboard()
 			{
 				global::Microsoft.UI.Xaml.VisualTransition transition = c194;
 				Storyboard storyboard = new Storyboard();
@@ -238,14 +238,14 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 		/// <summary>
-		/// Holds a second transition (c220) and its handler source (ams) in the same shape as br,
+		/// Holds a second transition (c220) and its handler source (ams) in the same shape as MinimalDownOpeningScope,
 		/// but has no build method of its own.
 		/// </summary>
-		private sealed partial class bs
+		private sealed partial class MinimalDownClosingScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c220;
-			public au ams;
-									public bs() {}
+			public VisualStateBuilder ams;
+									public MinimalDownClosingScope() {}
 		}
 	}
 }

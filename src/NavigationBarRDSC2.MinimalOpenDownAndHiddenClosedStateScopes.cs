@@ -2,9 +2,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class be
+		private sealed partial class MinimalOpenDownStateScope
 		{
-			internal void alr()
+			internal void BuildStoryboard()
 			{
 				// The name must match the string the control passes to
 				// VisualStateManager.GoToState; renaming it here alone means this state is never
@@ -148,13 +148,13 @@ namespace Uno.Toolkit.UI.__Resources
 		/// This class builds the state that hides the bar. The bar's parts are reached through
 		/// als.pb when the handlers run.
 		/// </summary>
-		private sealed class bf
+		private sealed class HiddenClosedStateScope
 		{
 			public global::Microsoft.UI.Xaml.VisualState c415;
 
-			public au als;
+			public VisualStateBuilder als;
 
-			internal void alt()
+			internal void BuildStoryboard()
 			{
 				// This name must also match the string used in GoToState. It is the counterpart of
 				// the opened state above.
@@ -270,15 +270,15 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed partial class bg
+		private sealed partial class CompactUpOpeningScope
 		{
 			/// <summary>
 			/// This is a VisualTransition field. Whatever it holds is shared through alu with the
-			/// other builders that use the same au.
+			/// other builders that use the same VisualStateBuilder.
 			/// </summary>
 			public global::Microsoft.UI.Xaml.VisualTransition c43;
 
-			public au alu;
+			public VisualStateBuilder alu;
 		}
 	}
 }

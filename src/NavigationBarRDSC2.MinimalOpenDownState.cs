@@ -34,7 +34,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Builds the MinimalOpenDown visual state. The state is registered by name and stored

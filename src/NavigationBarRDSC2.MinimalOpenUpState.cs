@@ -9,9 +9,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
-			internal void aja(global::Microsoft.UI.Xaml.VisualState c381)
+			internal void ApplyMinimalOpenUpState(global::Microsoft.UI.Xaml.VisualState c381)
 			{
 				// The state is registered in the template's name scope so it can be looked up as
 				// "MinimalOpenUp" when the control switches states.

@@ -7,7 +7,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-						private sealed partial class au
+						private sealed partial class VisualStateBuilder
 						{
 							internal void _620(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c159)
 							{
@@ -60,17 +60,17 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _622(global::Microsoft.UI.Xaml.VisualTransition c161)
+							internal void SetupMinimalUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c161)
 							{
 								// The transition and a back reference to this object are stored in
-								// a small holder, so the storyboard builder amp can run later
+								// a small holder, so the storyboard builder BuildStoryboard can run later
 								// with both still reachable.
-								var that = new bq () {amo = this, c161 = c161 };
+								var that = new MinimalUpClosingScope () {amo = this, c161 = c161 };
 
-								// The transition's storyboard is built lazily through amp, only
+								// The transition's storyboard is built lazily through BuildStoryboard, only
 								// when the transition is first needed, which avoids building
 								// animations that never run.
-								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c161, that.amp);
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c161, that.BuildStoryboard);
 								
 							}
 
@@ -371,15 +371,15 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _650(global::Microsoft.UI.Xaml.VisualTransition c194)
+							internal void SetupMinimalDownOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c194)
 							{
-								// This holder works like the one in _622 but defers building to
-								// amr.
-								var that = new br () {amq = this, c194 = c194 };
+								// This holder works like the one in SetupMinimalUpClosingTransition but defers building to
+								// BuildStoryboard.
+								var that = new MinimalDownOpeningScope () {amq = this, c194 = c194 };
 
-								// The storyboard is built lazily through amr, only when the
+								// The storyboard is built lazily through BuildStoryboard, only when the
 								// transition is first needed.
-								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c194, that.amr);
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c194, that.BuildStoryboard);
 								
 							}
 

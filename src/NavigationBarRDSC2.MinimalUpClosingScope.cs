@@ -2,9 +2,9 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		private sealed partial class bq
+		private sealed partial class MinimalUpClosingScope
 		{
-			internal void amp()
+			internal void BuildStoryboard()
 			{
 				global::Microsoft.UI.Xaml.VisualTransition transition = c161;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();

@@ -6,7 +6,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// Builds the visual states and transitions of one built template. pb is that template's builder
 		/// and nameScope its name scope; the fields below cache the handlers the builders hand to XamlApply.
 		/// </summary>
-		private sealed partial class au
+		private sealed partial class VisualStateBuilder
 		{
 			internal _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2 pb;
 			internal global::Microsoft.UI.Xaml.NameScope nameScope;
@@ -200,25 +200,25 @@ namespace Uno.Toolkit.UI.__Resources
 			internal global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 zg;
 		}
 
-		private sealed partial class aw
+		private sealed partial class HiddenUpOpeningScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c247;
-			public au ala;
+			public VisualStateBuilder ala;
 		}
 
-		private sealed partial class be
+		private sealed partial class MinimalOpenDownStateScope
 		{
 			public global::Microsoft.UI.Xaml.VisualState c400;
-			public au alq;
+			public VisualStateBuilder alq;
 		}
 
-		private sealed partial class bq
+		private sealed partial class MinimalUpClosingScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c161;
-			public au amo;
+			public VisualStateBuilder amo;
 		}
 
-		partial class au
+		partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Gives the template root the CommandBar's four state groups, each state built by its
@@ -232,39 +232,39 @@ namespace Uno.Toolkit.UI.__Resources
 					Group("CommonStates", RegisterCommonStates,
 						State("Normal", s => { nameScope.RegisterName("Normal", s); pb.Normal = s; }),
 						State("Disabled", ApplyDisabledState)),
-					Group("DisplayModeStates", akn,
+					Group("DisplayModeStates", RegisterDisplayModeStates,
 						State("CompactClosed", RegisterCompactClosedState),
-						State("CompactOpenUp", ahu),
-						State("CompactOpenDown", aif),
+						State("CompactOpenUp", ApplyCompactOpenUpState),
+						State("CompactOpenDown", ApplyCompactOpenDownState),
 						State("MinimalClosed", s => ApplyMinimalClosed(s, nameScope)),
-						State("MinimalOpenUp", aja),
+						State("MinimalOpenUp", ApplyMinimalOpenUpState),
 						State("MinimalOpenDown", ApplyMinimalOpenDownState),
-						State("HiddenClosed", aju),
-						State("HiddenOpenUp", ajz),
-						State("HiddenOpenDown", akh)),
-					Group("AvailableCommandsStates", akt,
-						State("BothCommands", ako),
-						State("PrimaryCommandsOnly", akp),
-						State("SecondaryCommandsOnly", akr)),
-					Group("DynamicOverflowStates", akw,
-						State("DynamicOverflowDisabled", aku),
-						State("DynamicOverflowEnabled", akv)),
+						State("HiddenClosed", ApplyHiddenClosedState),
+						State("HiddenOpenUp", ApplyHiddenOpenUpState),
+						State("HiddenOpenDown", ApplyHiddenOpenDownState)),
+					Group("AvailableCommandsStates", RegisterAvailableCommandsStates,
+						State("BothCommands", RegisterBothCommandsState),
+						State("PrimaryCommandsOnly", ApplyPrimaryCommandsOnlyState),
+						State("SecondaryCommandsOnly", ApplySecondaryCommandsOnlyState)),
+					Group("DynamicOverflowStates", RegisterDynamicOverflowStates,
+						State("DynamicOverflowDisabled", RegisterDynamicOverflowDisabledState),
+						State("DynamicOverflowEnabled", ApplyDynamicOverflowEnabledState)),
 				});
 
 				// Opening takes 250 ms and closing 167 ms, for each display mode and direction.
 				var transitions = pb.DisplayModeStates.Transitions;
-				transitions.Add(Transition("CompactClosed", "CompactOpenUp", 250, SetupVisualTransition_1));
-				transitions.Add(Transition("CompactOpenUp", "CompactClosed", 167, SetupVisualTransition_2));
-				transitions.Add(Transition("CompactClosed", "CompactOpenDown", 250, SetupVisualTransition_3));
-				transitions.Add(Transition("CompactOpenDown", "CompactClosed", 167, acm));
-				transitions.Add(Transition("MinimalClosed", "MinimalOpenUp", 250, acx));
-				transitions.Add(Transition("MinimalOpenUp", "MinimalClosed", 167, _622));
-				transitions.Add(Transition("MinimalClosed", "MinimalOpenDown", 250, _650));
-				transitions.Add(Transition("MinimalOpenDown", "MinimalClosed", 167, aff));
-				transitions.Add(Transition("HiddenClosed", "HiddenOpenUp", 250, afx));
-				transitions.Add(Transition("HiddenOpenUp", "HiddenClosed", 167, agk));
-				transitions.Add(Transition("HiddenClosed", "HiddenOpenDown", 250, SetupTransition1));
-				transitions.Add(Transition("HiddenOpenDown", "HiddenClosed", 167, SetupTransition2));
+				transitions.Add(Transition("CompactClosed", "CompactOpenUp", 250, SetupCompactUpOpeningTransition));
+				transitions.Add(Transition("CompactOpenUp", "CompactClosed", 167, SetupCompactUpClosingTransition));
+				transitions.Add(Transition("CompactClosed", "CompactOpenDown", 250, SetupCompactDownOpeningTransition));
+				transitions.Add(Transition("CompactOpenDown", "CompactClosed", 167, SetupCompactDownClosingTransition));
+				transitions.Add(Transition("MinimalClosed", "MinimalOpenUp", 250, SetupMinimalUpOpeningTransition));
+				transitions.Add(Transition("MinimalOpenUp", "MinimalClosed", 167, SetupMinimalUpClosingTransition));
+				transitions.Add(Transition("MinimalClosed", "MinimalOpenDown", 250, SetupMinimalDownOpeningTransition));
+				transitions.Add(Transition("MinimalOpenDown", "MinimalClosed", 167, SetupMinimalDownClosingTransition));
+				transitions.Add(Transition("HiddenClosed", "HiddenOpenUp", 250, SetupHiddenUpOpeningTransition));
+				transitions.Add(Transition("HiddenOpenUp", "HiddenClosed", 167, SetupHiddenUpClosingTransition));
+				transitions.Add(Transition("HiddenClosed", "HiddenOpenDown", 250, SetupHiddenDownOpeningTransition));
+				transitions.Add(Transition("HiddenOpenDown", "HiddenClosed", 167, SetupHiddenDownClosingTransition));
 			}
 
 			/// <summary>The Disabled state dims the ellipsis of the more button.</summary>
@@ -317,23 +317,23 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 
-		private sealed partial class bo
+		private sealed partial class CompactDownClosingScope
 		{
-			internal void aml() => amk.BuildTransitionStoryboard(c112);
+			internal void BuildStoryboard() => amk.BuildCompactDownClosingStoryboard(c112);
 		}
 
-		private sealed partial class bs
+		private sealed partial class MinimalDownClosingScope
 		{
-			internal void amt() => ams.BuildVisualTransitionStoryboard(c220);
+			internal void BuildStoryboard() => ams.BuildMinimalDownClosingStoryboard(c220);
 		}
 
 		/// <summary>Builds the storyboard of the MinimalClosed to MinimalOpenUp transition from amm's handlers.</summary>
-		private sealed class bp
+		private sealed class MinimalUpOpeningScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c129;
-			public au amm;
+			public VisualStateBuilder amm;
 
-			internal void amn()
+			internal void BuildStoryboard()
 			{
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				storyboard.Children.Add(Objects(amm.acy, Frame("14,11,14,0")));
