@@ -26,7 +26,7 @@ namespace Uno.Toolkit.UI.__Resources {
                 // The `??=` stores the handler in a field on first use, and later builds reuse
                 // that instance. Each child timeline below follows the same pattern with its own
                 // field pair, so pairs must not be swapped between animations.
-                stretchChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(stretchAnimation, this.rc??=this.acn));
+                stretchChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(stretchAnimation, this.rc??=this.TargetMoreButtonVerticalAlignmentInCompactDownClosing));
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection visibleChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames visibleAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
                 global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection visibleKeyFrames = visibleAnimation.KeyFrames;
@@ -36,7 +36,7 @@ namespace Uno.Toolkit.UI.__Resources {
                 // begins.
                 visibleKeyFrame.Value = "Visible";
                 visibleKeyFrames.Add(visibleKeyFrame);
-                visibleChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(visibleAnimation, this.rd??=this.aco));
+                visibleChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(visibleAnimation, this.rd??=this.TargetHighContrastBorderVisibilityInCompactDownClosing));
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection fadeChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames fadeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection fadeStartKeyFrames = fadeAnimation.KeyFrames;
@@ -53,8 +53,8 @@ namespace Uno.Toolkit.UI.__Resources {
                 fadeEndKeyFrame.Value = ( (double)(0) );
                 // This end frame gets no KeyTime or target here, so when the fade reaches 0 comes
                 // only from the handler applied to it.
-                fadeEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fadeEndKeyFrame, this.re??=this.acp));
-                fadeChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fadeAnimation, this.rf??=this.acq));
+                fadeEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fadeEndKeyFrame, this.re??=this.ApplyOverflowContentRootOpacityFrameInCompactDownClosing));
+                fadeChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fadeAnimation, this.rf??=this.TargetOverflowContentRootOpacityInCompactDownClosing));
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection deltaChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames deltaAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection deltaStartKeyFrames = deltaAnimation.KeyFrames;
@@ -71,8 +71,8 @@ namespace Uno.Toolkit.UI.__Resources {
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame deltaEndKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
                 // The spline end frame gets no value or KeyTime here, so its end point and easing
                 // come from the applied handler alone.
-                deltaEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(deltaEndKeyFrame, this.rg??=this.acr));
-                deltaChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(deltaAnimation, this.rh??=this.acs));
+                deltaEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(deltaEndKeyFrame, this.rg??=this.ApplyClipGeometryTransformYFrameInCompactDownClosing));
+                deltaChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(deltaAnimation, this.rh??=this.TargetClipGeometryTransformYInCompactDownClosing));
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection heightChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames heightAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection heightStartKeyFrames = heightAnimation.KeyFrames;
@@ -88,8 +88,8 @@ namespace Uno.Toolkit.UI.__Resources {
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame heightEndKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
                 // As with the slide above, the end point of the height animation is left to the
                 // handler.
-                heightEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(heightEndKeyFrame, this.ri??=this.act));
-                heightChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(heightAnimation, this.rj??=this.acu));
+                heightEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(heightEndKeyFrame, this.ri??=this.ApplyOverflowContentRootTransformYFrameInCompactDownClosing));
+                heightChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(heightAnimation, this.rj??=this.TargetOverflowContentRootTransformYInCompactDownClosing));
                 global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection zeroChildren = storyboard.Children;
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames zeroAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection zeroStartKeyFrames = zeroAnimation.KeyFrames;
@@ -102,8 +102,8 @@ namespace Uno.Toolkit.UI.__Resources {
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame zeroEndKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
                 // The end frame and the target both come from the handlers, so what this third
                 // part animates down to zero is set there.
-                zeroEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(zeroEndKeyFrame, this.rk??=this.acv));
-                zeroChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(zeroAnimation, this.rl??=this.acw));
+                zeroEndKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(zeroEndKeyFrame, this.rk??=this.ApplyOverflowContentTransformYFrameInCompactDownClosing));
+                zeroChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(zeroAnimation, this.rl??=this.TargetOverflowContentTransformYInCompactDownClosing));
                 // The storyboard is assigned only after every child is added, so the transition
                 // never holds a partly built storyboard.
                 transition.Storyboard = storyboard;

@@ -126,8 +126,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c124 = new SplineDoubleKeyFrame();
 				//Value
 				((DoubleKeyFrame)c124).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c123).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, ami.qu ?? (ami.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.acf))));
-				((DependencyObjectCollection<Timeline>)c119).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, ami.qv ?? (ami.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.acg))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c123).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, ami.qu ?? (ami.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ApplyClipGeometryTransformYFrameInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c119).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, ami.qv ?? (ami.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetClipGeometryTransformYInCompactDownOpening))));
 				//TimelineCollection
 				var c125 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -138,13 +138,13 @@ namespace Uno.Toolkit.UI.__Resources
 				var c128 = new DiscreteDoubleKeyFrame();
 				//KeyTime
 				((DoubleKeyFrame)c128).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)c127).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, ami.qw ?? (ami.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(ami.ach))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c127).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, ami.qw ?? (ami.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(ami.ApplyOverflowContentRootTransformYDiscreteFrameInCompactDownOpening))));
 				//DoubleKeyFrameCollection
 				var c129 = c126.KeyFrames;
 				//SplineDoubleKeyFrame
 				var c130 = new SplineDoubleKeyFrame();
-				((DependencyObjectCollection<DoubleKeyFrame>)c129).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, ami.qx ?? (ami.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.aci))));
-				((DependencyObjectCollection<Timeline>)c125).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, ami.qy ?? (ami.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.acj))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c129).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, ami.qx ?? (ami.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c125).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, ami.qy ?? (ami.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetOverflowContentRootTransformYInCompactDownOpening))));
 				//TimelineCollection
 				var c131 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -165,8 +165,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c136 = new SplineDoubleKeyFrame();
 				//Value
 				((DoubleKeyFrame)c136).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c135).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, ami.qz ?? (ami.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ack))));
-				((DependencyObjectCollection<Timeline>)c131).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, ami.ra ?? (ami.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.acl))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c135).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, ami.qz ?? (ami.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ApplyOverflowContentTransformYFrameInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c131).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, ami.ra ?? (ami.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetOverflowContentTransformYInCompactDownOpening))));
 				//Storyboard
 				var c137 = c92;
 				((VisualTransition)c91).Storyboard = (Storyboard)c137;

@@ -39,7 +39,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.um =
                         d = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(
-                            ala.afy
+                            ala.TargetMoreButtonVerticalAlignmentInHiddenUpOpening
                         );
                     @is = d;
                 }
@@ -61,7 +61,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.un =
                         d = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(
-                            ala.afz
+                            ala.TargetHighContrastBorderVisibilityInHiddenUpOpening
                         );
                     aum = d;
                 }
@@ -84,7 +84,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.uo =
                         e = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.aga
+                            ala.TargetOverflowContentRootOpacityInHiddenUpOpening
                         );
                     aut = e;
                 }
@@ -107,7 +107,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.up =
                         f = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.agb
+                            ala.TargetClipGeometryTransformYInHiddenUpOpening
                         );
                     avb = f;
                 }
@@ -129,7 +129,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.uq =
                         g = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.agc
+                            ala.TargetOverflowContentRootTransformYInHiddenUpOpening
                         );
                     avj = g;
                 }
@@ -151,7 +151,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.ur =
                         h = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.agd
+                            ala.TargetOverflowContentRootMarginOffsetTransformYInHiddenUpOpening
                         );
                     avr = h;
                 }
@@ -177,7 +177,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.us =
                         i = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(
-                            ala.age
+                            ala.ApplyContentTransformYFrameInHiddenUpOpening
                         );
                     awa = i;
                 }
@@ -189,7 +189,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.ut =
                         j = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.agf
+                            ala.TargetContentTransformYInHiddenUpOpening
                         );
                     awd = j;
                 }
@@ -215,7 +215,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.uu =
                         k = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(
-                            ala.agg
+                            ala.ApplyOverflowContentRootClipTransformYFrameInHiddenUpOpening
                         );
                     awn = k;
                 }
@@ -227,7 +227,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.uv =
                         l = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.agh
+                            ala.TargetOverflowContentRootClipTransformYInHiddenUpOpening
                         );
                     awq = l;
                 }
@@ -253,7 +253,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.uw =
                         m = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(
-                            ala.agi
+                            ala.ApplyOverflowContentTransformYFrameInHiddenUpOpening
                         );
                     axa = m;
                 }
@@ -265,7 +265,7 @@ namespace Uno.Toolkit.UI.__Resources
                 {
                     ala.ux =
                         n = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.agj
+                            ala.TargetOverflowContentTransformYInHiddenUpOpening
                         );
                     axd = n;
                 }

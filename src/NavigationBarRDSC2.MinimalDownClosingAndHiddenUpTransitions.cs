@@ -9,7 +9,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// resources, and whose value follows the templated parent's
 			/// CommandBarTemplateSettings.ContentHeight.
 			/// </summary>
-			internal void afb(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c215)
+			internal void ApplyOverflowContentRootTransformYSplineFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c215)
 			{
 				// isThemeResourceExtension is false, so this is resolved as a static resource: the
 				// duration is looked up once and does not follow later theme changes.
@@ -35,7 +35,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Moves the overflow root's translate transform along Y. The target name and the
 			/// direct reference both point at the same element.
 			/// </summary>
-			internal void afc(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c216)
+			internal void TargetOverflowContentRootTransformYInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c216)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c216, "OverflowContentRootTransform");
 				// A direct target reference lets the storyboard find the transform without a name
@@ -50,14 +50,14 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Only the timing and easing are set here. The frame's Value is not set in this
 			/// method.
 			/// </summary>
-			internal void afd(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c218)
+			internal void ApplyOverflowContentTransformYFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c218)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c218, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c218, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_45 = c218;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_45, nameScope);
 			}
-			internal void afe(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c219)
+			internal void TargetOverflowContentTransformYInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c219)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c219, "OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c219, pb._OverflowContentTransformSubject);
@@ -81,7 +81,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Object key frames, not double frames, are needed because Padding is a Thickness, and
 			/// a double animation cannot drive it.
 			/// </summary>
-			internal void afg(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c222)
+			internal void TargetMoreButtonPaddingInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c222)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c222, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c222, pb._MoreButtonSubject);
@@ -92,7 +92,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// can be re-resolved when the app theme changes, unlike the static duration and spline
 			/// resources.
 			/// </summary>
-			internal void afh(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c223)
+			internal void ApplyMoreButtonMinHeightFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c223)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c223, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_46 = c223;
@@ -102,7 +102,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// MinHeight is animated through object key frames, so it switches at the frame's key
 			/// time instead of interpolating.
 			/// </summary>
-			internal void afi(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c224)
+			internal void TargetMoreButtonMinHeightInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c224)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c224, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c224, pb._MoreButtonSubject);
@@ -111,7 +111,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// <summary>
 			/// VerticalAlignment is an enum and can only be set discretely through object frames.
 			/// </summary>
-			internal void afj(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c226)
+			internal void TargetMoreButtonVerticalAlignmentInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c226)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c226, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c226, pb._MoreButtonSubject);
@@ -121,7 +121,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Visibility toggles the high-contrast border. As a discrete value it cannot fade; any
 			/// fading is done through Opacity animations elsewhere.
 			/// </summary>
-			internal void afk(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c228)
+			internal void TargetHighContrastBorderVisibilityInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c228)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c228, "HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c228, pb._HighContrastBorderSubject);
@@ -132,7 +132,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// ControlFastAnimationDuration only sets when that jump happens; there is no easing in
 			/// between.
 			/// </summary>
-			internal void afl(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c230)
+			internal void ApplyOverflowContentRootOpacityFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c230)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c230, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_47 = c230;
@@ -142,7 +142,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Fades the overflow root by animating Opacity, which leaves layout and hit-test size
 			/// unchanged while it fades.
 			/// </summary>
-			internal void afm(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c231)
+			internal void TargetOverflowContentRootOpacityInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c231)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c231, "OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c231, pb._OverflowContentRootSubject);
@@ -152,7 +152,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The end value is bound to TemplateSettings.MinimalVerticalDelta on the templated
 			/// parent, so the distance travelled tracks that setting rather than a fixed offset.
 			/// </summary>
-			internal void afn(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c233)
+			internal void ApplyClipGeometryTransformYFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c233)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c233, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c233, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -168,13 +168,13 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The clip geometry's transform is moved along Y so the visible region slides together
 			/// with the content it clips.
 			/// </summary>
-			internal void afo(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c234)
+			internal void TargetClipGeometryTransformYInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c234)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c234, "ClipGeometryTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c234, pb._ClipGeometryTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c234, "Y");
 			}
-			internal void afp(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c236)
+			internal void ApplyContentControlOpacityFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c236)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c236, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c236, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -184,20 +184,20 @@ namespace Uno.Toolkit.UI.__Resources
 			/// <summary>
 			/// Opacity on the content control fades it without removing it from layout.
 			/// </summary>
-			internal void afq(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c237)
+			internal void TargetContentControlOpacityInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c237)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c237, "ContentControl");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c237, pb._ContentControlSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c237, "Opacity");
 			}
-			internal void afr(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c239)
+			internal void ApplyPrimaryItemsControlOpacityFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c239)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c239, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c239, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_50 = c239;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_50, nameScope);
 			}
-			internal void afs(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c240)
+			internal void TargetPrimaryItemsControlOpacityInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c240)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c240, "PrimaryItemsControl");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c240, pb._PrimaryItemsControlSubject);
@@ -208,7 +208,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// AppBarThemeMinimalHeight theme resource. A theme change can therefore change the
 			/// target without re-applying the template.
 			/// </summary>
-			internal void aft(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c242)
+			internal void ApplyOverflowContentRootTransformYFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c242)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c242, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -218,7 +218,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_51 = c242;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_51, nameScope);
 			}
-			internal void afu(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c243)
+			internal void TargetOverflowContentRootTransformYInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c243)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c243, "OverflowContentRootTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c243, pb._OverflowContentRootTransformSubject);
@@ -228,7 +228,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Ends at CommandBarTemplateSettings.NegativeOverflowContentHeight, a negative offset,
 			/// so a Y animation toward it moves the overflow content upward by its own height.
 			/// </summary>
-			internal void afv(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c245)
+			internal void ApplyOverflowContentTransformYFrameInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c245)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c245, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c245, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -240,7 +240,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_52 = c245;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_52, nameScope);
 			}
-			internal void afw(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c246)
+			internal void TargetOverflowContentTransformYInMinimalDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c246)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c246, "OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c246, pb._OverflowContentTransformSubject);
@@ -257,31 +257,31 @@ namespace Uno.Toolkit.UI.__Resources
 				d.c247 = c247;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c247, d.BuildStoryboard);
 			}
-			internal void afy(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
+			internal void TargetMoreButtonVerticalAlignmentInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c249, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c249, pb._MoreButtonSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c249, "VerticalAlignment");
 			}
-			internal void afz(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c251)
+			internal void TargetHighContrastBorderVisibilityInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c251)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c251, "HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c251, pb._HighContrastBorderSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c251, "Visibility");
 			}
-			internal void aga(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c253)
+			internal void TargetOverflowContentRootOpacityInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c253)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c253, "OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c253, pb._OverflowContentRootSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c253, "Opacity");
 			}
-			internal void agb(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c255)
+			internal void TargetClipGeometryTransformYInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c255)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c255, "ClipGeometryTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c255, pb._ClipGeometryTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c255, "Y");
 			}
-			internal void agc(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c257)
+			internal void TargetOverflowContentRootTransformYInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c257)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c257, "OverflowContentRootTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c257, pb._OverflowContentRootTransformSubject);
@@ -292,7 +292,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// margin compensation and the slide can each be driven without overwriting the other's
 			/// Y value.
 			/// </summary>
-			internal void agd(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c259)
+			internal void TargetOverflowContentRootMarginOffsetTransformYInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c259)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c259, "OverflowContentRootMarginOffsetTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c259, pb._OverflowContentRootMarginOffsetTransformSubject);
@@ -302,7 +302,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Bound to TemplateSettings.HiddenVerticalDelta, so the content moves by the offset
 			/// the parent computes for its hidden state.
 			/// </summary>
-			internal void age(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c261)
+			internal void ApplyContentTransformYFrameInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c261)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c261, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c261, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -318,13 +318,13 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Moves the content transform along Y, using the hidden-state offset from the frame
 			/// above.
 			/// </summary>
-			internal void agf(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c262)
+			internal void TargetContentTransformYInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c262)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c262, "ContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c262, pb._ContentTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c262, "Y");
 			}
-			internal void agg(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c264)
+			internal void ApplyOverflowContentRootClipTransformYFrameInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c264)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c264, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c264, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -335,20 +335,20 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The clip transform is animated along Y alongside the content, so the clip window
 			/// keeps covering the moving overflow area.
 			/// </summary>
-			internal void agh(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c265)
+			internal void TargetOverflowContentRootClipTransformYInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c265)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c265, "OverflowContentRootClipTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c265, pb._OverflowContentRootClipTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c265, "Y");
 			}
-			internal void agi(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c267)
+			internal void ApplyOverflowContentTransformYFrameInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c267)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c267, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c267, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.Toolkit.UI.GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_55 = c267;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_55, nameScope);
 			}
-			internal void agj(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c268)
+			internal void TargetOverflowContentTransformYInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c268)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c268, "OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c268, pb._OverflowContentTransformSubject);

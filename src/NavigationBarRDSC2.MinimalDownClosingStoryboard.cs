@@ -18,7 +18,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// <summary>
 		/// Builds the storyboard for the given visual transition and assigns it to the transition,
 		/// replacing any storyboard it already had. Targets, durations and easing of each child
-		/// come from the afg…afw helpers.
+		/// come from the …InMinimalDownClosing helpers.
 		/// </summary>
 		internal void BuildMinimalDownClosingStoryboard(global::Microsoft.UI.Xaml.VisualTransition transition)
 		{
@@ -37,7 +37,7 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = "14,11,14,0", }
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afg)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetMoreButtonPaddingInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -45,11 +45,11 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{
 								// Only the key time is set inline; the frame's value is supplied
-								// by afh.
+								// by ApplyMoreButtonMinHeightFrameInMinimalDownClosing.
 								KeyTime = System.TimeSpan.FromTicks(0),
-							}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(afh))
+							}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ApplyMoreButtonMinHeightFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afi)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetMoreButtonMinHeightInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -57,7 +57,7 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = "Stretch", }
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afj)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetMoreButtonVerticalAlignmentInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 					{
 						// Makes the target visible at the start so its fade can be seen during the
@@ -67,33 +67,33 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = "Visible", }
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(afk)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetHighContrastBorderVisibilityInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						// Both frames here are discrete, so the value holds at 1 and then jumps
-						// straight to 0 at the time afl sets; there is no
+						// straight to 0 at the time ApplyOverflowContentRootOpacityFrameInMinimalDownClosing sets; there is no
 						// fade in between.
 						KeyFrames =
 						{
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 1D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
-							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(afl))
+							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(ApplyOverflowContentRootOpacityFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afm)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootOpacityInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						// Starts at 0 and leaves the end value and timing to
-						// afn; with a spline frame the value is
+						// ApplyClipGeometryTransformYFrameInMinimalDownClosing; with a spline frame the value is
 						// interpolated, so the target grows smoothly instead of jumping.
 						KeyFrames =
 						{
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 0D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afn))
+								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ApplyClipGeometryTransformYFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afo)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetClipGeometryTransformYInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						// Goes from 1 to 0 along a spline, so unlike the discrete animation above
@@ -103,9 +103,9 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 1D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afp))
+							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ApplyContentControlOpacityFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afq)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetContentControlOpacityInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -113,9 +113,9 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 1D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afr))
+							{ Value = 0D, }.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ApplyPrimaryItemsControlOpacityFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afs)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetPrimaryItemsControlOpacityInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -131,9 +131,9 @@ namespace Uno.Toolkit.UI.__Resources
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c241, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.ContentHeight", })
 							),
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(aft))
+								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ApplyOverflowContentRootTransformYFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afu)),
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootTransformYInMinimalDownClosing)),
 					new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames()
 					{
 						KeyFrames =
@@ -141,9 +141,9 @@ namespace Uno.Toolkit.UI.__Resources
 							new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame()
 							{ KeyTime = System.TimeSpan.FromTicks(0), Value = 0D, },
 							new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
-								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(afv))
+								.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ApplyOverflowContentTransformYFrameInMinimalDownClosing))
 						}
-					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(afw))
+					}.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentTransformYInMinimalDownClosing))
 				}
 			};
 		}

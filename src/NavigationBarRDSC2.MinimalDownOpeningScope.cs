@@ -62,7 +62,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// objectHandler is shared by the first four animations because all of them use the
 				// same handler type; it only carries the new delegate into the cache and the local
 				// at the same time.
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler; if(handler1 == null) {amq.tc = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq._653); handler1 = objectHandler;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler; if(handler1 == null) {amq.tc = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetMoreButtonPaddingInMinimalDownOpening); handler1 = objectHandler;
 				}
 				// The handler runs against the animation before it joins the storyboard, so
 				// targeting set inside it is already in place when the storyboard is assigned to
@@ -73,9 +73,9 @@ namespace Uno.Toolkit.UI.__Resources
 				ObjectKeyFrameCollection frames2 = animation2.KeyFrames;
 				DiscreteObjectKeyFrame frame2 = new DiscreteObjectKeyFrame();
 				frame2.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)frames2).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame2, amq.td ?? (amq.td = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amq._654))));
+				((DependencyObjectCollection<ObjectKeyFrame>)frames2).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame2, amq.td ?? (amq.td = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amq.ApplyMoreButtonMinHeightFrameInMinimalDownOpening))));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = amq.te;
-				if(handler2 == null) {amq.te = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq._655); handler2 = objectHandler;
+				if(handler2 == null) {amq.te = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetMoreButtonMinHeightInMinimalDownOpening); handler2 = objectHandler;
 				}
 				timelines2.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				TimelineCollection timelines3 = storyboard.Children;
@@ -88,7 +88,7 @@ namespace Uno.Toolkit.UI.__Resources
 				frame3.Value = "Stretch";
 				((DependencyObjectCollection<ObjectKeyFrame>)frames3).Add(frame3);
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = amq.tf;
-				if(handler3 == null) {amq.tf = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq._657); handler3 = objectHandler;
+				if(handler3 == null) {amq.tf = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetMoreButtonVerticalAlignmentInMinimalDownOpening); handler3 = objectHandler;
 				}
 				timelines3.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				TimelineCollection timelines4 = storyboard.Children;
@@ -99,7 +99,7 @@ namespace Uno.Toolkit.UI.__Resources
 				frame4.Value = "Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)frames4).Add(frame4);
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = amq.tg;
-				if(handler4 == null) {amq.tg = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq._659); handler4 = objectHandler;
+				if(handler4 == null) {amq.tg = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetHighContrastBorderVisibilityInMinimalDownOpening); handler4 = objectHandler;
 				}
 				timelines4.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				TimelineCollection timelines5 = storyboard.Children;
@@ -115,7 +115,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// All locals for the sixth to tenth animations are declared together up front and
 				// assigned one by one below; each group of four uses only its own numbered set.
 				TimelineCollection timelines6; DoubleAnimationUsingKeyFrames animation6; DoubleKeyFrameCollection frames6; DiscreteDoubleKeyFrame frame6; DoubleKeyFrameCollection splineFrames6; SplineDoubleKeyFrame splineFrame6; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler6; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6; TimelineCollection timelines7; DoubleAnimationUsingKeyFrames animation7; DoubleKeyFrameCollection frames7; DiscreteDoubleKeyFrame frame7; DoubleKeyFrameCollection splineFrames7; SplineDoubleKeyFrame splineFrame7; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler7; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7; TimelineCollection timelines8; DoubleAnimationUsingKeyFrames animation8; DoubleKeyFrameCollection frames8; DiscreteDoubleKeyFrame frame8; DoubleKeyFrameCollection splineFrames8; SplineDoubleKeyFrame splineFrame8; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler8; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8; TimelineCollection timelines9; DoubleAnimationUsingKeyFrames animation9; DoubleKeyFrameCollection frames9; DiscreteDoubleKeyFrame frame9; DoubleKeyFrameCollection splineFrames9; SplineDoubleKeyFrame splineFrame9; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9; TimelineCollection timelines10; DoubleAnimationUsingKeyFrames animation10; DoubleKeyFrameCollection frames10; DiscreteDoubleKeyFrame frame10; DoubleKeyFrameCollection splineFrames10; SplineDoubleKeyFrame splineFrame10; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler10; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10;
-				if(handler5 == null) {amq.th = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq._661);
+				if(handler5 == null) {amq.th = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetOverflowContentRootOpacityInMinimalDownOpening);
 				}
 				timelines5.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 				timelines6 = storyboard.Children;
@@ -141,11 +141,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// Spline frames use a different handler type from the animations that hold them,
 				// so they are cached in separate fields of amq.
 				splineHandler6 = amq.ti;
-				if(splineHandler6 == null) {amq.ti = splineHandler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq._662);
+				if(splineHandler6 == null) {amq.ti = splineHandler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyClipGeometryTransformYFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames6).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame6, splineHandler6));
 				handler6 = amq.tj;
-				if(handler6 == null) {amq.tj = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq._663);
+				if(handler6 == null) {amq.tj = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetClipGeometryTransformYInMinimalDownOpening);
 				}
 				// As with the earlier animations, the handler runs before the animation is added,
 				// so its target is set on the timeline the storyboard holds.
@@ -164,11 +164,11 @@ namespace Uno.Toolkit.UI.__Resources
 				splineFrame7 = new SplineDoubleKeyFrame();
 				splineFrame7.Value = 1.0;
 				splineHandler7 = amq.tk;
-				if(splineHandler7 == null) {amq.tk = splineHandler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq._664);
+				if(splineHandler7 == null) {amq.tk = splineHandler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyContentControlOpacityFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames7).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame7, splineHandler7));
 				handler7 = amq.tl;
-				if(handler7 == null) {amq.tl = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq._665);
+				if(handler7 == null) {amq.tl = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetContentControlOpacityInMinimalDownOpening);
 				}
 				timelines7.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 				timelines8 = storyboard.Children;
@@ -182,11 +182,11 @@ namespace Uno.Toolkit.UI.__Resources
 				splineFrame8 = new SplineDoubleKeyFrame();
 				splineFrame8.Value = 1.0;
 				splineHandler8 = amq.tm;
-				if(splineHandler8 == null) {amq.tm = splineHandler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq._666);
+				if(splineHandler8 == null) {amq.tm = splineHandler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyPrimaryItemsControlOpacityFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames8).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame8, splineHandler8));
 				handler8 = amq.tn;
-				if(handler8 == null) {amq.tn = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq._667);
+				if(handler8 == null) {amq.tn = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetPrimaryItemsControlOpacityInMinimalDownOpening);
 				}
 				timelines8.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 				timelines9 = storyboard.Children;
@@ -194,17 +194,17 @@ namespace Uno.Toolkit.UI.__Resources
 				frames9 = animation9.KeyFrames;
 				frame9 = new DiscreteDoubleKeyFrame();
 				frame9.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)frames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame9, amq.to ?? (amq.to = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amq._668))));
+				((DependencyObjectCollection<DoubleKeyFrame>)frames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame9, amq.to ?? (amq.to = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amq.ApplyOverflowContentRootTransformYDiscreteFrameInMinimalDownOpening))));
 				splineFrames9 = animation9.KeyFrames;
 				splineFrame9 = new SplineDoubleKeyFrame();
 				// splineFrame9 gets no Value here, so its end value depends entirely on
 				// splineHandler9 and otherwise keeps the frame's default.
 				splineHandler9 = amq.tp;
-				if(splineHandler9 == null) {amq.tp = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.afb);
+				if(splineHandler9 == null) {amq.tp = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyOverflowContentRootTransformYSplineFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame9, splineHandler9));
 				handler9 = amq.tq;
-				if(handler9 == null) {amq.tq = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.afc);
+				if(handler9 == null) {amq.tq = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetOverflowContentRootTransformYInMinimalDownOpening);
 				}
 				timelines9.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
 				timelines10 = storyboard.Children;
@@ -225,11 +225,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// it rests.
 				splineFrame10.Value = 0.0;
 				splineHandler10 = amq.tr;
-				if(splineHandler10 == null) {amq.tr = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.afd);
+				if(splineHandler10 == null) {amq.tr = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyOverflowContentTransformYFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames10).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame10, splineHandler10));
 				handler10 = amq.ts;
-				if(handler10 == null) {amq.ts = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.afe);
+				if(handler10 == null) {amq.ts = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetOverflowContentTransformYInMinimalDownOpening);
 				}
 				timelines10.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, handler10));
 				// The storyboard is set on the transition only after all ten timelines are added,

@@ -55,7 +55,7 @@ namespace Uno.Toolkit.UI.__Resources
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "TemplateSettings.MinimalVerticalDelta"});
 							#pragma warning restore CS0618
 						}
-						)); v_380.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(by, xp ?? (xp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ajb))
+						)); v_380.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(by, xp ?? (xp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetClipGeometryTransformYInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_382 = x.Children;
@@ -75,7 +75,7 @@ namespace Uno.Toolkit.UI.__Resources
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "TemplateSettings.MinimalVerticalDelta"});
 							#pragma warning restore CS0618
 						}
-						)); v_382.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_384, xq ?? (xq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ajc))
+						)); v_382.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_384, xq ?? (xq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetContentTransformYInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_390 = x.Children;
@@ -90,7 +90,7 @@ namespace Uno.Toolkit.UI.__Resources
 						v_396.Value = "14,11,14,0";
 						#pragma warning restore CS0618
 						v_394.Add(v_396);
-						v_390.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_392, xr ?? (xr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ajd))
+						v_390.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_392, xr ?? (xr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetMoreButtonPaddingInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_398 = x.Children;
@@ -100,8 +100,8 @@ namespace Uno.Toolkit.UI.__Resources
 						#pragma warning disable CS0618
 						v_404.KeyTime = global::System.TimeSpan.FromTicks(0L);
 						#pragma warning restore CS0618
-						v_402.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_404, xs ?? (xs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(aje))
-						)); v_398.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_400, xt ?? (xt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ajf))
+						v_402.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_404, xs ?? (xs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ApplyMoreButtonMinHeightFrameInMinimalOpenUp))
+						)); v_398.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_400, xt ?? (xt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetMoreButtonMinHeightInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_406 = x.Children;
@@ -115,7 +115,7 @@ namespace Uno.Toolkit.UI.__Resources
 						v_412.Value = "Stretch";
 						#pragma warning restore CS0618
 						v_410.Add(v_412);
-						v_406.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_408, xu ?? (xu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ajg))
+						v_406.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_408, xu ?? (xu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetMoreButtonVerticalAlignmentInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_414 = x.Children;
@@ -129,7 +129,7 @@ namespace Uno.Toolkit.UI.__Resources
 						v_420.Value = "Visible";
 						#pragma warning restore CS0618
 						v_418.Add(v_420);
-						v_414.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_416, xv ?? (xv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ajh))
+						v_414.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_416, xv ?? (xv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(TargetHighContrastBorderVisibilityInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_422 = x.Children;
@@ -142,7 +142,7 @@ namespace Uno.Toolkit.UI.__Resources
 						// value an earlier state left.
 						v_428.Value = 1;
 						#pragma warning restore CS0618
-						v_426.Add(v_428); v_422.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_424, xw ?? (xw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(aji))
+						v_426.Add(v_428); v_422.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_424, xw ?? (xw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootOpacityInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_430 = x.Children;
@@ -163,7 +163,7 @@ namespace Uno.Toolkit.UI.__Resources
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.OverflowContentMinimalYTranslation"});
 							#pragma warning restore CS0618
 						}
-						)); v_430.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_432, xx ?? (xx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ajj))
+						)); v_430.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_432, xx ?? (xx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootTransformYInMinimalOpenUp))
 						));
 
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection v_438 = x.Children;
@@ -184,7 +184,7 @@ namespace Uno.Toolkit.UI.__Resources
 							{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.ContentHeight"});
 							#pragma warning restore CS0618
 						}
-						)); v_438.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_440, xy ?? (xy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ajk))
+						)); v_438.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(v_440, xy ?? (xy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(TargetOverflowContentRootMarginOffsetTransformYInMinimalOpenUp))
 						));
 						#pragma warning disable CS0618
 						// The storyboard is assigned only after all its children are added, so the
@@ -199,7 +199,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This handler and the ones below give each animation both a target name and a direct
 			/// target object, so the animation can find its target through either one.
 			/// </summary>
-			internal void ajb(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c383)
+			internal void TargetClipGeometryTransformYInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c383)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c383, "ClipGeometryTransform");
 				#pragma warning disable CS0618
@@ -209,7 +209,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// element's layout is unchanged.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c383, "Y");
 			}
-			internal void ajc(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c385)
+			internal void TargetContentTransformYInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c385)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c385, "ContentTransform");
 				#pragma warning disable CS0618
@@ -217,7 +217,7 @@ namespace Uno.Toolkit.UI.__Resources
 				#pragma warning restore CS0618
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c385, "Y");
 			}
-			internal void ajd(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c387)
+			internal void TargetMoreButtonPaddingInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c387)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c387, "MoreButton");
 				#pragma warning disable CS0618
@@ -227,7 +227,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// string-to-Thickness conversion of the key frame value.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c387, "Padding");
 			}
-			internal void aje(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c388)
+			internal void ApplyMoreButtonMinHeightFrameInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c388)
 			{
 				// MinHeight comes from the AppBarThemeMinimalHeight theme resource rather than a
 				// literal. Because it is marked as a theme resource, it is resolved again when the
@@ -240,7 +240,7 @@ namespace Uno.Toolkit.UI.__Resources
 				#pragma warning restore CS0618
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_70, nameScope);
 			}
-			internal void ajf(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c389)
+			internal void TargetMoreButtonMinHeightInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c389)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c389, "MoreButton");
 				#pragma warning disable CS0618
@@ -250,7 +250,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// because its value comes from a resource, not a numeric literal.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c389, "MinHeight");
 			}
-			internal void ajg(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c391)
+			internal void TargetMoreButtonVerticalAlignmentInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c391)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c391, "MoreButton");
 				#pragma warning disable CS0618
@@ -258,7 +258,7 @@ namespace Uno.Toolkit.UI.__Resources
 				#pragma warning restore CS0618
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c391, "VerticalAlignment");
 			}
-			internal void ajh(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c393)
+			internal void TargetHighContrastBorderVisibilityInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c393)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c393, "HighContrastBorder");
 				#pragma warning disable CS0618
@@ -268,7 +268,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// cannot target it.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c393, "Visibility");
 			}
-			internal void aji(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c395)
+			internal void TargetOverflowContentRootOpacityInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c395)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c395, "OverflowContentRoot");
 				#pragma warning disable CS0618
@@ -277,7 +277,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// Opacity is a double, so the double animation sets it directly.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c395, "Opacity");
 			}
-			internal void ajj(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c397)
+			internal void TargetOverflowContentRootTransformYInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c397)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c397, "OverflowContentRootTransform");
 				#pragma warning disable CS0618
@@ -285,7 +285,7 @@ namespace Uno.Toolkit.UI.__Resources
 				#pragma warning restore CS0618
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c397, "Y");
 			}
-			internal void ajk(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c399)
+			internal void TargetOverflowContentRootMarginOffsetTransformYInMinimalOpenUp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c399)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c399, "OverflowContentRootMarginOffsetTransform");
 				#pragma warning disable CS0618

@@ -9,7 +9,7 @@ namespace Uno.Toolkit.UI.__Resources
 	{
 						private sealed partial class VisualStateBuilder
 						{
-							internal void _620(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c159)
+							internal void ApplyOverflowContentTransformYFrameInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c159)
 							{
 															// The key time comes from the shared
 															// ControlNormalAnimationDuration resource rather
@@ -43,7 +43,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _621(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c160)
+							internal void TargetOverflowContentTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c160)
 							{
 															// The target is set both by name and by direct
 															// reference to the held subject; a name that no
@@ -74,7 +74,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _625(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c163)
+							internal void TargetMoreButtonPaddingInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c163)
 							{
 															// Padding, MinHeight and VerticalAlignment on
 															// MoreButton are animated with object key frames,
@@ -87,7 +87,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _626(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c164)
+							internal void ApplyMoreButtonMinHeightFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c164)
 							{
 															// AppBarThemeMinimalHeight is applied as a theme
 															// resource, so it is looked up again when the theme
@@ -105,7 +105,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _627(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c165)
+							internal void TargetMoreButtonMinHeightInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c165)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c165, "MoreButton");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c165, this.pb._MoreButtonSubject);
@@ -117,7 +117,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _629(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c167)
+							internal void TargetMoreButtonVerticalAlignmentInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c167)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c167, "MoreButton");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c167, this.pb._MoreButtonSubject);
@@ -126,7 +126,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _631(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c169)
+							internal void TargetHighContrastBorderVisibilityInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c169)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c169, "HighContrastBorder");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c169, this.pb._HighContrastBorderSubject);
@@ -137,7 +137,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _632(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c171)
+							internal void ApplyOverflowContentRootOpacityFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c171)
 							{
 															// This discrete frame only takes its key time from
 															// ControlFastAnimationDuration; its value jumps at
@@ -154,7 +154,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _633(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c172)
+							internal void TargetOverflowContentRootOpacityInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c172)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c172, "OverflowContentRoot");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c172, this.pb._OverflowContentRootSubject);
@@ -166,7 +166,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _635(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c174)
+							internal void TargetClipGeometryTransformYInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c174)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c174, "ClipGeometryTransform");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c174, this.pb._ClipGeometryTransformSubject);
@@ -177,7 +177,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _637(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c176)
+							internal void TargetOverflowContentRootTransformYInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c176)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c176, "OverflowContentRootTransform");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c176, this.pb._OverflowContentRootTransformSubject);
@@ -186,7 +186,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _639(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c178)
+							internal void TargetOverflowContentRootMarginOffsetTransformYInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c178)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c178, "OverflowContentRootMarginOffsetTransform");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c178, this.pb._OverflowContentRootMarginOffsetTransformSubject);
@@ -197,10 +197,10 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _640(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c180)
+							internal void ApplyContentTransformYFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c180)
 							{
-															// The frames from _640 through _648 use the fast
-															// duration; the frames in _662 through _666 use the
+															// The spline frames of MinimalUpClosing use the fast
+															// duration; the spline frames of MinimalDownOpening use the
 															// normal duration, so the two visual transitions run
 															// at different speeds.
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
@@ -222,7 +222,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _641(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c181)
+							internal void TargetContentTransformYInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c181)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c181, "ContentTransform");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c181, this.pb._ContentTransformSubject);
@@ -231,7 +231,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _642(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c183)
+							internal void ApplyContentControlOpacityFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c183)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c183, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
@@ -252,7 +252,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _643(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c184)
+							internal void TargetContentControlOpacityInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c184)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c184, "ContentControl");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c184, this.pb._ContentControlSubject);
@@ -263,7 +263,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _644(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c186)
+							internal void ApplyPrimaryItemsControlOpacityFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c186)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c186, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
@@ -284,7 +284,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _645(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c187)
+							internal void TargetPrimaryItemsControlOpacityInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c187)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c187, "PrimaryItemsControl");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c187, this.pb._PrimaryItemsControlSubject);
@@ -293,7 +293,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _646(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c189)
+							internal void ApplyOverflowContentRootClipTransformYFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c189)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c189, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
@@ -322,7 +322,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _647(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c190)
+							internal void TargetOverflowContentRootClipTransformYInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c190)
 							{
 															// The clip transform on the overflow root is a
 															// separate target from ClipGeometryTransform; each
@@ -334,7 +334,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _648(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c192)
+							internal void ApplyOverflowContentTransformYFrameInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c192)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c192, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
@@ -362,7 +362,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _649(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c193)
+							internal void TargetOverflowContentTransformYInMinimalUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c193)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c193, "OverflowContentTransform");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c193, this.pb._OverflowContentTransformSubject);
@@ -383,7 +383,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _653(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c196)
+							internal void TargetMoreButtonPaddingInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c196)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c196, "MoreButton");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c196, this.pb._MoreButtonSubject);
@@ -392,7 +392,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _654(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c197)
+							internal void ApplyMoreButtonMinHeightFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c197)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c197, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty,
@@ -406,7 +406,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _655(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c198)
+							internal void TargetMoreButtonMinHeightInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c198)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c198, "MoreButton");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c198, this.pb._MoreButtonSubject);
@@ -415,7 +415,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _657(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c200)
+							internal void TargetMoreButtonVerticalAlignmentInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c200)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c200, "MoreButton");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c200, this.pb._MoreButtonSubject);
@@ -424,7 +424,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _659(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c202)
+							internal void TargetHighContrastBorderVisibilityInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c202)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c202, "HighContrastBorder");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c202, this.pb._HighContrastBorderSubject);
@@ -433,7 +433,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _661(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c204)
+							internal void TargetOverflowContentRootOpacityInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c204)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c204, "OverflowContentRoot");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c204, this.pb._OverflowContentRootSubject);
@@ -442,7 +442,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _662(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c206)
+							internal void ApplyClipGeometryTransformYFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c206)
 							{
 															// The normal duration used here is longer than the
 															// fast one used by the frames in the first
@@ -466,7 +466,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _663(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c207)
+							internal void TargetClipGeometryTransformYInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c207)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c207, "ClipGeometryTransform");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c207, this.pb._ClipGeometryTransformSubject);
@@ -475,7 +475,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _664(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c209)
+							internal void ApplyContentControlOpacityFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c209)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c209, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
@@ -496,7 +496,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _665(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c210)
+							internal void TargetContentControlOpacityInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c210)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c210, "ContentControl");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c210, this.pb._ContentControlSubject);
@@ -505,7 +505,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _666(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c212)
+							internal void ApplyPrimaryItemsControlOpacityFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c212)
 							{
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c212, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeyTimeProperty,
@@ -526,7 +526,7 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _667(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c213)
+							internal void TargetPrimaryItemsControlOpacityInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c213)
 							{
 															global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c213, "PrimaryItemsControl");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c213, this.pb._PrimaryItemsControlSubject);
@@ -535,10 +535,10 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void _668(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c214)
+							internal void ApplyOverflowContentRootTransformYDiscreteFrameInMinimalDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c214)
 							{
 															// Here the theme height is applied to a double key
-															// frame's Value, where _626 and _654 apply it to an
+															// frame's Value, where ApplyMoreButtonMinHeightFrameInMinimalUpClosing and ApplyMoreButtonMinHeightFrameInMinimalDownOpening apply it to an
 															// object frame. So the same resource is used both as
 															// a double value and as an object value.
 															global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(

@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI.__Resources
 				
 				if (handler1 == null)
 				{
-					amo.sh = handler1 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._625);
+					amo.sh = handler1 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetMoreButtonPaddingInMinimalUpClosing);
 				}
 				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
@@ -27,12 +27,12 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames2 = animation2.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				keyFrame2.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, amo.si ?? (amo.si = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amo._626))));
+				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, amo.si ?? (amo.si = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amo.ApplyMoreButtonMinHeightFrameInMinimalUpClosing))));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = amo.sj;
 				
 				if (handler2 == null)
 				{
-					amo.sj = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._627);
+					amo.sj = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetMoreButtonMinHeightInMinimalUpClosing);
 				}
 				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
@@ -46,7 +46,7 @@ namespace Uno.Toolkit.UI.__Resources
 				
 				if (handler3 == null)
 				{
-					amo.sk = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._629);
+					amo.sk = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetMoreButtonVerticalAlignmentInMinimalUpClosing);
 				}
 				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4 = storyboard.Children;
@@ -60,7 +60,7 @@ namespace Uno.Toolkit.UI.__Resources
 				
 				if (handler4 == null)
 				{
-					amo.sl = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo._631);
+					amo.sl = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetHighContrastBorderVisibilityInMinimalUpClosing);
 				}
 				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5 = storyboard.Children;
@@ -73,7 +73,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames5b = animation5.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame5b = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame5b.Value = 0D;
-				keyFrames5b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5b, amo.sm ?? (amo.sm = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amo._632))));
+				keyFrames5b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5b, amo.sm ?? (amo.sm = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amo.ApplyOverflowContentRootOpacityFrameInMinimalUpClosing))));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = amo.sn;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation6;
@@ -134,7 +134,7 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (handler5 == null)
 					{
-						amo.sn = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._633);
+						amo.sn = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootOpacityInMinimalUpClosing);
 					}
 					children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 					children6 = storyboard.Children;
@@ -147,7 +147,7 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (handler6 == null)
 					{
-						amo.so = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._635);
+						amo.so = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetClipGeometryTransformYInMinimalUpClosing);
 					}
 					children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
 					children7 = storyboard.Children;
@@ -160,7 +160,7 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (handler7 == null)
 					{
-						amo.sp = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._637);
+						amo.sp = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootTransformYInMinimalUpClosing);
 					}
 					children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 					children8 = storyboard.Children;
@@ -173,7 +173,7 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (handler8 == null)
 					{
-						amo.sq = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._639);
+						amo.sq = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootMarginOffsetTransformYInMinimalUpClosing);
 					}
 					children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 					children9 = storyboard.Children;
@@ -189,14 +189,14 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler9 == null)
 					{
-						amo.sr = frameHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._640);
+						amo.sr = frameHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyContentTransformYFrameInMinimalUpClosing);
 					}
 					keyFrames9b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame9b, frameHandler9));
 					handler9 = amo.ss;
 					
 					if (handler9 == null)
 					{
-						amo.ss = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._641);
+						amo.ss = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetContentTransformYInMinimalUpClosing);
 					}
 					children9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
 					children10 = storyboard.Children;
@@ -213,14 +213,14 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler10 == null)
 					{
-						amo.st = frameHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._642);
+						amo.st = frameHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyContentControlOpacityFrameInMinimalUpClosing);
 					}
 					keyFrames10b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame10b, frameHandler10));
 					handler10 = amo.su;
 					
 					if (handler10 == null)
 					{
-						amo.su = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._643);
+						amo.su = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetContentControlOpacityInMinimalUpClosing);
 					}
 					children10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, handler10));
 					children11 = storyboard.Children;
@@ -237,14 +237,14 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler11 == null)
 					{
-						amo.sv = frameHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._644);
+						amo.sv = frameHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyPrimaryItemsControlOpacityFrameInMinimalUpClosing);
 					}
 					keyFrames11b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame11b, frameHandler11));
 					handler11 = amo.sw;
 					
 					if (handler11 == null)
 					{
-						amo.sw = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._645);
+						amo.sw = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetPrimaryItemsControlOpacityInMinimalUpClosing);
 					}
 					children11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, handler11));
 					children12 = storyboard.Children;
@@ -260,14 +260,14 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler12 == null)
 					{
-						amo.sx = frameHandler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._646);
+						amo.sx = frameHandler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyOverflowContentRootClipTransformYFrameInMinimalUpClosing);
 					}
 					keyFrames12b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame12b, frameHandler12));
 					handler12 = amo.sy;
 					
 					if (handler12 == null)
 					{
-						amo.sy = handler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._647);
+						amo.sy = handler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootClipTransformYInMinimalUpClosing);
 					}
 					children12.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation12, handler12));
 					children13 = storyboard.Children;
@@ -283,14 +283,14 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (frameHandler13 == null)
 					{
-						amo.sz = frameHandler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo._648);
+						amo.sz = frameHandler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyOverflowContentTransformYFrameInMinimalUpClosing);
 					}
 					keyFrames13b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame13b, frameHandler13));
 					handler13 = amo.ta;
 					
 					if (handler13 == null)
 					{
-						amo.ta = handler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo._649);
+						amo.ta = handler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentTransformYInMinimalUpClosing);
 					}
 					children13.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation13, handler13));
 					transition.Storyboard = storyboard;

@@ -336,19 +336,19 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void BuildStoryboard()
 			{
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-				storyboard.Children.Add(Objects(amm.acy, Frame("14,11,14,0")));
-				storyboard.Children.Add(Objects(amm.ada, global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(Frame(null), new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amm.acz))));
-				storyboard.Children.Add(Objects(amm.adb, Frame("Stretch")));
-				storyboard.Children.Add(Objects(amm.adc, Frame("Visible")));
-				storyboard.Children.Add(Doubles(amm.ade, Start(1)));
-				storyboard.Children.Add(Doubles(amm.adf, Start("TemplateSettings.MinimalVerticalDelta")));
-				storyboard.Children.Add(Doubles(amm.adg, Start("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")));
-				storyboard.Children.Add(Doubles(amm.adh, Start("CommandBarTemplateSettings.ContentHeight")));
-				storyboard.Children.Add(Doubles(amm.adj, Start(0), Spline(amm.adi, null)));
-				storyboard.Children.Add(Doubles(amm.adl, Start(0), Spline(amm.adk, 1)));
-				storyboard.Children.Add(Doubles(amm.adn, Start(0), Spline(amm.adm, 1)));
-				storyboard.Children.Add(Doubles(amm.adp, Start("TemplateSettings.NegativeMinimalVerticalDelta"), Spline(amm.ado, 0)));
-				storyboard.Children.Add(Doubles(amm._621, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(amm._620, 0)));
+				storyboard.Children.Add(Objects(amm.TargetMoreButtonPaddingInMinimalUpOpening, Frame("14,11,14,0")));
+				storyboard.Children.Add(Objects(amm.TargetMoreButtonMinHeightInMinimalUpOpening, global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(Frame(null), new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amm.ApplyMoreButtonMinHeightFrameInMinimalUpOpening))));
+				storyboard.Children.Add(Objects(amm.TargetMoreButtonVerticalAlignmentInMinimalUpOpening, Frame("Stretch")));
+				storyboard.Children.Add(Objects(amm.TargetHighContrastBorderVisibilityInMinimalUpOpening, Frame("Visible")));
+				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootOpacityInMinimalUpOpening, Start(1)));
+				storyboard.Children.Add(Doubles(amm.TargetClipGeometryTransformYInMinimalUpOpening, Start("TemplateSettings.MinimalVerticalDelta")));
+				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")));
+				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootMarginOffsetTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.ContentHeight")));
+				storyboard.Children.Add(Doubles(amm.TargetContentTransformYInMinimalUpOpening, Start(0), Spline(amm.ApplyContentTransformYFrameInMinimalUpOpening, null)));
+				storyboard.Children.Add(Doubles(amm.TargetContentControlOpacityInMinimalUpOpening, Start(0), Spline(amm.ApplyContentControlOpacityFrameInMinimalUpOpening, 1)));
+				storyboard.Children.Add(Doubles(amm.TargetPrimaryItemsControlOpacityInMinimalUpOpening, Start(0), Spline(amm.ApplyPrimaryItemsControlOpacityFrameInMinimalUpOpening, 1)));
+				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootClipTransformYInMinimalUpOpening, Start("TemplateSettings.NegativeMinimalVerticalDelta"), Spline(amm.ApplyOverflowContentRootClipTransformYFrameInMinimalUpOpening, 0)));
+				storyboard.Children.Add(Doubles(amm.TargetOverflowContentTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(amm.ApplyOverflowContentTransformYFrameInMinimalUpOpening, 0)));
 				c129.Storyboard = storyboard;
 			}
 

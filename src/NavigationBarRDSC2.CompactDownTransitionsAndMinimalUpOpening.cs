@@ -16,7 +16,7 @@ namespace Uno.Toolkit.UI.__Resources
 	{
 		private sealed partial class VisualStateBuilder
 		{
-			internal void acf(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyClipGeometryTransformYFrameInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				// Timing and easing come from shared static resources, so all frames that name
 				// "ControlNormalAnimationDuration" stay in step when that resource changes. They
@@ -28,7 +28,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// lookups made from it resolve within this template instead of the page.
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_18, nameScope);
 			}
-			internal void acg(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetClipGeometryTransformYInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ClipGeometryTransform");
 				// Both the target name and a direct reference are set. The reference lets the
@@ -39,7 +39,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// area moves while the clip geometry stays the same shape.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void ach(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentRootTransformYDiscreteFrameInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
 			{
 				// This is a theme resource, so the compact height is looked up again when the
 				// theme changes. No KeyTime is set here, so the discrete frame keeps its default
@@ -48,7 +48,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_19 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_19, nameScope);
 			}
-			internal void aci(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -59,20 +59,20 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_20 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_20, nameScope);
 			}
-			internal void acj(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootTransformYInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRootTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void ack(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentTransformYFrameInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_21 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_21, nameScope);
 			}
-			internal void acl(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentTransformYInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentTransformSubject);
@@ -86,19 +86,19 @@ namespace Uno.Toolkit.UI.__Resources
 				var dd = new CompactDownClosingScope() { amk = this, c112 = transition };
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c112, dd.BuildStoryboard);
 			}
-			internal void acn(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void TargetMoreButtonVerticalAlignmentInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._MoreButtonSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "VerticalAlignment");
 			}
-			internal void aco(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void TargetHighContrastBorderVisibilityInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._HighContrastBorderSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 			}
-			internal void acp(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentRootOpacityFrameInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
 			{
 				// The fast duration is used for a discrete frame with no value set here. This
 				// gives a hold point that happens sooner than the normal-duration frames used for
@@ -107,7 +107,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_22 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_22, nameScope);
 			}
-			internal void acq(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootOpacityInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootSubject);
@@ -115,7 +115,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// sliding are separate animations that can have different timings.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 			}
-			internal void acr(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyClipGeometryTransformYFrameInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				// This uses the fast duration with the same easing curve as the normal frames, so
 				// the compact move finishes sooner but follows the same easing shape.
@@ -129,13 +129,13 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_23 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_23, nameScope);
 			}
-			internal void acs(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetClipGeometryTransformYInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ClipGeometryTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._ClipGeometryTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void act(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentRootTransformYFrameInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -146,13 +146,13 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_24 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_24, nameScope);
 			}
-			internal void acu(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootTransformYInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRootTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void acv(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentTransformYFrameInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -163,7 +163,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_25 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_25, nameScope);
 			}
-			internal void acw(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentTransformYInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentTransformSubject);
@@ -177,7 +177,7 @@ namespace Uno.Toolkit.UI.__Resources
 				var dd = new MinimalUpOpeningScope() { amm = this, c129 = transition };
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c129, dd.BuildStoryboard);
 			}
-			internal void acy(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void TargetMoreButtonPaddingInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._MoreButtonSubject);
@@ -185,7 +185,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// key frames. These jump between values and do not interpolate.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Padding");
 			}
-			internal void acz(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
+			internal void ApplyMoreButtonMinHeightFrameInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 			{
 				// This is a theme resource used as an object frame value, so whatever the resource
 				// holds must be a type the targeted property accepts. With no KeyTime set, the
@@ -194,7 +194,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_26 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_26, nameScope);
 			}
-			internal void ada(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void TargetMoreButtonMinHeightInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._MoreButtonSubject);
@@ -202,7 +202,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// in one step rather than growing smoothly.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "MinHeight");
 			}
-			internal void adb(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void TargetMoreButtonVerticalAlignmentInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._MoreButtonSubject);
@@ -210,7 +210,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// The button snaps to its new position and does not slide.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "VerticalAlignment");
 			}
-			internal void adc(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void TargetHighContrastBorderVisibilityInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._HighContrastBorderSubject);
@@ -218,25 +218,25 @@ namespace Uno.Toolkit.UI.__Resources
 				// has to come from a separate opacity animation.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 			}
-			internal void ade(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootOpacityInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 			}
-			internal void adf(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetClipGeometryTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ClipGeometryTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._ClipGeometryTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void adg(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRootTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void adh(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootMarginOffsetTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRootMarginOffsetTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootMarginOffsetTransformSubject);
@@ -244,7 +244,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// margin-related offset, so both Y values add together for the final position.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void adi(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyContentTransformYFrameInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -256,7 +256,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_27 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_27, nameScope);
 			}
-			internal void adj(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetContentTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._ContentTransformSubject);
@@ -264,41 +264,41 @@ namespace Uno.Toolkit.UI.__Resources
 				// avoids a new layout pass on every animation frame.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
 			}
-			internal void adk(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyContentControlOpacityFrameInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_28 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_28, nameScope);
 			}
-			internal void adl(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetContentControlOpacityInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentControl");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._ContentControlSubject);
 				// Only opacity changes here, so the content keeps its layout space while it fades.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 			}
-			internal void adm(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyPrimaryItemsControlOpacityFrameInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_29 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_29, nameScope);
 			}
-			internal void adn(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetPrimaryItemsControlOpacityInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PrimaryItemsControl");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._PrimaryItemsControlSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 			}
-			internal void ado(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void ApplyOverflowContentRootClipTransformYFrameInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_30 = keyFrame;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_30, nameScope);
 			}
-			internal void adp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOverflowContentRootClipTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "OverflowContentRootClipTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, pb._OverflowContentRootClipTransformSubject);
