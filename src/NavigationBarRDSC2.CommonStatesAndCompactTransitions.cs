@@ -60,7 +60,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// The helper keeps both this instance and the transition, so that state stays
 				// reachable for as long as the transition can still be built.
 				var subject = new CompactUpOpeningScope();
-				subject.alu = this;
+				subject.builder = this;
 				subject.c43 = c;
 				// The transition's storyboard is not built here. MarkupHelper receives a builder
 				// and creates the content only when it is needed. The helper object keeps a
@@ -194,7 +194,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// This transition is deferred in the same way as SetupCompactUpOpeningTransition, but it
 				// has its own helper type and builder member.
 				var subject = new CompactUpClosingScope();
-				subject.amg = this;
+				subject.builder = this;
 				subject.c69 = c;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c69, subject.BuildStoryboard);
 			}
@@ -292,7 +292,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// This transition is deferred in the same way as the others, through its own
 				// helper and builder.
 				var subject = new CompactDownOpeningScope();
-				subject.ami = this;
+				subject.builder = this;
 				subject.c90 = c;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c90, subject.BuildStoryboard);
 			}

@@ -39,8 +39,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c97 = new DiscreteObjectKeyFrame();
 				//KeyTime
 				((ObjectKeyFrame)c97).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, ami.qn ?? (ami.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ami.ApplyBackgroundOpen_2))));
-				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, ami.qo ?? (ami.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetContentRootBackground_2))));
+				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, builder.qn ?? (builder.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpen_2))));
+				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, builder.qo ?? (builder.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackground_2))));
 				//TimelineCollection
 				var c99 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -55,7 +55,7 @@ namespace Uno.Toolkit.UI.__Resources
 				//Binding
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((ObjectKeyFrame)c102), ObjectKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CornerRadius"});
 				((DependencyObjectCollection<ObjectKeyFrame>)c101).Add((ObjectKeyFrame)c102);
-				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, ami.qp ?? (ami.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetContentRootCornerRadius_2))));
+				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, builder.qp ?? (builder.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadius_2))));
 				//TimelineCollection
 				var c103 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -68,7 +68,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c106).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c106).Value = (object)"Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)c105).Add((ObjectKeyFrame)c106);
-				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, ami.qq ?? (ami.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetOpenBorderVisibility_2))));
+				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, builder.qq ?? (builder.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibility_2))));
 				//TimelineCollection
 				var c107 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -81,7 +81,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c110).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c110).Value = (object)"Stretch";
 				((DependencyObjectCollection<ObjectKeyFrame>)c109).Add((ObjectKeyFrame)c110);
-				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, ami.qr ?? (ami.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetMoreButtonVerticalAlignment_3))));
+				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, builder.qr ?? (builder.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignment_3))));
 				//TimelineCollection
 				var c111 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -94,7 +94,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c114).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c114).Value = (object)"Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)c113).Add((ObjectKeyFrame)c114);
-				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, ami.qs ?? (ami.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ami.TargetHighContrastBorderVisibility_3))));
+				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, builder.qs ?? (builder.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibility_3))));
 				//TimelineCollection
 				var c115 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -107,7 +107,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((DoubleKeyFrame)c118).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((DoubleKeyFrame)c118).Value = (double)1.0;
 				((DependencyObjectCollection<DoubleKeyFrame>)c117).Add((DoubleKeyFrame)c118);
-				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, ami.qt ?? (ami.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetOverflowContentRootOpacity_3))));
+				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, builder.qt ?? (builder.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacity_3))));
 				//TimelineCollection
 				var c119 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -126,8 +126,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c124 = new SplineDoubleKeyFrame();
 				//Value
 				((DoubleKeyFrame)c124).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c123).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, ami.qu ?? (ami.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ApplyClipGeometryTransformYFrameInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c119).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, ami.qv ?? (ami.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetClipGeometryTransformYInCompactDownOpening))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c123).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, builder.qu ?? (builder.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyClipGeometryTransformYFrameInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c119).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, builder.qv ?? (builder.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformYInCompactDownOpening))));
 				//TimelineCollection
 				var c125 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -138,13 +138,13 @@ namespace Uno.Toolkit.UI.__Resources
 				var c128 = new DiscreteDoubleKeyFrame();
 				//KeyTime
 				((DoubleKeyFrame)c128).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)c127).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, ami.qw ?? (ami.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(ami.ApplyOverflowContentRootTransformYDiscreteFrameInCompactDownOpening))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c127).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, builder.qw ?? (builder.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootTransformYDiscreteFrameInCompactDownOpening))));
 				//DoubleKeyFrameCollection
 				var c129 = c126.KeyFrames;
 				//SplineDoubleKeyFrame
 				var c130 = new SplineDoubleKeyFrame();
-				((DependencyObjectCollection<DoubleKeyFrame>)c129).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, ami.qx ?? (ami.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c125).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, ami.qy ?? (ami.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetOverflowContentRootTransformYInCompactDownOpening))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c129).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, builder.qx ?? (builder.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c125).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, builder.qy ?? (builder.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInCompactDownOpening))));
 				//TimelineCollection
 				var c131 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -165,8 +165,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c136 = new SplineDoubleKeyFrame();
 				//Value
 				((DoubleKeyFrame)c136).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c135).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, ami.qz ?? (ami.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(ami.ApplyOverflowContentTransformYFrameInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c131).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, ami.ra ?? (ami.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ami.TargetOverflowContentTransformYInCompactDownOpening))));
+				((DependencyObjectCollection<DoubleKeyFrame>)c135).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, builder.qz ?? (builder.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentTransformYFrameInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c131).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, builder.ra ?? (builder.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInCompactDownOpening))));
 				//Storyboard
 				var c137 = c92;
 				((VisualTransition)c91).Storyboard = (Storyboard)c137;
@@ -180,7 +180,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// CompactDownOpeningScope.BuildStoryboard, but the two are separate.
 			/// </summary>
 			public VisualTransition c112;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder amk;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}
 }

@@ -27,16 +27,16 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames1 = animation1.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame1 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				keyFrame1.KeyTime = global::System.TimeSpan.FromTicks(0);
-				// Handlers are created on first use and cached on alk, so every later build of
+				// Handlers are created on first use and cached on builder, so every later build of
 				// this state reuses one delegate rather than allocating a new one.
-				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alk.wu ?? (alk.wu = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alk.ApplyOpenBackgroundKeyFrame))));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = alk.wv;
-				// Same lazy caching as above. The handler is stored back on alk, so the first call
+				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, builder.wu ?? (builder.wu = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyOpenBackgroundKeyFrame))));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = builder.wv;
+				// Same lazy caching as above. The handler is stored back on builder, so the first call
 				// to BuildStoryboard() creates it and every later call shares it.
 				if (handler1 == null)
 				{
 					handler1 =
-					alk.wv = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetContentRootBackground);
+					builder.wv = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackground);
 				}
 				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
@@ -56,11 +56,11 @@ namespace Uno.Toolkit.UI.__Resources
 							Path = (global::Microsoft.UI.Xaml.PropertyPath)@"CornerRadius",
 						});
 				})));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alk.ww;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.ww;
 				if (handler2 == null)
 				{
 					handler2 =
-					alk.ww = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetContentRootCornerRadius);
+					builder.ww = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadius);
 				}
 				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
@@ -73,11 +73,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// member name of that property's type.
 				keyFrame3.Value = (global::System.Object)@"Visible";
 				keyFrames3.Add(keyFrame3);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = alk.wx;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = builder.wx;
 				if (handler3 == null)
 				{
 					handler3 =
-					alk.wx = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetOpenBorderVisibility);
+					builder.wx = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibility);
 				}
 				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4 = storyboard.Children;
@@ -89,11 +89,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// this shows one element and hides another in the same instant.
 				keyFrame4.Value = 0D;
 				keyFrames4.Add(keyFrame4);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler4 = alk.wy;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler4 = builder.wy;
 				if (handler4 == null)
 				{
 					handler4 =
-					alk.wy = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.TargetClipGeometryTransformY);
+					builder.wy = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformY);
 				}
 				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5 = storyboard.Children;
@@ -105,11 +105,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// misspelled value only fails at runtime.
 				keyFrame5.Value = (global::System.Object)@"Stretch";
 				keyFrames5.Add(keyFrame5);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler5 = alk.wz;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler5 = builder.wz;
 				if (handler5 == null)
 				{
 					handler5 =
-					alk.wz = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetMoreButtonVerticalAlignment);
+					builder.wz = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignment);
 				}
 				children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6 = storyboard.Children;
@@ -119,11 +119,11 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame6.KeyTime = global::System.TimeSpan.FromTicks(0);
 				keyFrame6.Value = (global::System.Object)@"Visible";
 				keyFrames6.Add(keyFrame6);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler6 = alk.xa;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler6 = builder.xa;
 				if (handler6 == null)
 				{
 					handler6 =
-					alk.xa = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alk.TargetHighContrastBorderVisibility);
+					builder.xa = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibility);
 				}
 				children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children7 = storyboard.Children;
@@ -133,11 +133,11 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame7.KeyTime = global::System.TimeSpan.FromTicks(0);
 				keyFrame7.Value = 1D;
 				keyFrames7.Add(keyFrame7);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7 = alk.xb;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7 = builder.xb;
 				if (handler7 == null)
 				{
 					handler7 =
-					alk.xb = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.TargetOverflowContentRootOpacity);
+					builder.xb = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacity);
 				}
 				children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children8 = storyboard.Children;
@@ -157,11 +157,11 @@ namespace Uno.Toolkit.UI.__Resources
 							Path = (global::Microsoft.UI.Xaml.PropertyPath)@"CommandBarTemplateSettings.ContentHeight",
 						});
 				}));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8 = alk.xc;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8 = builder.xc;
 				if (handler8 == null)
 				{
 					handler8 =
-					alk.xc = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alk.TargetOverflowContentRootTransformY);
+					builder.xc = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformY);
 				}
 				children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 				// The storyboard is attached only after all eight children are added, so the state
@@ -177,7 +177,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class MinimalClosedStateScope
 		{
 			public Microsoft.UI.Xaml.VisualState c362;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alm;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}
 }

@@ -31,10 +31,10 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame xd = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(xd)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(xc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(xd, ali.wj ?? (ali.wj = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(ali.ApplyBackgroundOpenKeyFrame)))));
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(xc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(xd, builder.wj ?? (builder.wj = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpenKeyFrame)))));
 				// Storyboard
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cl = ali.wk;
-				// Each handler is created once and kept in a field of ali, so later calls of this
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cl = builder.wk;
+				// Each handler is created once and kept in a field of builder, so later calls of this
 				// method reuse the same delegate instead of allocating a new one; the null check
 				// is the only thing that fills the cache.
 				if ((cl == null))
@@ -44,10 +44,10 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning restore 219 // assigned but never used
 					// The local e only exists to assign the new handler and store it in the cache
 					// in one step; its value is never read again.
-					cl = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetContentRootBackground));
-					// Writing the handler back to ali.wk is what makes the cache stick; without it
+					cl = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackground));
+					// Writing the handler back to builder.wk is what makes the cache stick; without it
 					// every call would build a new XamlApplyHandler22.
-					ali.wk = e;
+					builder.wk = e;
 				}
 				// The key frame is applied and added before the animation itself goes into the
 				// storyboard, so the timeline is complete when it joins the children.
@@ -67,16 +67,16 @@ namespace Uno.Toolkit.UI.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(c329)), global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CornerRadius")})));
 				})))));
 				// Storyboard
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cp = ali.wl;
-				// Same caching pattern as above, keyed on ali.wl; each timeline has its own cache
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cp = builder.wl;
+				// Same caching pattern as above, keyed on builder.wl; each timeline has its own cache
 				// field so handlers are never shared between different targets.
 				if ((cp == null))
 				{
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					cp = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetContentRootCornerRadius));
-					ali.wl = e;
+					cp = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadius));
+					builder.wl = e;
 				}
 				// The first three timelines carry no Value of their own besides the bound
 				// CornerRadius; the handler passed here is what picks the animated element and
@@ -97,7 +97,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectAnimationUsingKeyFrames
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(cs)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(ct));
 				// Storyboard
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cu = ali.wm;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cu = builder.wm;
 				// Cached handler for the timeline that switches a part to "Visible"; the string is
 				// left for the platform to convert to the target's Visibility type.
 				if ((cu == null))
@@ -105,8 +105,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					cu = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetOpenBorderVisibility));
-					ali.wm = e;
+					cu = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibility));
+					builder.wm = e;
 				}
 				cq.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cr, cu)));
 				// Storyboard
@@ -124,7 +124,7 @@ namespace Uno.Toolkit.UI.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c333)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("TemplateSettings.CompactVerticalDelta")})));
 				})))));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 db = ali.wn;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 db = builder.wn;
 				// Cached XamlApplyHandler4 for the double animation; double timelines use a
 				// different handler type than object timelines, so the two kinds cannot share
 				// cache fields.
@@ -133,8 +133,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					db = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetContentTransformY));
-					ali.wn = e;
+					db = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentTransformY));
+					builder.wn = e;
 				}
 				// This timeline's value is bound to TemplateSettings.CompactVerticalDelta on the
 				// templated parent, so the offset follows the control's current measurement rather
@@ -155,7 +155,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectAnimationUsingKeyFrames
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(dc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(dd));
 				// Storyboard
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 de = ali.wo;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 de = builder.wo;
 				// Cached handler for the timeline that sets "Stretch", which is how the content is
 				// stretched while the bar is open.
 				if ((de == null))
@@ -163,8 +163,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					de = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetMoreButtonVerticalAlignment));
-					ali.wo = e;
+					de = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignment));
+					builder.wo = e;
 				}
 				cz.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(da, de)));
 				// Storyboard
@@ -182,7 +182,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectAnimationUsingKeyFrames
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(dh)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(di));
 				// Storyboard
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 dj = ali.wp;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 dj = builder.wp;
 				// Cached handler for a second timeline that sets "Visible", targeting a different
 				// part from the one above.
 				if ((dj == null))
@@ -190,8 +190,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 e;
 					#pragma warning restore 219 // assigned but never used
-					dj = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(ali.TargetHighContrastBorderVisibility));
-					ali.wp = e;
+					dj = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibility));
+					builder.wp = e;
 				}
 				df.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dg, dj)));
 				// Storyboard
@@ -208,7 +208,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn)).Value = 1d;
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(dm)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dp = ali.wq;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dp = builder.wq;
 				// Cached handler for the timeline whose fixed value is 1, the only double in this
 				// state that is not bound.
 				if ((dp == null))
@@ -216,8 +216,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					dp = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetOverflowContentRootOpacity));
-					ali.wq = e;
+					dp = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacity));
+					builder.wq = e;
 				}
 				dk.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dl, dp)));
 				// Storyboard
@@ -235,7 +235,7 @@ namespace Uno.Toolkit.UI.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c341)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.OverflowContentCompactYTranslation")})));
 				})))));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 du = ali.wr;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 du = builder.wr;
 				// Cached handler for the timeline bound to
 				// CommandBarTemplateSettings.OverflowContentCompactYTranslation, which places the
 				// overflow content vertically when opening upward.
@@ -244,8 +244,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					du = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetOverflowContentRootTransformY));
-					ali.wr = e;
+					du = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformY));
+					builder.wr = e;
 				}
 				dq.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dr, du)));
 				// Storyboard
@@ -263,7 +263,7 @@ namespace Uno.Toolkit.UI.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c343)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")})));
 				})))));
 				// DoubleAnimationUsingKeyFrames
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dz = ali.ws;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dz = builder.ws;
 				// Cached handler for the timeline bound to
 				// CommandBarTemplateSettings.ContentHeight, which sizes the overflow content to
 				// the bar's content height.
@@ -272,8 +272,8 @@ namespace Uno.Toolkit.UI.__Resources
 					#pragma warning disable 219 // assigned but never used
 					global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
 					#pragma warning restore 219 // assigned but never used
-					dz = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(ali.TargetOverflowContentRootMarginOffsetTransformY));
-					ali.ws = e;
+					dz = (e = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootMarginOffsetTransformY));
+					builder.ws = e;
 				}
 				// All timelines must be added before the storyboard is assigned to the state, so
 				// the state never holds a partly built storyboard.
@@ -295,7 +295,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Reference kept alongside the state for the builder to use; its type is only named
 			/// here.
 			/// </summary>
-			public VisualStateBuilder alk;
+			public VisualStateBuilder builder;
 			
 			/// <summary>
 			/// Does nothing; the fields are filled by the code that creates the instance.

@@ -30,12 +30,12 @@ namespace Uno.Toolkit.UI.__Resources
 				// of the transition rather than at some point during it. Every discrete frame in
 				// this method uses zero for the same reason.
 				keyFrame1.KeyTime = global::System.TimeSpan.FromTicks(0);
-				// The handler is created on first use and stored in alu.pk, so later calls reuse
+				// The handler is created on first use and stored in builder.pk, so later calls reuse
 				// the same delegate instead of allocating a new one. The same
 				// null-check-then-store pattern repeats for every handler below.
-				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, alu.pk ?? (alu.pk = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alu.ApplyBackgroundOpen_1)))); ;
+				keyFrames1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame1, builder.pk ?? (builder.pk = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpen_1)))); ;
 				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, 
-					alu.pl ?? (alu.pl = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetContentRootBackground_1))));
+					builder.pl ?? (builder.pl = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackground_1))));
 
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
@@ -58,10 +58,10 @@ namespace Uno.Toolkit.UI.__Resources
 					}); ;
 					})));
 				// Unlike the first block, this caches the handler through an explicit null check.
-				// The effect is the same: alu.pm is filled once and then reused.
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alu.pm;
+				// The effect is the same: builder.pm is filled once and then reused.
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.pm;
 				if (handler2 == null) {
-					alu.pm = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetContentRootCornerRadius_1);
+					builder.pm = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadius_1);
 				}
 				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, 					handler2));
 
@@ -75,9 +75,9 @@ namespace Uno.Toolkit.UI.__Resources
 				// it is converted to the type of whatever property the animation targets.
 				keyFrame3.Value = "Visible";
 				keyFrames3.Add(keyFrame3);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = alu.pn;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = builder.pn;
 				if (handler3 == null) {
-					alu.pn = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetOpenBorderVisibility_1);
+					builder.pn = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibility_1);
 				}
 				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, 					handler3));
 
@@ -91,9 +91,9 @@ namespace Uno.Toolkit.UI.__Resources
 				// property's type when the frame applies.
 				keyFrame4.Value = "Stretch";
 				keyFrames4.Add(keyFrame4);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = alu.po;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = builder.po;
 				if (handler4 == null) {
-					alu.po = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetMoreButtonVerticalAlignment_1);
+					builder.po = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignment_1);
 				}
 				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, 					handler4));
 
@@ -105,9 +105,9 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame5.KeyTime = global::System.TimeSpan.FromTicks(0);
 				keyFrame5.Value = "Visible";
 				keyFrames5.Add(keyFrame5);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler5 = alu.pp;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler5 = builder.pp;
 				if (handler5 == null) {
-					alu.pp = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alu.TargetHighContrastBorderVisibility_1);
+					builder.pp = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibility_1);
 				}
 				children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, 					handler5));
 
@@ -121,9 +121,9 @@ namespace Uno.Toolkit.UI.__Resources
 				// from the current value.
 				keyFrame6.Value = (double)1;
 				keyFrames6.Add(keyFrame6);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6 = alu.pq;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6 = builder.pq;
 				if (handler6 == null) {
-					alu.pq = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootOpacity_1);
+					builder.pq = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacity_1);
 				}
 				children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, 					handler6));
 
@@ -143,9 +143,9 @@ namespace Uno.Toolkit.UI.__Resources
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentCompactYTranslation"
 					}); ;
 					}));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7 = alu.pr;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7 = builder.pr;
 				if (handler7 == null) {
-					alu.pr = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootTransformY_1);
+					builder.pr = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformY_1);
 				}
 				children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, 					handler7));
 
@@ -163,9 +163,9 @@ namespace Uno.Toolkit.UI.__Resources
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight"
 					}); ;
 					}));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8 = alu.ps;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8 = builder.ps;
 				if (handler8 == null) {
-					alu.ps = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootMarginOffsetTransformY_1);
+					builder.ps = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootMarginOffsetTransformY_1);
 				}
 				children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, 					handler8));
 
@@ -184,17 +184,17 @@ namespace Uno.Toolkit.UI.__Resources
 				// belong to animation9 in insertion order.
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection splineKeyFrames9 = animation9.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame splineKeyFrame9 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9 = alu.pt;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9 = builder.pt;
 				if (splineHandler9 == null) {
-					alu.pt = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.ApplyCompactVerticalDeltaFrame);
+					builder.pt = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyCompactVerticalDeltaFrame);
 				}
 				// The spline frame's value and timing are not set here; only what its handler
 				// applies takes effect. Frames in a key-frame animation are ordered by KeyTime,
 				// not by the order they were added.
 				splineKeyFrames9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, 				splineHandler9));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9 = alu.pu;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9 = builder.pu;
 				if (handler9 == null) {
-					alu.pu = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetContentTransformY_1);
+					builder.pu = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentTransformY_1);
 				}
 				children9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, 					handler9));
 
@@ -221,14 +221,14 @@ namespace Uno.Toolkit.UI.__Resources
 				// The target is fixed at 0, so this animation always ends with no vertical offset,
 				// whatever the bound start value was.
 				splineKeyFrame10.Value = (double)0;
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler10 = alu.pv;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler10 = builder.pv;
 				if (splineHandler10 == null) {
-					alu.pv = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.ApplyNormalSplineFrame_1);
+					builder.pv = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyNormalSplineFrame_1);
 				}
 				splineKeyFrames10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame10, 				splineHandler10));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10 = alu.pw;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10 = builder.pw;
 				if (handler10 == null) {
-					alu.pw = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentRootClipTransformY_1);
+					builder.pw = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootClipTransformY_1);
 				}
 				// Each animation is added to a fresh local that reads storyboard.Children again.
 				// All of these locals refer to the same collection, so children are kept in the
@@ -255,14 +255,14 @@ namespace Uno.Toolkit.UI.__Resources
 				// OverflowContentHeight and eases to 0. The starting height can change with the
 				// template settings, but the end state is always collapsed.
 				splineKeyFrame11.Value = (double)0;
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler11 = alu.px;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler11 = builder.px;
 				if (splineHandler11 == null) {
-					alu.px = splineHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alu.ApplyNormalSplineFrame_2);
+					builder.px = splineHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyNormalSplineFrame_2);
 				}
 				splineKeyFrames11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame11, 				splineHandler11));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler11 = alu.py;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler11 = builder.py;
 				if (handler11 == null) {
-					alu.py = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alu.TargetOverflowContentTransformY_1);
+					builder.py = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformY_1);
 				}
 				children11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, 					handler11));
 				// The storyboard is assigned only after all eleven children are added. Moving this
@@ -279,7 +279,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// class's nested type VisualStateBuilder, for use by code that works with this scope.
 			/// </summary>
 			public Microsoft.UI.Xaml.VisualState c424;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alw;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 #pragma warning restore CS0105
 	}

@@ -4,13 +4,13 @@ namespace Uno.Toolkit.UI.__Resources
     {
         /// <summary>
         /// Builds a VisualTransition's storyboard in code. Each animation's target and timing come
-        /// from a handler on alg, so this class only fixes the key-frame values.
+        /// from a handler on builder, so this class only fixes the key-frame values.
         /// </summary>
         private sealed class HiddenDownClosingScope
         {
             public global::Microsoft.UI.Xaml.VisualTransition c308;
 
-            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alg;
+            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
             /// <summary>
             /// Replaces any storyboard already on c308 rather than adding to it, so calling this
@@ -29,10 +29,10 @@ namespace Uno.Toolkit.UI.__Resources
                     KeyTime = global::System.TimeSpan.FromTicks(0L),
                     Value = "Stretch"
                 });
-                // The handler is created once and cached in alg.vx. Later calls reuse that same
+                // The handler is created once and cached in builder.vx. Later calls reuse that same
                 // delegate instead of allocating a new one.
                 storyboard.Children.Add(stretchAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.vx ?? (alg.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.SetupMoreButtonAnimation3))));
+                    builder.vx ?? (builder.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupMoreButtonAnimation3))));
 
                 // Also a zero-time discrete frame, so the target is visible from the very start of
                 // the transition and any fade below can be seen.
@@ -43,7 +43,7 @@ namespace Uno.Toolkit.UI.__Resources
                     Value = "Visible"
                 });
                 storyboard.Children.Add(visibleAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.vy ?? (alg.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alg.SetupHighContrastBorderAnimation3))));
+                    builder.vy ?? (builder.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupHighContrastBorderAnimation3))));
 
                 var fadeOutAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
@@ -51,16 +51,16 @@ namespace Uno.Toolkit.UI.__Resources
                     KeyTime = global::System.TimeSpan.FromTicks(0L),
                     Value = 1d
                 });
-                // This frame has no KeyTime here. Its time comes from the handler in alg.vz, and
+                // This frame has no KeyTime here. Its time comes from the handler in builder.vz, and
                 // until that time the value stays at 1.
                 fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame { Value = 0d }
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.vz ?? (alg.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alg.SetupKeyFrame63))));
+                        builder.vz ?? (builder.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupKeyFrame63))));
                 storyboard.Children.Add(fadeOutAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.wa ?? (alg.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupOverflowContentRootOpacityAnimation3))));
+                    builder.wa ?? (builder.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootOpacityAnimation3))));
 
                 // Starts from 0 at time zero. The spline frame's target value, time and easing are
-                // all left to the alg.wb handler.
+                // all left to the builder.wb handler.
                 var splineAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 splineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
                 {
@@ -69,9 +69,9 @@ namespace Uno.Toolkit.UI.__Resources
                 });
                 splineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.wb ?? (alg.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.SetupKeyFrame64))));
+                        builder.wb ?? (builder.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame64))));
                 storyboard.Children.Add(splineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.wc ?? (alg.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupClipGeometryTransformAnimation3))));
+                    builder.wc ?? (builder.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupClipGeometryTransformAnimation3))));
 
                 // The first frame's value is not fixed. It is bound through the templated parent
                 // to CommandBarTemplateSettings.ContentHeight, so the animation starts from the
@@ -93,13 +93,13 @@ namespace Uno.Toolkit.UI.__Resources
                                 Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")
                             });
                     })));
-                // Eases from the bound height down to 0, with timing set by alg.wd, so the region
+                // Eases from the bound height down to 0, with timing set by builder.wd, so the region
                 // collapses from its measured size.
                 contentHeightAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame { Value = 0d }
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.wd ?? (alg.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.SetupKeyFrame65))));
+                        builder.wd ?? (builder.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame65))));
                 storyboard.Children.Add(contentHeightAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.we ?? (alg.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupOverflowContentRootTransformAnimation3))));
+                    builder.we ?? (builder.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootTransformAnimation3))));
 
                 var lastSplineAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
@@ -109,9 +109,9 @@ namespace Uno.Toolkit.UI.__Resources
                 });
                 lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        alg.wf ?? (alg.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alg.SetupKeyFrame66))));
+                        builder.wf ?? (builder.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame66))));
                 storyboard.Children.Add(lastSplineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    alg.wg ?? (alg.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alg.SetupOverflowContentTransformAnimation3))));
+                    builder.wg ?? (builder.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentTransformAnimation3))));
 
                 // Assigned only after every child has been added, so the transition never holds a
                 // partly built storyboard.
@@ -126,7 +126,7 @@ namespace Uno.Toolkit.UI.__Resources
         {
             public global::Microsoft.UI.Xaml.VisualState c326;
 
-            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ali;
+            public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
         }
     }
 }

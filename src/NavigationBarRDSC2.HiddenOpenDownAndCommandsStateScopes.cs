@@ -27,7 +27,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Storyboard.SetTargetName(clipAnimation, "ClipGeometryTransform");
 				// The target object is set directly as well as by name; keep the name matching the
 				// same template element.
-				Storyboard.SetTarget(clipAnimation, aly.pb._ClipGeometryTransformSubject);
+				Storyboard.SetTarget(clipAnimation, builder.pb._ClipGeometryTransformSubject);
 				Storyboard.SetTargetProperty(clipAnimation, "Y");
 				storyboard.Children.Add(clipAnimation);
 
@@ -38,7 +38,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = "Stretch"
 				});
 				Storyboard.SetTargetName(moreButtonAnimation, "MoreButton");
-				Storyboard.SetTarget(moreButtonAnimation, aly.pb._MoreButtonSubject);
+				Storyboard.SetTarget(moreButtonAnimation, builder.pb._MoreButtonSubject);
 				Storyboard.SetTargetProperty(moreButtonAnimation, "VerticalAlignment");
 				storyboard.Children.Add(moreButtonAnimation);
 
@@ -49,7 +49,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = "Visible"
 				});
 				Storyboard.SetTargetName(highContrastAnimation, "HighContrastBorder");
-				Storyboard.SetTarget(highContrastAnimation, aly.pb._HighContrastBorderSubject);
+				Storyboard.SetTarget(highContrastAnimation, builder.pb._HighContrastBorderSubject);
 				Storyboard.SetTargetProperty(highContrastAnimation, "Visibility");
 				storyboard.Children.Add(highContrastAnimation);
 
@@ -60,7 +60,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = 1d
 				});
 				Storyboard.SetTargetName(overflowOpacityAnimation, "OverflowContentRoot");
-				Storyboard.SetTarget(overflowOpacityAnimation, aly.pb._OverflowContentRootSubject);
+				Storyboard.SetTarget(overflowOpacityAnimation, builder.pb._OverflowContentRootSubject);
 				Storyboard.SetTargetProperty(overflowOpacityAnimation, "Opacity");
 				storyboard.Children.Add(overflowOpacityAnimation);
 
@@ -80,7 +80,7 @@ namespace Uno.Toolkit.UI.__Resources
 				});
 				overflowOffsetAnimation.KeyFrames.Add(overflowOffsetFrame);
 				Storyboard.SetTargetName(overflowOffsetAnimation, "OverflowContentRootTransform");
-				Storyboard.SetTarget(overflowOffsetAnimation, aly.pb._OverflowContentRootTransformSubject);
+				Storyboard.SetTarget(overflowOffsetAnimation, builder.pb._OverflowContentRootTransformSubject);
 				Storyboard.SetTargetProperty(overflowOffsetAnimation, "Y");
 				storyboard.Children.Add(overflowOffsetAnimation);
 
@@ -91,7 +91,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed class PrimaryCommandsOnlyStateScope
 		{
 			public VisualState c452;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ama;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
@@ -107,7 +107,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = "Collapsed"
 				});
 				Storyboard.SetTargetName(overflowVisibilityAnimation, "OverflowContentRoot");
-				Storyboard.SetTarget(overflowVisibilityAnimation, ama.pb._OverflowContentRootSubject);
+				Storyboard.SetTarget(overflowVisibilityAnimation, builder.pb._OverflowContentRootSubject);
 				Storyboard.SetTargetProperty(overflowVisibilityAnimation, "Visibility");
 				storyboard.Children.Add(overflowVisibilityAnimation);
 
@@ -118,7 +118,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed class SecondaryCommandsOnlyStateScope
 		{
 			public VisualState c455;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder amc;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
@@ -133,7 +133,7 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = "Collapsed"
 				});
 				Storyboard.SetTargetName(primaryVisibilityAnimation, "PrimaryItemsControl");
-				Storyboard.SetTarget(primaryVisibilityAnimation, amc.pb._PrimaryItemsControlSubject);
+				Storyboard.SetTarget(primaryVisibilityAnimation, builder.pb._PrimaryItemsControlSubject);
 				Storyboard.SetTargetProperty(primaryVisibilityAnimation, "Visibility");
 				storyboard.Children.Add(primaryVisibilityAnimation);
 
@@ -144,7 +144,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed class DynamicOverflowEnabledStateScope
 		{
 			public VisualState c460;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ame;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
@@ -153,10 +153,10 @@ namespace Uno.Toolkit.UI.__Resources
 				// Auto and the primary column set to *, the content column sizes to its content
 				// and the primary commands take the remaining width.
 				c460.Setters.Add(new Setter(
-					new TargetPropertyPath(ame.pb._ContentControlColumnDefinitionSubject, new PropertyPath("Width")),
+					new TargetPropertyPath(builder.pb._ContentControlColumnDefinitionSubject, new PropertyPath("Width")),
 					"Auto"));
 				c460.Setters.Add(new Setter(
-					new TargetPropertyPath(ame.pb._PrimaryItemsControlColumnDefinitionSubject, new PropertyPath("Width")),
+					new TargetPropertyPath(builder.pb._PrimaryItemsControlColumnDefinitionSubject, new PropertyPath("Width")),
 					"*"));
 			}
 		}
@@ -164,7 +164,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class CompactUpClosingScope
 		{
 			public VisualTransition c69;
-			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder amg;
+			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}
 }

@@ -22,28 +22,28 @@ namespace Uno.Toolkit.UI.__Resources
 				clipAnimation.KeyFrames.Add(CreateBoundKeyFrame("TemplateSettings.HiddenVerticalDelta"));
 				Storyboard.SetTargetName(clipAnimation, "ClipGeometryTransform");
 				// The target object is set directly, alongside the name.
-				Storyboard.SetTarget(clipAnimation, alw.pb._ClipGeometryTransformSubject);
+				Storyboard.SetTarget(clipAnimation, builder.pb._ClipGeometryTransformSubject);
 				Storyboard.SetTargetProperty(clipAnimation, "Y");
 				storyboard.Children.Add(clipAnimation);
 
 				var contentAnimation = new DoubleAnimationUsingKeyFrames();
 				contentAnimation.KeyFrames.Add(CreateBoundKeyFrame("TemplateSettings.HiddenVerticalDelta"));
 				Storyboard.SetTargetName(contentAnimation, "ContentTransform");
-				Storyboard.SetTarget(contentAnimation, alw.pb._ContentTransformSubject);
+				Storyboard.SetTarget(contentAnimation, builder.pb._ContentTransformSubject);
 				Storyboard.SetTargetProperty(contentAnimation, "Y");
 				storyboard.Children.Add(contentAnimation);
 
 				var moreButtonAnimation = new ObjectAnimationUsingKeyFrames();
 				moreButtonAnimation.KeyFrames.Add(CreateObjectKeyFrame("Stretch"));
 				Storyboard.SetTargetName(moreButtonAnimation, "MoreButton");
-				Storyboard.SetTarget(moreButtonAnimation, alw.pb._MoreButtonSubject);
+				Storyboard.SetTarget(moreButtonAnimation, builder.pb._MoreButtonSubject);
 				Storyboard.SetTargetProperty(moreButtonAnimation, "VerticalAlignment");
 				storyboard.Children.Add(moreButtonAnimation);
 
 				var borderAnimation = new ObjectAnimationUsingKeyFrames();
 				borderAnimation.KeyFrames.Add(CreateObjectKeyFrame("Visible"));
 				Storyboard.SetTargetName(borderAnimation, "HighContrastBorder");
-				Storyboard.SetTarget(borderAnimation, alw.pb._HighContrastBorderSubject);
+				Storyboard.SetTarget(borderAnimation, builder.pb._HighContrastBorderSubject);
 				Storyboard.SetTargetProperty(borderAnimation, "Visibility");
 				storyboard.Children.Add(borderAnimation);
 
@@ -56,14 +56,14 @@ namespace Uno.Toolkit.UI.__Resources
 					Value = 1d,
 				});
 				Storyboard.SetTargetName(opacityAnimation, "OverflowContentRoot");
-				Storyboard.SetTarget(opacityAnimation, alw.pb._OverflowContentRootSubject);
+				Storyboard.SetTarget(opacityAnimation, builder.pb._OverflowContentRootSubject);
 				Storyboard.SetTargetProperty(opacityAnimation, "Opacity");
 				storyboard.Children.Add(opacityAnimation);
 
 				var overflowAnimation = new DoubleAnimationUsingKeyFrames();
 				overflowAnimation.KeyFrames.Add(CreateBoundKeyFrame("CommandBarTemplateSettings.OverflowContentHiddenYTranslation"));
 				Storyboard.SetTargetName(overflowAnimation, "OverflowContentRootTransform");
-				Storyboard.SetTarget(overflowAnimation, alw.pb._OverflowContentRootTransformSubject);
+				Storyboard.SetTarget(overflowAnimation, builder.pb._OverflowContentRootTransformSubject);
 				Storyboard.SetTargetProperty(overflowAnimation, "Y");
 				storyboard.Children.Add(overflowAnimation);
 
@@ -71,7 +71,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// The margin offset is set to the full content height.
 				marginOffsetAnimation.KeyFrames.Add(CreateBoundKeyFrame("CommandBarTemplateSettings.ContentHeight"));
 				Storyboard.SetTargetName(marginOffsetAnimation, "OverflowContentRootMarginOffsetTransform");
-				Storyboard.SetTarget(marginOffsetAnimation, alw.pb._OverflowContentRootMarginOffsetTransformSubject);
+				Storyboard.SetTarget(marginOffsetAnimation, builder.pb._OverflowContentRootMarginOffsetTransformSubject);
 				Storyboard.SetTargetProperty(marginOffsetAnimation, "Y");
 				storyboard.Children.Add(marginOffsetAnimation);
 
@@ -111,7 +111,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class HiddenOpenDownStateScope
 		{
 			public VisualState c439;
-			public VisualStateBuilder aly;
+			public VisualStateBuilder builder;
 		}
 	}
 }

@@ -35,18 +35,18 @@ namespace Uno.Toolkit.UI.__Resources
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1).Value = (object)"Stretch";
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)keyFrames1).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1);
-				// Each XamlApply handler is created once and stored in a field on alc. Later calls
+				// Each XamlApply handler is created once and stored in a field on builder. Later calls
 				// reuse that same delegate instead of allocating a new one. The null check is the
 				// only place the field gets filled, so clearing the field means the next call
 				// creates a new handler.
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = alc.uz;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = builder.uz;
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler;
 				if (handler1 == null)
 				{
-					// The handler wraps alc.SetupMoreButtonAnimation1, and XamlApply runs it on animation1 before the
+					// The handler wraps builder.SetupMoreButtonAnimation1, and XamlApply runs it on animation1 before the
 					// animation is added. Whatever that method sets, such as a target or property,
 					// is in place before the storyboard sees the timeline.
-					alc.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.SetupMoreButtonAnimation1);
+					builder.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupMoreButtonAnimation1);
 					handler1 = objectHandler;
 				}
 				// XamlApply returns the object it was given after running the handler. The cast to
@@ -62,10 +62,10 @@ namespace Uno.Toolkit.UI.__Resources
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2).Value = (object)"Visible";
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)keyFrames2).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = alc.va;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.va;
 				if (handler2 == null)
 				{
-					alc.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alc.SetupHighContrastBorderAnimation1);
+					builder.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupHighContrastBorderAnimation1);
 					handler2 = objectHandler;
 				}
 				children2.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
@@ -83,10 +83,10 @@ namespace Uno.Toolkit.UI.__Resources
 				// <DiscreteDoubleKeyFrame />
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame secondKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)secondKeyFrame3).Value = 0d;
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, alc.vb ?? (alc.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(alc.SetupKeyFrame56))));
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, builder.vb ?? (builder.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupKeyFrame56))));
 				// These locals are declared before the block that uses them. All assignments
 				// happen inside the nested block below, and none of them is read before it is set.
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler3 = alc.vc;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler3 = builder.vc;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation4;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames4;
@@ -147,10 +147,10 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 timelineHandler;
 					// This is the same lazy cache pattern used for handler1 and handler2, this
-					// time for the third animation's handler in alc.vc.
+					// time for the third animation's handler in builder.vc.
 					if (handler3 == null)
 					{
-						alc.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootOpacityAnimation1);
+						builder.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootOpacityAnimation1);
 						handler3 = timelineHandler;
 					}
 					children3.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
@@ -167,10 +167,10 @@ namespace Uno.Toolkit.UI.__Resources
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
 					})));
-					handler4 = alc.vd;
+					handler4 = builder.vd;
 					if (handler4 == null)
 					{
-						alc.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupClipGeometryTransformAnimation1);
+						builder.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupClipGeometryTransformAnimation1);
 						handler4 = timelineHandler;
 					}
 					children4.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
@@ -187,10 +187,10 @@ namespace Uno.Toolkit.UI.__Resources
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentHiddenYTranslation" });
 					})));
-					handler5 = alc.ve;
+					handler5 = builder.ve;
 					if (handler5 == null)
 					{
-						alc.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootTransformAnimation1);
+						builder.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootTransformAnimation1);
 						handler5 = timelineHandler;
 					}
 					children5.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
@@ -206,10 +206,10 @@ namespace Uno.Toolkit.UI.__Resources
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight" });
 					})));
-					handler6 = alc.vf;
+					handler6 = builder.vf;
 					if (handler6 == null)
 					{
-						alc.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootMarginOffsetTransformAnimation1);
+						builder.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootMarginOffsetTransformAnimation1);
 						handler6 = timelineHandler;
 					}
 					children6.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
@@ -227,24 +227,24 @@ namespace Uno.Toolkit.UI.__Resources
 					})));
 					splineKeyFrames7 = animation7.KeyFrames;
 					// The spline frame's end value is fixed at 0. Its timing and easing are left
-					// to the handler in alc.vg, and none of that is set in this method.
+					// to the handler in builder.vg, and none of that is set in this method.
 					splineKeyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)splineKeyFrame7).Value = 0d;
 					// This spline handler is a different delegate type from the timeline handlers,
-					// so it is cached in a separate field, alc.vg.
-					splineHandler7 = alc.vg;
+					// so it is cached in a separate field, builder.vg.
+					splineHandler7 = builder.vg;
 					{
 						NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 keyFrameHandler;
 						if (splineHandler7 == null)
 						{
-							alc.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.SetupKeyFrame57);
+							builder.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame57);
 							splineHandler7 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame7, splineHandler7));
-						handler7 = alc.vh;
+						handler7 = builder.vh;
 						if (handler7 == null)
 						{
-							alc.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupContentTransformAnimation1);
+							builder.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupContentTransformAnimation1);
 							handler7 = timelineHandler;
 						}
 						children7.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
@@ -259,20 +259,20 @@ namespace Uno.Toolkit.UI.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8);
 						splineKeyFrames8 = animation8.KeyFrames;
 						// The end value of this spline frame is not set here. Only the handler
-						// cached in alc.vi can supply it, so without that handler the frame keeps
+						// cached in builder.vi can supply it, so without that handler the frame keeps
 						// its default value.
 						splineKeyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-						splineHandler8 = alc.vi;
+						splineHandler8 = builder.vi;
 						if (splineHandler8 == null)
 						{
-							alc.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.SetupKeyFrame58);
+							builder.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame58);
 							splineHandler8 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame8, splineHandler8));
-						handler8 = alc.vj;
+						handler8 = builder.vj;
 						if (handler8 == null)
 						{
-							alc.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentRootClipTransformAnimation1);
+							builder.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootClipTransformAnimation1);
 							handler8 = timelineHandler;
 						}
 						children8.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
@@ -285,22 +285,22 @@ namespace Uno.Toolkit.UI.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9);
 						splineKeyFrames9 = animation9.KeyFrames;
 						// This is the same setup as splineKeyFrame8: the value and timing come
-						// from the handler in alc.vk.
+						// from the handler in builder.vk.
 						splineKeyFrame9 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-						splineHandler9 = alc.vk;
+						splineHandler9 = builder.vk;
 						if (splineHandler9 == null)
 						{
-							alc.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(alc.SetupKeyFrame59);
+							builder.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame59);
 							splineHandler9 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, splineHandler9));
 						// This is the last cached timeline handler. Each of the nine animations
-						// has its own field on alc, from uz through vl, so no two animations share
+						// has its own field on builder, from uz through vl, so no two animations share
 						// a handler.
-						handler9 = alc.vl;
+						handler9 = builder.vl;
 						if (handler9 == null)
 						{
-							alc.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alc.SetupOverflowContentTransformAnimation1);
+							builder.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentTransformAnimation1);
 							handler9 = timelineHandler;
 						}
 						children9.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
@@ -324,7 +324,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This field is a reference back to an instance of the VisualStateBuilder type nested in the outer
 			/// resource class.
 			/// </summary>
-			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder ale;
+			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}
 }

@@ -33,13 +33,13 @@ namespace Uno.Toolkit.UI.__Resources
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)dp).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)dp).Value = (object)"Stretch";
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)@do).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)dp);
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 @is = ala.um;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 @is = builder.um;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 d;
                 if (@is == null)
                 {
-                    ala.um =
+                    builder.um =
                         d = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(
-                            ala.TargetMoreButtonVerticalAlignmentInHiddenUpOpening
+                            builder.TargetMoreButtonVerticalAlignmentInHiddenUpOpening
                         );
                     @is = d;
                 }
@@ -56,12 +56,12 @@ namespace Uno.Toolkit.UI.__Resources
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@and).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@and).Value = (object)"Visible";
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)@add).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@and);
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 aum = ala.un;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 aum = builder.un;
                 if (aum == null)
                 {
-                    ala.un =
+                    builder.un =
                         d = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(
-                            ala.TargetHighContrastBorderVisibilityInHiddenUpOpening
+                            builder.TargetHighContrastBorderVisibilityInHiddenUpOpening
                         );
                     aum = d;
                 }
@@ -78,13 +78,13 @@ namespace Uno.Toolkit.UI.__Resources
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)auq).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)auq).Value = (double)1;
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)aup).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)auq);
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 aut = ala.uo;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 aut = builder.uo;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
                 if (aut == null)
                 {
-                    ala.uo =
+                    builder.uo =
                         e = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetOverflowContentRootOpacityInHiddenUpOpening
+                            builder.TargetOverflowContentRootOpacityInHiddenUpOpening
                         );
                     aut = e;
                 }
@@ -101,13 +101,13 @@ namespace Uno.Toolkit.UI.__Resources
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)aux).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)auw).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(aux, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c254 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c254), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.HiddenVerticalDelta")});})));
                 //Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avb = ala.up;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avb = builder.up;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 f;
                 if (avb == null)
                 {
-                    ala.up =
+                    builder.up =
                         f = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetClipGeometryTransformYInHiddenUpOpening
+                            builder.TargetClipGeometryTransformYInHiddenUpOpening
                         );
                     avb = f;
                 }
@@ -123,13 +123,13 @@ namespace Uno.Toolkit.UI.__Resources
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avf).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)ave).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avf, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c256 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c256), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentHiddenYTranslation")});})));
                 //Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avj = ala.uq;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avj = builder.uq;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 g;
                 if (avj == null)
                 {
-                    ala.uq =
+                    builder.uq =
                         g = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetOverflowContentRootTransformYInHiddenUpOpening
+                            builder.TargetOverflowContentRootTransformYInHiddenUpOpening
                         );
                     avj = g;
                 }
@@ -145,13 +145,13 @@ namespace Uno.Toolkit.UI.__Resources
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avn).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)avm).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avn, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c258 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c258), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.ContentHeight")});})));
                 //Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avr = ala.ur;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avr = builder.ur;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 h;
                 if (avr == null)
                 {
-                    ala.ur =
+                    builder.ur =
                         h = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetOverflowContentRootMarginOffsetTransformYInHiddenUpOpening
+                            builder.TargetOverflowContentRootMarginOffsetTransformYInHiddenUpOpening
                         );
                     avr = h;
                 }
@@ -171,25 +171,25 @@ namespace Uno.Toolkit.UI.__Resources
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection avw = avt.KeyFrames;
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame avx = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 awa = ala.us;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 awa = builder.us;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 i;
                 if (awa == null)
                 {
-                    ala.us =
+                    builder.us =
                         i = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(
-                            ala.ApplyContentTransformYFrameInHiddenUpOpening
+                            builder.ApplyContentTransformYFrameInHiddenUpOpening
                         );
                     awa = i;
                 }
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)avw).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avx, awa));
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 awd = ala.ut;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 awd = builder.ut;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 j;
                 if (awd == null)
                 {
-                    ala.ut =
+                    builder.ut =
                         j = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetContentTransformYInHiddenUpOpening
+                            builder.TargetContentTransformYInHiddenUpOpening
                         );
                     awd = j;
                 }
@@ -209,25 +209,25 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame awk = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)awk).Value = (double)0;
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 awn = ala.uu;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 awn = builder.uu;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 k;
                 if (awn == null)
                 {
-                    ala.uu =
+                    builder.uu =
                         k = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(
-                            ala.ApplyOverflowContentRootClipTransformYFrameInHiddenUpOpening
+                            builder.ApplyOverflowContentRootClipTransformYFrameInHiddenUpOpening
                         );
                     awn = k;
                 }
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)awj).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awk, awn));
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 awq = ala.uv;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 awq = builder.uv;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 l;
                 if (awq == null)
                 {
-                    ala.uv =
+                    builder.uv =
                         l = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetOverflowContentRootClipTransformYInHiddenUpOpening
+                            builder.TargetOverflowContentRootClipTransformYInHiddenUpOpening
                         );
                     awq = l;
                 }
@@ -247,25 +247,25 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame awx = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)awx).Value = (double)0;
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 axa = ala.uw;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 axa = builder.uw;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 m;
                 if (axa == null)
                 {
-                    ala.uw =
+                    builder.uw =
                         m = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(
-                            ala.ApplyOverflowContentTransformYFrameInHiddenUpOpening
+                            builder.ApplyOverflowContentTransformYFrameInHiddenUpOpening
                         );
                     axa = m;
                 }
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)aww).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awx, axa));
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
-                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 axd = ala.ux;
+                NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 axd = builder.ux;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 n;
                 if (axd == null)
                 {
-                    ala.ux =
+                    builder.ux =
                         n = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(
-                            ala.TargetOverflowContentTransformYInHiddenUpOpening
+                            builder.TargetOverflowContentTransformYInHiddenUpOpening
                         );
                     axd = n;
                 }
@@ -277,7 +277,7 @@ namespace Uno.Toolkit.UI.__Resources
         private sealed partial class HiddenUpClosingScope
         {
             public global::Microsoft.UI.Xaml.VisualTransition c269;
-            public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder alc;
+            public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
         }
     }
 }

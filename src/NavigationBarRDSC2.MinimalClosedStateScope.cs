@@ -21,7 +21,7 @@ namespace Uno.Toolkit.UI.__Resources
 				{
 					@__this.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.MinimalVerticalDelta" });
 				})));
-				var offsetHandler = alm.xe ?? (alm.xe = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alm.aiq));
+				var offsetHandler = builder.xe ?? (builder.xe = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.aiq));
 				offsetChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(offsetAnimation, offsetHandler));
 
 				var firstFalseChildren = storyboard.Children;
@@ -31,7 +31,7 @@ namespace Uno.Toolkit.UI.__Resources
 				firstFalseKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				firstFalseKeyFrame.Value = (global::System.Object)"False";
 				firstFalseKeyFrames.Add(firstFalseKeyFrame);
-				var firstFalseHandler = alm.xf ?? (alm.xf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alm.air));
+				var firstFalseHandler = builder.xf ?? (builder.xf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.air));
 				firstFalseChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(firstFalseAnimation, firstFalseHandler));
 
 				var secondFalseChildren = storyboard.Children;
@@ -41,7 +41,7 @@ namespace Uno.Toolkit.UI.__Resources
 				secondFalseKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				secondFalseKeyFrame.Value = (global::System.Object)"False";
 				secondFalseKeyFrames.Add(secondFalseKeyFrame);
-				var secondFalseHandler = alm.xg ?? (alm.xg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alm.ais));
+				var secondFalseHandler = builder.xg ?? (builder.xg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.ais));
 				secondFalseChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondFalseAnimation, secondFalseHandler));
 
 				var firstZeroChildren = storyboard.Children;
@@ -51,7 +51,7 @@ namespace Uno.Toolkit.UI.__Resources
 				firstZeroKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				firstZeroKeyFrame.Value = (global::System.Double)0D;
 				firstZeroKeyFrames.Add(firstZeroKeyFrame);
-				var firstZeroHandler = alm.xh ?? (alm.xh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alm.ait));
+				var firstZeroHandler = builder.xh ?? (builder.xh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.ait));
 				firstZeroChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(firstZeroAnimation, firstZeroHandler));
 
 				var thicknessChildren = storyboard.Children;
@@ -61,7 +61,7 @@ namespace Uno.Toolkit.UI.__Resources
 				thicknessKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				thicknessKeyFrame.Value = (global::System.Object)"14,11,14,0";
 				thicknessKeyFrames.Add(thicknessKeyFrame);
-				var thicknessHandler = alm.xi ?? (alm.xi = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alm.aiu));
+				var thicknessHandler = builder.xi ?? (builder.xi = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.aiu));
 				thicknessChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thicknessAnimation, thicknessHandler));
 
 				var appliedValueChildren = storyboard.Children;
@@ -69,8 +69,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var appliedValueKeyFrames = appliedValueAnimation.KeyFrames;
 				var appliedValueKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				appliedValueKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
-				appliedValueKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(appliedValueKeyFrame, alm.xj ?? (alm.xj = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alm.aiv))));
-				var appliedValueHandler = alm.xk ?? (alm.xk = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alm.aiw));
+				appliedValueKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(appliedValueKeyFrame, builder.xj ?? (builder.xj = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.aiv))));
+				var appliedValueHandler = builder.xk ?? (builder.xk = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.aiw));
 				appliedValueChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(appliedValueAnimation, appliedValueHandler));
 
 				var thirdFalseChildren = storyboard.Children;
@@ -80,7 +80,7 @@ namespace Uno.Toolkit.UI.__Resources
 				thirdFalseKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				thirdFalseKeyFrame.Value = (global::System.Object)"False";
 				thirdFalseKeyFrames.Add(thirdFalseKeyFrame);
-				var thirdFalseHandler = alm.xl ?? (alm.xl = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alm.aix));
+				var thirdFalseHandler = builder.xl ?? (builder.xl = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.aix));
 				thirdFalseChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdFalseAnimation, thirdFalseHandler));
 
 				var fourthFalseChildren = storyboard.Children;
@@ -90,7 +90,7 @@ namespace Uno.Toolkit.UI.__Resources
 				fourthFalseKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				fourthFalseKeyFrame.Value = (global::System.Object)"False";
 				fourthFalseKeyFrames.Add(fourthFalseKeyFrame);
-				var fourthFalseHandler = alm.xm ?? (alm.xm = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alm.aiy));
+				var fourthFalseHandler = builder.xm ?? (builder.xm = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.aiy));
 				fourthFalseChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fourthFalseAnimation, fourthFalseHandler));
 
 				var secondZeroChildren = storyboard.Children;
@@ -100,7 +100,7 @@ namespace Uno.Toolkit.UI.__Resources
 				secondZeroKeyFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				secondZeroKeyFrame.Value = (global::System.Double)0D;
 				secondZeroKeyFrames.Add(secondZeroKeyFrame);
-				var secondZeroHandler = alm.xn ?? (alm.xn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alm.aiz));
+				var secondZeroHandler = builder.xn ?? (builder.xn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.aiz));
 				secondZeroChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondZeroAnimation, secondZeroHandler));
 
 				visualState.Storyboard = storyboard;
@@ -110,7 +110,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class MinimalOpenUpStateScope
 		{
 			public global::Microsoft.UI.Xaml.VisualState c381;
-			public VisualStateBuilder alo;
+			public VisualStateBuilder builder;
 		}
 	}
 }

@@ -73,7 +73,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// A separate helper instance per call keeps each transition's captured state
 				// apart, so two transitions never share a builder closure.
 				var d = new MinimalDownClosingScope();
-				d.ams = this;
+				d.builder = this;
 				d.c220 = c220;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c220, d.BuildStoryboard);
 			}
@@ -253,7 +253,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void SetupHiddenUpOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c247)
 			{
 				var d = new HiddenUpOpeningScope();
-				d.ala = this;
+				d.builder = this;
 				d.c247 = c247;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c247, d.BuildStoryboard);
 			}
@@ -360,7 +360,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void SetupHiddenUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c269)
 			{
 				var d = new HiddenUpClosingScope();
-				d.alc = this;
+				d.builder = this;
 				d.c269 = c269;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c269, d.BuildStoryboard);
 			}

@@ -27,13 +27,13 @@ namespace Uno.Toolkit.UI.__Resources
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
 		/// <summary>
-		/// Builds the storyboard for the transition held in c194 and uses amq as the source and
+		/// Builds the storyboard for the transition held in c194 and uses builder as the source and
 		/// cache of the apply handlers; both fields must be set before BuildStoryboard is called.
 		/// </summary>
 		private sealed class MinimalDownOpeningScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c194;
-			public VisualStateBuilder amq;
+			public VisualStateBuilder builder;
 									public MinimalDownOpeningScope() {}
 			/// <summary>
 			/// Adds ten timelines that each start at time zero: four discrete object animations
@@ -55,14 +55,14 @@ namespace Uno.Toolkit.UI.__Resources
 				// not a Thickness gets a value it cannot use.
 				frame1.Value = "14,11,14,0";
 				((DependencyObjectCollection<ObjectKeyFrame>)frames1).Add(frame1);
-				// Each handler is created once and cached on amq, so later builds of this
+				// Each handler is created once and cached on builder, so later builds of this
 				// transition reuse the same delegate instead of allocating a new one; the null
 				// check is the only place the cache is filled.
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = amq.tc;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = builder.tc;
 				// objectHandler is shared by the first four animations because all of them use the
 				// same handler type; it only carries the new delegate into the cache and the local
 				// at the same time.
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler; if(handler1 == null) {amq.tc = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetMoreButtonPaddingInMinimalDownOpening); handler1 = objectHandler;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler; if(handler1 == null) {builder.tc = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonPaddingInMinimalDownOpening); handler1 = objectHandler;
 				}
 				// The handler runs against the animation before it joins the storyboard, so
 				// targeting set inside it is already in place when the storyboard is assigned to
@@ -73,9 +73,9 @@ namespace Uno.Toolkit.UI.__Resources
 				ObjectKeyFrameCollection frames2 = animation2.KeyFrames;
 				DiscreteObjectKeyFrame frame2 = new DiscreteObjectKeyFrame();
 				frame2.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)frames2).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame2, amq.td ?? (amq.td = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amq.ApplyMoreButtonMinHeightFrameInMinimalDownOpening))));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = amq.te;
-				if(handler2 == null) {amq.te = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetMoreButtonMinHeightInMinimalDownOpening); handler2 = objectHandler;
+				((DependencyObjectCollection<ObjectKeyFrame>)frames2).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame2, builder.td ?? (builder.td = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyMoreButtonMinHeightFrameInMinimalDownOpening))));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.te;
+				if(handler2 == null) {builder.te = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonMinHeightInMinimalDownOpening); handler2 = objectHandler;
 				}
 				timelines2.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				TimelineCollection timelines3 = storyboard.Children;
@@ -87,8 +87,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// property, so it must match a member name of that property's type exactly.
 				frame3.Value = "Stretch";
 				((DependencyObjectCollection<ObjectKeyFrame>)frames3).Add(frame3);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = amq.tf;
-				if(handler3 == null) {amq.tf = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetMoreButtonVerticalAlignmentInMinimalDownOpening); handler3 = objectHandler;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = builder.tf;
+				if(handler3 == null) {builder.tf = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInMinimalDownOpening); handler3 = objectHandler;
 				}
 				timelines3.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				TimelineCollection timelines4 = storyboard.Children;
@@ -98,8 +98,8 @@ namespace Uno.Toolkit.UI.__Resources
 				frame4.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				frame4.Value = "Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)frames4).Add(frame4);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = amq.tg;
-				if(handler4 == null) {amq.tg = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amq.TargetHighContrastBorderVisibilityInMinimalDownOpening); handler4 = objectHandler;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = builder.tg;
+				if(handler4 == null) {builder.tg = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInMinimalDownOpening); handler4 = objectHandler;
 				}
 				timelines4.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				TimelineCollection timelines5 = storyboard.Children;
@@ -111,11 +111,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// transition rather than fade.
 				frame5.Value = 1.0;
 				((DependencyObjectCollection<DoubleKeyFrame>)frames5).Add(frame5);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = amq.th;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = builder.th;
 				// All locals for the sixth to tenth animations are declared together up front and
 				// assigned one by one below; each group of four uses only its own numbered set.
 				TimelineCollection timelines6; DoubleAnimationUsingKeyFrames animation6; DoubleKeyFrameCollection frames6; DiscreteDoubleKeyFrame frame6; DoubleKeyFrameCollection splineFrames6; SplineDoubleKeyFrame splineFrame6; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler6; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler6; TimelineCollection timelines7; DoubleAnimationUsingKeyFrames animation7; DoubleKeyFrameCollection frames7; DiscreteDoubleKeyFrame frame7; DoubleKeyFrameCollection splineFrames7; SplineDoubleKeyFrame splineFrame7; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler7; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler7; TimelineCollection timelines8; DoubleAnimationUsingKeyFrames animation8; DoubleKeyFrameCollection frames8; DiscreteDoubleKeyFrame frame8; DoubleKeyFrameCollection splineFrames8; SplineDoubleKeyFrame splineFrame8; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler8; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler8; TimelineCollection timelines9; DoubleAnimationUsingKeyFrames animation9; DoubleKeyFrameCollection frames9; DiscreteDoubleKeyFrame frame9; DoubleKeyFrameCollection splineFrames9; SplineDoubleKeyFrame splineFrame9; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler9; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler9; TimelineCollection timelines10; DoubleAnimationUsingKeyFrames animation10; DoubleKeyFrameCollection frames10; DiscreteDoubleKeyFrame frame10; DoubleKeyFrameCollection splineFrames10; SplineDoubleKeyFrame splineFrame10; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 splineHandler10; global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler10;
-				if(handler5 == null) {amq.th = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetOverflowContentRootOpacityInMinimalDownOpening);
+				if(handler5 == null) {builder.th = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacityInMinimalDownOpening);
 				}
 				timelines5.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 				timelines6 = storyboard.Children;
@@ -139,13 +139,13 @@ namespace Uno.Toolkit.UI.__Resources
 				// offset back to its resting place; a delta of 48 would animate from 48 to 0.
 				splineFrame6.Value = 0.0;
 				// Spline frames use a different handler type from the animations that hold them,
-				// so they are cached in separate fields of amq.
-				splineHandler6 = amq.ti;
-				if(splineHandler6 == null) {amq.ti = splineHandler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyClipGeometryTransformYFrameInMinimalDownOpening);
+				// so they are cached in separate fields of builder.
+				splineHandler6 = builder.ti;
+				if(splineHandler6 == null) {builder.ti = splineHandler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyClipGeometryTransformYFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames6).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame6, splineHandler6));
-				handler6 = amq.tj;
-				if(handler6 == null) {amq.tj = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetClipGeometryTransformYInMinimalDownOpening);
+				handler6 = builder.tj;
+				if(handler6 == null) {builder.tj = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformYInMinimalDownOpening);
 				}
 				// As with the earlier animations, the handler runs before the animation is added,
 				// so its target is set on the timeline the storyboard holds.
@@ -163,12 +163,12 @@ namespace Uno.Toolkit.UI.__Resources
 				splineFrames7 = animation7.KeyFrames;
 				splineFrame7 = new SplineDoubleKeyFrame();
 				splineFrame7.Value = 1.0;
-				splineHandler7 = amq.tk;
-				if(splineHandler7 == null) {amq.tk = splineHandler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyContentControlOpacityFrameInMinimalDownOpening);
+				splineHandler7 = builder.tk;
+				if(splineHandler7 == null) {builder.tk = splineHandler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyContentControlOpacityFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames7).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame7, splineHandler7));
-				handler7 = amq.tl;
-				if(handler7 == null) {amq.tl = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetContentControlOpacityInMinimalDownOpening);
+				handler7 = builder.tl;
+				if(handler7 == null) {builder.tl = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentControlOpacityInMinimalDownOpening);
 				}
 				timelines7.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 				timelines8 = storyboard.Children;
@@ -181,12 +181,12 @@ namespace Uno.Toolkit.UI.__Resources
 				splineFrames8 = animation8.KeyFrames;
 				splineFrame8 = new SplineDoubleKeyFrame();
 				splineFrame8.Value = 1.0;
-				splineHandler8 = amq.tm;
-				if(splineHandler8 == null) {amq.tm = splineHandler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyPrimaryItemsControlOpacityFrameInMinimalDownOpening);
+				splineHandler8 = builder.tm;
+				if(splineHandler8 == null) {builder.tm = splineHandler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyPrimaryItemsControlOpacityFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames8).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame8, splineHandler8));
-				handler8 = amq.tn;
-				if(handler8 == null) {amq.tn = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetPrimaryItemsControlOpacityInMinimalDownOpening);
+				handler8 = builder.tn;
+				if(handler8 == null) {builder.tn = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetPrimaryItemsControlOpacityInMinimalDownOpening);
 				}
 				timelines8.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 				timelines9 = storyboard.Children;
@@ -194,17 +194,17 @@ namespace Uno.Toolkit.UI.__Resources
 				frames9 = animation9.KeyFrames;
 				frame9 = new DiscreteDoubleKeyFrame();
 				frame9.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)frames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame9, amq.to ?? (amq.to = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amq.ApplyOverflowContentRootTransformYDiscreteFrameInMinimalDownOpening))));
+				((DependencyObjectCollection<DoubleKeyFrame>)frames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame9, builder.to ?? (builder.to = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootTransformYDiscreteFrameInMinimalDownOpening))));
 				splineFrames9 = animation9.KeyFrames;
 				splineFrame9 = new SplineDoubleKeyFrame();
 				// splineFrame9 gets no Value here, so its end value depends entirely on
 				// splineHandler9 and otherwise keeps the frame's default.
-				splineHandler9 = amq.tp;
-				if(splineHandler9 == null) {amq.tp = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyOverflowContentRootTransformYSplineFrameInMinimalDownOpening);
+				splineHandler9 = builder.tp;
+				if(splineHandler9 == null) {builder.tp = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentRootTransformYSplineFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame9, splineHandler9));
-				handler9 = amq.tq;
-				if(handler9 == null) {amq.tq = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetOverflowContentRootTransformYInMinimalDownOpening);
+				handler9 = builder.tq;
+				if(handler9 == null) {builder.tq = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInMinimalDownOpening);
 				}
 				timelines9.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
 				timelines10 = storyboard.Children;
@@ -224,12 +224,12 @@ namespace Uno.Toolkit.UI.__Resources
 				// Ending at 0.0 brings the overflow content from its negative offset back to where
 				// it rests.
 				splineFrame10.Value = 0.0;
-				splineHandler10 = amq.tr;
-				if(splineHandler10 == null) {amq.tr = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amq.ApplyOverflowContentTransformYFrameInMinimalDownOpening);
+				splineHandler10 = builder.tr;
+				if(splineHandler10 == null) {builder.tr = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentTransformYFrameInMinimalDownOpening);
 				}
 				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames10).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame10, splineHandler10));
-				handler10 = amq.ts;
-				if(handler10 == null) {amq.ts = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amq.TargetOverflowContentTransformYInMinimalDownOpening);
+				handler10 = builder.ts;
+				if(handler10 == null) {builder.ts = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInMinimalDownOpening);
 				}
 				timelines10.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, handler10));
 				// The storyboard is set on the transition only after all ten timelines are added,
@@ -238,13 +238,13 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 		/// <summary>
-		/// Holds a second transition (c220) and its handler source (ams) in the same shape as MinimalDownOpeningScope,
+		/// Holds a second transition (c220) and its handler source (builder) in the same shape as MinimalDownOpeningScope,
 		/// but has no build method of its own.
 		/// </summary>
 		private sealed partial class MinimalDownClosingScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c220;
-			public VisualStateBuilder ams;
+			public VisualStateBuilder builder;
 									public MinimalDownClosingScope() {}
 		}
 	}

@@ -22,12 +22,12 @@ namespace Uno.Toolkit.UI.__Resources
 				firstKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				firstKeyFrame.Value = 0.0;
 				firstKeyFrames.Add(firstKeyFrame);
-				// The handler is kept in a field of alq and built only on its first use. Later
-				// calls that share the same alq reuse it instead of building a new delegate.
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 firstHandler = alq.ya;
+				// The handler is kept in a field of builder and built only on its first use. Later
+				// calls that share the same builder reuse it instead of building a new delegate.
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 firstHandler = builder.ya;
 				if (firstHandler == null)
 				{
-					firstHandler = alq.ya = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ApplyClipGeometryTransformYTarget);
+					firstHandler = builder.ya = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.ApplyClipGeometryTransformYTarget);
 				}
 				// XamlApply runs the handler on the animation and returns it. The animation is
 				// added only after the handler has run on it.
@@ -43,10 +43,10 @@ namespace Uno.Toolkit.UI.__Resources
 				// in the four-number form that property accepts.
 				secondKeyFrame.Value = "14,11,14,0";
 				secondKeyFrames.Add(secondKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 secondHandler = alq.yb;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 secondHandler = builder.yb;
 				if (secondHandler == null)
 				{
-					secondHandler = alq.yb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyMoreButtonPaddingTarget);
+					secondHandler = builder.yb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.ApplyMoreButtonPaddingTarget);
 				}
 				secondChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondAnimation, secondHandler));
 
@@ -56,12 +56,12 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame thirdKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				thirdKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				// This key frame gets its value from a handler instead of a literal. Its own
-				// handler is cached in alq.yc, separately from the animation handler below it.
-				thirdKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdKeyFrame, alq.yc ?? (alq.yc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(alq.ApplyMinimalHeightResource))));
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 thirdHandler = alq.yd;
+				// handler is cached in builder.yc, separately from the animation handler below it.
+				thirdKeyFrames.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdKeyFrame, builder.yc ?? (builder.yc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyMinimalHeightResource))));
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 thirdHandler = builder.yd;
 				if (thirdHandler == null)
 				{
-					thirdHandler = alq.yd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyMoreButtonMinHeightTarget);
+					thirdHandler = builder.yd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.ApplyMoreButtonMinHeightTarget);
 				}
 				thirdChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(thirdAnimation, thirdHandler));
 
@@ -74,10 +74,10 @@ namespace Uno.Toolkit.UI.__Resources
 				// exactly as written, or the conversion fails.
 				fourthKeyFrame.Value = "Stretch";
 				fourthKeyFrames.Add(fourthKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 fourthHandler = alq.ye;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 fourthHandler = builder.ye;
 				if (fourthHandler == null)
 				{
-					fourthHandler = alq.ye = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyMoreButtonVerticalAlignmentTarget);
+					fourthHandler = builder.ye = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.ApplyMoreButtonVerticalAlignmentTarget);
 				}
 				fourthChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fourthAnimation, fourthHandler));
 
@@ -90,10 +90,10 @@ namespace Uno.Toolkit.UI.__Resources
 				// up its open size while the bar is opened downward.
 				fifthKeyFrame.Value = "Visible";
 				fifthKeyFrames.Add(fifthKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 fifthHandler = alq.yf;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 fifthHandler = builder.yf;
 				if (fifthHandler == null)
 				{
-					fifthHandler = alq.yf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(alq.ApplyHighContrastBorderVisibilityTarget);
+					fifthHandler = builder.yf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.ApplyHighContrastBorderVisibilityTarget);
 				}
 				fifthChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(fifthAnimation, fifthHandler));
 
@@ -106,10 +106,10 @@ namespace Uno.Toolkit.UI.__Resources
 				// state is entered. Neither one fades in.
 				sixthKeyFrame.Value = 1.0;
 				sixthKeyFrames.Add(sixthKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 sixthHandler = alq.yg;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 sixthHandler = builder.yg;
 				if (sixthHandler == null)
 				{
-					sixthHandler = alq.yg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ApplyOverflowContentRootOpacityTarget);
+					sixthHandler = builder.yg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.ApplyOverflowContentRootOpacityTarget);
 				}
 				sixthChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(sixthAnimation, sixthHandler));
 
@@ -131,10 +131,10 @@ namespace Uno.Toolkit.UI.__Resources
 						Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")
 					});
 				})));
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 seventhHandler = alq.yh;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 seventhHandler = builder.yh;
 				if (seventhHandler == null)
 				{
-					seventhHandler = alq.yh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(alq.ApplyOverflowContentRootTransformYTarget);
+					seventhHandler = builder.yh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.ApplyOverflowContentRootTransformYTarget);
 				}
 				seventhChildren.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(seventhAnimation, seventhHandler));
 
@@ -146,13 +146,13 @@ namespace Uno.Toolkit.UI.__Resources
 
 		/// <summary>
 		/// This class builds the state that hides the bar. The bar's parts are reached through
-		/// als.pb when the handlers run.
+		/// builder.pb when the handlers run.
 		/// </summary>
 		private sealed class HiddenClosedStateScope
 		{
 			public global::Microsoft.UI.Xaml.VisualState c415;
 
-			public VisualStateBuilder als;
+			public VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
@@ -178,20 +178,20 @@ namespace Uno.Toolkit.UI.__Resources
 						Path = new global::Microsoft.UI.Xaml.PropertyPath("TemplateSettings.HiddenVerticalDelta")
 					});
 				})));
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 clipHandler = als.yj;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 clipHandler = builder.yj;
 				if (clipHandler == null)
 				{
-					// This lambda captures this, but the delegate is cached in als.yj. Any later
-					// instance sharing the same als reuses the delegate made by the first one. The
-					// target is read from this.als.pb each time the delegate runs, not when it is
+					// This lambda captures this, but the delegate is cached in builder.yj. Any later
+					// instance sharing the same builder reuses the delegate made by the first one. The
+					// target is read from this.builder.pb each time the delegate runs, not when it is
 					// created.
-					clipHandler = als.yj = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(animation =>
+					clipHandler = builder.yj = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(animation =>
 					{
 						// Both the name and the direct target are set. The name string must match
 						// the template part's name, and SetTarget points at the part's subject
 						// object.
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ClipGeometryTransform");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.als.pb._ClipGeometryTransformSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.builder.pb._ClipGeometryTransformSubject);
 						// Moving the clip transform's Y by the bound delta shifts the visible
 						// area, which slides the bar out of view.
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Y");
@@ -208,13 +208,13 @@ namespace Uno.Toolkit.UI.__Resources
 				// button is skipped by tab navigation while the bar is hidden.
 				moreButtonKeyFrame.Value = "False";
 				moreButtonKeyFrames.Add(moreButtonKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 moreButtonHandler = als.yk;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 moreButtonHandler = builder.yk;
 				if (moreButtonHandler == null)
 				{
-					moreButtonHandler = als.yk = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(animation =>
+					moreButtonHandler = builder.yk = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(animation =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MoreButton");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.als.pb._MoreButtonSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.builder.pb._MoreButtonSubject);
 						// Only tab focus is removed from the more button, not IsEnabled. The
 						// button keeps its enabled state.
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsTabStop");
@@ -231,13 +231,13 @@ namespace Uno.Toolkit.UI.__Resources
 				// bar is out of view.
 				contentKeyFrame.Value = "False";
 				contentKeyFrames.Add(contentKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 contentHandler = als.yl;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 contentHandler = builder.yl;
 				if (contentHandler == null)
 				{
-					contentHandler = als.yl = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(animation =>
+					contentHandler = builder.yl = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(animation =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentControl");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.als.pb._ContentControlSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.builder.pb._ContentControlSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
 					});
 				}
@@ -252,13 +252,13 @@ namespace Uno.Toolkit.UI.__Resources
 				// a bar that cannot be seen.
 				primaryItemsKeyFrame.Value = "False";
 				primaryItemsKeyFrames.Add(primaryItemsKeyFrame);
-				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 primaryItemsHandler = als.ym;
+				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 primaryItemsHandler = builder.ym;
 				if (primaryItemsHandler == null)
 				{
-					primaryItemsHandler = als.ym = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(animation =>
+					primaryItemsHandler = builder.ym = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(animation =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PrimaryItemsControl");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.als.pb._PrimaryItemsControlSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.builder.pb._PrimaryItemsControlSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
 					});
 				}
@@ -273,12 +273,12 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class CompactUpOpeningScope
 		{
 			/// <summary>
-			/// This is a VisualTransition field. Whatever it holds is shared through alu with the
+			/// This is a VisualTransition field. Whatever it holds is shared through builder with the
 			/// other builders that use the same VisualStateBuilder.
 			/// </summary>
 			public global::Microsoft.UI.Xaml.VisualTransition c43;
 
-			public VisualStateBuilder alu;
+			public VisualStateBuilder builder;
 		}
 	}
 }

@@ -65,7 +65,7 @@ namespace Uno.Toolkit.UI.__Resources
 								// The transition and a back reference to this object are stored in
 								// a small holder, so the storyboard builder BuildStoryboard can run later
 								// with both still reachable.
-								var that = new MinimalUpClosingScope () {amo = this, c161 = c161 };
+								var that = new MinimalUpClosingScope () {builder = this, c161 = c161 };
 
 								// The transition's storyboard is built lazily through BuildStoryboard, only
 								// when the transition is first needed, which avoids building
@@ -375,7 +375,7 @@ namespace Uno.Toolkit.UI.__Resources
 							{
 								// This holder works like the one in SetupMinimalUpClosingTransition but defers building to
 								// BuildStoryboard.
-								var that = new MinimalDownOpeningScope () {amq = this, c194 = c194 };
+								var that = new MinimalDownOpeningScope () {builder = this, c194 = c194 };
 
 								// The storyboard is built lazily through BuildStoryboard, only when the
 								// transition is first needed.

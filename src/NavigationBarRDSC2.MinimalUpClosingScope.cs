@@ -15,11 +15,11 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame1.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				keyFrame1.Value = "14,11,14,0";
 				keyFrames1.Add(keyFrame1);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = amo.sh;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler1 = builder.sh;
 				
 				if (handler1 == null)
 				{
-					amo.sh = handler1 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetMoreButtonPaddingInMinimalUpClosing);
+					builder.sh = handler1 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonPaddingInMinimalUpClosing);
 				}
 				children1.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation1, handler1));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children2 = storyboard.Children;
@@ -27,12 +27,12 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames2 = animation2.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				keyFrame2.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, amo.si ?? (amo.si = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amo.ApplyMoreButtonMinHeightFrameInMinimalUpClosing))));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = amo.sj;
+				keyFrames2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame2, builder.si ?? (builder.si = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyMoreButtonMinHeightFrameInMinimalUpClosing))));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.sj;
 				
 				if (handler2 == null)
 				{
-					amo.sj = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetMoreButtonMinHeightInMinimalUpClosing);
+					builder.sj = handler2 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonMinHeightInMinimalUpClosing);
 				}
 				children2.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children3 = storyboard.Children;
@@ -42,11 +42,11 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame3.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				keyFrame3.Value = "Stretch";
 				keyFrames3.Add(keyFrame3);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = amo.sk;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = builder.sk;
 				
 				if (handler3 == null)
 				{
-					amo.sk = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetMoreButtonVerticalAlignmentInMinimalUpClosing);
+					builder.sk = handler3 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInMinimalUpClosing);
 				}
 				children3.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children4 = storyboard.Children;
@@ -56,11 +56,11 @@ namespace Uno.Toolkit.UI.__Resources
 				keyFrame4.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				keyFrame4.Value = "Visible";
 				keyFrames4.Add(keyFrame4);
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = amo.sl;
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = builder.sl;
 				
 				if (handler4 == null)
 				{
-					amo.sl = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(amo.TargetHighContrastBorderVisibilityInMinimalUpClosing);
+					builder.sl = handler4 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInMinimalUpClosing);
 				}
 				children4.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children5 = storyboard.Children;
@@ -73,8 +73,8 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames5b = animation5.KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame5b = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				keyFrame5b.Value = 0D;
-				keyFrames5b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5b, amo.sm ?? (amo.sm = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(amo.ApplyOverflowContentRootOpacityFrameInMinimalUpClosing))));
-				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = amo.sn;
+				keyFrames5b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5b, builder.sm ?? (builder.sm = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootOpacityFrameInMinimalUpClosing))));
+				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = builder.sn;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children6;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation6;
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection keyFrames6;
@@ -134,7 +134,7 @@ namespace Uno.Toolkit.UI.__Resources
 					
 					if (handler5 == null)
 					{
-						amo.sn = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootOpacityInMinimalUpClosing);
+						builder.sn = handler5 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacityInMinimalUpClosing);
 					}
 					children5.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
 					children6 = storyboard.Children;
@@ -143,11 +143,11 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrame6 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame6.KeyTime = global::System.TimeSpan.FromTicks(0L);
 					keyFrames6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.MinimalVerticalDelta")}))));
-					handler6 = amo.so;
+					handler6 = builder.so;
 					
 					if (handler6 == null)
 					{
-						amo.so = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetClipGeometryTransformYInMinimalUpClosing);
+						builder.so = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformYInMinimalUpClosing);
 					}
 					children6.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
 					children7 = storyboard.Children;
@@ -156,11 +156,11 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame7.KeyTime = global::System.TimeSpan.FromTicks(0L);
 					keyFrames7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame7, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")}))));
-					handler7 = amo.sp;
+					handler7 = builder.sp;
 					
 					if (handler7 == null)
 					{
-						amo.sp = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootTransformYInMinimalUpClosing);
+						builder.sp = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInMinimalUpClosing);
 					}
 					children7.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
 					children8 = storyboard.Children;
@@ -169,11 +169,11 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					keyFrame8.KeyTime = global::System.TimeSpan.FromTicks(0L);
 					keyFrames8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame8, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(frame => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path=(global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.ContentHeight")}))));
-					handler8 = amo.sq;
+					handler8 = builder.sq;
 					
 					if (handler8 == null)
 					{
-						amo.sq = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootMarginOffsetTransformYInMinimalUpClosing);
+						builder.sq = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootMarginOffsetTransformYInMinimalUpClosing);
 					}
 					children8.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
 					children9 = storyboard.Children;
@@ -185,18 +185,18 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrames9b = animation9.KeyFrames;
 					keyFrame9b = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 					keyFrame9b.Value = 0D;
-					frameHandler9 = amo.sr;
+					frameHandler9 = builder.sr;
 					
 					if (frameHandler9 == null)
 					{
-						amo.sr = frameHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyContentTransformYFrameInMinimalUpClosing);
+						builder.sr = frameHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyContentTransformYFrameInMinimalUpClosing);
 					}
 					keyFrames9b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame9b, frameHandler9));
-					handler9 = amo.ss;
+					handler9 = builder.ss;
 					
 					if (handler9 == null)
 					{
-						amo.ss = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetContentTransformYInMinimalUpClosing);
+						builder.ss = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentTransformYInMinimalUpClosing);
 					}
 					children9.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
 					children10 = storyboard.Children;
@@ -209,18 +209,18 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrames10b = animation10.KeyFrames;
 					keyFrame10b = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 					keyFrame10b.Value = 0D;
-					frameHandler10 = amo.st;
+					frameHandler10 = builder.st;
 					
 					if (frameHandler10 == null)
 					{
-						amo.st = frameHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyContentControlOpacityFrameInMinimalUpClosing);
+						builder.st = frameHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyContentControlOpacityFrameInMinimalUpClosing);
 					}
 					keyFrames10b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame10b, frameHandler10));
-					handler10 = amo.su;
+					handler10 = builder.su;
 					
 					if (handler10 == null)
 					{
-						amo.su = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetContentControlOpacityInMinimalUpClosing);
+						builder.su = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentControlOpacityInMinimalUpClosing);
 					}
 					children10.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation10, handler10));
 					children11 = storyboard.Children;
@@ -233,18 +233,18 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrames11b = animation11.KeyFrames;
 					keyFrame11b = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 					keyFrame11b.Value = 0D;
-					frameHandler11 = amo.sv;
+					frameHandler11 = builder.sv;
 					
 					if (frameHandler11 == null)
 					{
-						amo.sv = frameHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyPrimaryItemsControlOpacityFrameInMinimalUpClosing);
+						builder.sv = frameHandler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyPrimaryItemsControlOpacityFrameInMinimalUpClosing);
 					}
 					keyFrames11b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame11b, frameHandler11));
-					handler11 = amo.sw;
+					handler11 = builder.sw;
 					
 					if (handler11 == null)
 					{
-						amo.sw = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetPrimaryItemsControlOpacityInMinimalUpClosing);
+						builder.sw = handler11 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetPrimaryItemsControlOpacityInMinimalUpClosing);
 					}
 					children11.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation11, handler11));
 					children12 = storyboard.Children;
@@ -256,18 +256,18 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrames12a.Add(keyFrame12a);
 					keyFrames12b = animation12.KeyFrames;
 					keyFrame12b = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-					frameHandler12 = amo.sx;
+					frameHandler12 = builder.sx;
 					
 					if (frameHandler12 == null)
 					{
-						amo.sx = frameHandler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyOverflowContentRootClipTransformYFrameInMinimalUpClosing);
+						builder.sx = frameHandler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentRootClipTransformYFrameInMinimalUpClosing);
 					}
 					keyFrames12b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame12b, frameHandler12));
-					handler12 = amo.sy;
+					handler12 = builder.sy;
 					
 					if (handler12 == null)
 					{
-						amo.sy = handler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentRootClipTransformYInMinimalUpClosing);
+						builder.sy = handler12 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootClipTransformYInMinimalUpClosing);
 					}
 					children12.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation12, handler12));
 					children13 = storyboard.Children;
@@ -279,18 +279,18 @@ namespace Uno.Toolkit.UI.__Resources
 					keyFrames13a.Add(keyFrame13a);
 					keyFrames13b = animation13.KeyFrames;
 					keyFrame13b = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
-					frameHandler13 = amo.sz;
+					frameHandler13 = builder.sz;
 					
 					if (frameHandler13 == null)
 					{
-						amo.sz = frameHandler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(amo.ApplyOverflowContentTransformYFrameInMinimalUpClosing);
+						builder.sz = frameHandler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentTransformYFrameInMinimalUpClosing);
 					}
 					keyFrames13b.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame13b, frameHandler13));
-					handler13 = amo.ta;
+					handler13 = builder.ta;
 					
 					if (handler13 == null)
 					{
-						amo.ta = handler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(amo.TargetOverflowContentTransformYInMinimalUpClosing);
+						builder.ta = handler13 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInMinimalUpClosing);
 					}
 					children13.Add(global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation13, handler13));
 					transition.Storyboard = storyboard;

@@ -203,19 +203,19 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class HiddenUpOpeningScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c247;
-			public VisualStateBuilder ala;
+			public VisualStateBuilder builder;
 		}
 
 		private sealed partial class MinimalOpenDownStateScope
 		{
 			public global::Microsoft.UI.Xaml.VisualState c400;
-			public VisualStateBuilder alq;
+			public VisualStateBuilder builder;
 		}
 
 		private sealed partial class MinimalUpClosingScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c161;
-			public VisualStateBuilder amo;
+			public VisualStateBuilder builder;
 		}
 
 		partial class VisualStateBuilder
@@ -319,36 +319,36 @@ namespace Uno.Toolkit.UI.__Resources
 
 		private sealed partial class CompactDownClosingScope
 		{
-			internal void BuildStoryboard() => amk.BuildCompactDownClosingStoryboard(c112);
+			internal void BuildStoryboard() => builder.BuildCompactDownClosingStoryboard(c112);
 		}
 
 		private sealed partial class MinimalDownClosingScope
 		{
-			internal void BuildStoryboard() => ams.BuildMinimalDownClosingStoryboard(c220);
+			internal void BuildStoryboard() => builder.BuildMinimalDownClosingStoryboard(c220);
 		}
 
-		/// <summary>Builds the storyboard of the MinimalClosed to MinimalOpenUp transition from amm's handlers.</summary>
+		/// <summary>Builds the storyboard of the MinimalClosed to MinimalOpenUp transition from builder's handlers.</summary>
 		private sealed class MinimalUpOpeningScope
 		{
 			public global::Microsoft.UI.Xaml.VisualTransition c129;
-			public VisualStateBuilder amm;
+			public VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-				storyboard.Children.Add(Objects(amm.TargetMoreButtonPaddingInMinimalUpOpening, Frame("14,11,14,0")));
-				storyboard.Children.Add(Objects(amm.TargetMoreButtonMinHeightInMinimalUpOpening, global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(Frame(null), new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(amm.ApplyMoreButtonMinHeightFrameInMinimalUpOpening))));
-				storyboard.Children.Add(Objects(amm.TargetMoreButtonVerticalAlignmentInMinimalUpOpening, Frame("Stretch")));
-				storyboard.Children.Add(Objects(amm.TargetHighContrastBorderVisibilityInMinimalUpOpening, Frame("Visible")));
-				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootOpacityInMinimalUpOpening, Start(1)));
-				storyboard.Children.Add(Doubles(amm.TargetClipGeometryTransformYInMinimalUpOpening, Start("TemplateSettings.MinimalVerticalDelta")));
-				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")));
-				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootMarginOffsetTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.ContentHeight")));
-				storyboard.Children.Add(Doubles(amm.TargetContentTransformYInMinimalUpOpening, Start(0), Spline(amm.ApplyContentTransformYFrameInMinimalUpOpening, null)));
-				storyboard.Children.Add(Doubles(amm.TargetContentControlOpacityInMinimalUpOpening, Start(0), Spline(amm.ApplyContentControlOpacityFrameInMinimalUpOpening, 1)));
-				storyboard.Children.Add(Doubles(amm.TargetPrimaryItemsControlOpacityInMinimalUpOpening, Start(0), Spline(amm.ApplyPrimaryItemsControlOpacityFrameInMinimalUpOpening, 1)));
-				storyboard.Children.Add(Doubles(amm.TargetOverflowContentRootClipTransformYInMinimalUpOpening, Start("TemplateSettings.NegativeMinimalVerticalDelta"), Spline(amm.ApplyOverflowContentRootClipTransformYFrameInMinimalUpOpening, 0)));
-				storyboard.Children.Add(Doubles(amm.TargetOverflowContentTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(amm.ApplyOverflowContentTransformYFrameInMinimalUpOpening, 0)));
+				storyboard.Children.Add(Objects(builder.TargetMoreButtonPaddingInMinimalUpOpening, Frame("14,11,14,0")));
+				storyboard.Children.Add(Objects(builder.TargetMoreButtonMinHeightInMinimalUpOpening, global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(Frame(null), new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyMoreButtonMinHeightFrameInMinimalUpOpening))));
+				storyboard.Children.Add(Objects(builder.TargetMoreButtonVerticalAlignmentInMinimalUpOpening, Frame("Stretch")));
+				storyboard.Children.Add(Objects(builder.TargetHighContrastBorderVisibilityInMinimalUpOpening, Frame("Visible")));
+				storyboard.Children.Add(Doubles(builder.TargetOverflowContentRootOpacityInMinimalUpOpening, Start(1)));
+				storyboard.Children.Add(Doubles(builder.TargetClipGeometryTransformYInMinimalUpOpening, Start("TemplateSettings.MinimalVerticalDelta")));
+				storyboard.Children.Add(Doubles(builder.TargetOverflowContentRootTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentMinimalYTranslation")));
+				storyboard.Children.Add(Doubles(builder.TargetOverflowContentRootMarginOffsetTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.ContentHeight")));
+				storyboard.Children.Add(Doubles(builder.TargetContentTransformYInMinimalUpOpening, Start(0), Spline(builder.ApplyContentTransformYFrameInMinimalUpOpening, null)));
+				storyboard.Children.Add(Doubles(builder.TargetContentControlOpacityInMinimalUpOpening, Start(0), Spline(builder.ApplyContentControlOpacityFrameInMinimalUpOpening, 1)));
+				storyboard.Children.Add(Doubles(builder.TargetPrimaryItemsControlOpacityInMinimalUpOpening, Start(0), Spline(builder.ApplyPrimaryItemsControlOpacityFrameInMinimalUpOpening, 1)));
+				storyboard.Children.Add(Doubles(builder.TargetOverflowContentRootClipTransformYInMinimalUpOpening, Start("TemplateSettings.NegativeMinimalVerticalDelta"), Spline(builder.ApplyOverflowContentRootClipTransformYFrameInMinimalUpOpening, 0)));
+				storyboard.Children.Add(Doubles(builder.TargetOverflowContentTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(builder.ApplyOverflowContentTransformYFrameInMinimalUpOpening, 0)));
 				c129.Storyboard = storyboard;
 			}
 

@@ -140,7 +140,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void SetupHiddenDownOpeningTransition(Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.HiddenDownOpeningScope();
-				lazy.ale = this;
+				lazy.builder = this;
 				// The transition must be assigned before the action is passed on, because the
 				// action reads it from the helper.
 				lazy.c292 = transition;
@@ -232,7 +232,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void SetupHiddenDownClosingTransition(Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.HiddenDownClosingScope();
-				lazy.alg = this;
+				lazy.builder = this;
 				lazy.c308 = transition;
 				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c308, new Action(lazy.BuildStoryboard));
 			}
