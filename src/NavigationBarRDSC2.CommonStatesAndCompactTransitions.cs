@@ -67,22 +67,22 @@ namespace Uno.Toolkit.UI.__Resources
 				// reference back to this instance so the builder can later reach pb and nameScope.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c43, subject.BuildStoryboard);
 			}
-			internal void ApplyBackgroundOpen_1(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
+			internal void ApplyBackgroundOpenInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{
 				// The open background is a theme resource, so it re-resolves on theme change.
-				// ApplyBackgroundOpen_2 applies the same key to a different frame, one for each
+				// ApplyBackgroundOpenInCompactDownOpening applies the same key to a different frame, one for each
 				// transition that needs it.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "CommandBarBackgroundOpen", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_9 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_9, nameScope);
 			}
-			internal void TargetContentRootBackground_1(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetContentRootBackgroundInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"ContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._ContentRootSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Background");
 			}
-			internal void TargetContentRootCornerRadius_1(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetContentRootCornerRadiusInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"ContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._ContentRootSubject);
@@ -90,7 +90,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// shape and the colour change together when the bar opens.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"CornerRadius");
 			}
-			internal void TargetOpenBorderVisibility_1(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetOpenBorderVisibilityInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OpenBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OpenBorderSubject);
@@ -98,7 +98,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// the frame's key time and does not fade.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Visibility");
 			}
-			internal void TargetMoreButtonVerticalAlignment_1(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetMoreButtonVerticalAlignmentInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._MoreButtonSubject);
@@ -106,7 +106,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// three times, once in each of the three transitions.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"VerticalAlignment");
 			}
-			internal void TargetHighContrastBorderVisibility_1(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetHighContrastBorderVisibilityInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._HighContrastBorderSubject);
@@ -114,7 +114,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// each state can show a different one of the two.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Visibility");
 			}
-			internal void TargetOverflowContentRootOpacity_1(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootOpacityInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootSubject);
@@ -122,7 +122,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// use object key frames because those properties are not numbers.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Opacity");
 			}
-			internal void TargetOverflowContentRootTransformY_1(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootTransformYInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				// Several transforms are animated on Y: the root transform, the margin offset
 				// transform, the clip transform and the content transform. Each one needs its own
@@ -131,7 +131,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Y");
 			}
-			internal void TargetOverflowContentRootMarginOffsetTransformY_1(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootMarginOffsetTransformYInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRootMarginOffsetTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootMarginOffsetTransformSubject);
@@ -153,13 +153,13 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_10 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_10, nameScope);
 			}
-			internal void TargetContentTransformY_1(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetContentTransformYInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"ContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._ContentTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Y");
 			}
-			internal void ApplyNormalSplineFrame_1(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c)
+			internal void ApplyOverflowContentRootClipTransformYFrameInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c)
 			{
 				// This frame takes its timing and easing from shared resources but sets no bound
 				// value. The animation that owns it must provide the target value some other way.
@@ -168,7 +168,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_11 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_11, nameScope);
 			}
-			internal void TargetOverflowContentRootClipTransformY_1(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootClipTransformYInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				// The clip transform moves together with the content, so the overflow area's
 				// visible region follows the slide.
@@ -176,14 +176,14 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootClipTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Y");
 			}
-			internal void ApplyNormalSplineFrame_2(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c)
+			internal void ApplyOverflowContentTransformYFrameInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_12 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_12, nameScope);
 			}
-			internal void TargetOverflowContentTransformY_1(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentTransformYInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentTransformSubject);
@@ -198,13 +198,13 @@ namespace Uno.Toolkit.UI.__Resources
 				subject.c69 = c;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c69, subject.BuildStoryboard);
 			}
-			internal void TargetMoreButtonVerticalAlignment_2(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetMoreButtonVerticalAlignmentInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._MoreButtonSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"VerticalAlignment");
 			}
-			internal void TargetHighContrastBorderVisibility_2(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetHighContrastBorderVisibilityInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._HighContrastBorderSubject);
@@ -218,19 +218,19 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_13 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_13, nameScope);
 			}
-			internal void TargetOverflowContentRootOpacity_2(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootOpacityInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Opacity");
 			}
-			internal void TargetOverflowContentRootTransformY_2(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootTransformYInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRootTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootTransformSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Y");
 			}
-			internal void TargetOverflowContentRootMarginOffsetTransformY_2(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootMarginOffsetTransformYInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRootMarginOffsetTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootMarginOffsetTransformSubject);
@@ -246,7 +246,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_14 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_14, nameScope);
 			}
-			internal void TargetContentTransformY_2(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetContentTransformYInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"ContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._ContentTransformSubject);
@@ -264,7 +264,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_15 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_15, nameScope);
 			}
-			internal void TargetOverflowContentRootClipTransformY_2(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootClipTransformYInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRootClipTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootClipTransformSubject);
@@ -281,7 +281,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_16 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_16, nameScope);
 			}
-			internal void TargetOverflowContentTransformY_2(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentTransformYInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentTransform");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentTransformSubject);
@@ -296,43 +296,43 @@ namespace Uno.Toolkit.UI.__Resources
 				subject.c90 = c;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c90, subject.BuildStoryboard);
 			}
-			internal void ApplyBackgroundOpen_2(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
+			internal void ApplyBackgroundOpenInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "CommandBarBackgroundOpen", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_17 = c;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_17, nameScope);
 			}
-			internal void TargetContentRootBackground_2(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetContentRootBackgroundInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"ContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._ContentRootSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Background");
 			}
-			internal void TargetContentRootCornerRadius_2(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetContentRootCornerRadiusInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"ContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._ContentRootSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"CornerRadius");
 			}
-			internal void TargetOpenBorderVisibility_2(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetOpenBorderVisibilityInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OpenBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OpenBorderSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Visibility");
 			}
-			internal void TargetMoreButtonVerticalAlignment_3(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetMoreButtonVerticalAlignmentInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"MoreButton");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._MoreButtonSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"VerticalAlignment");
 			}
-			internal void TargetHighContrastBorderVisibility_3(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
+			internal void TargetHighContrastBorderVisibilityInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"HighContrastBorder");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._HighContrastBorderSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c, @"Visibility");
 			}
-			internal void TargetOverflowContentRootOpacity_3(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
+			internal void TargetOverflowContentRootOpacityInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c, @"OverflowContentRoot");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c, pb._OverflowContentRootSubject);

@@ -39,8 +39,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c97 = new DiscreteObjectKeyFrame();
 				//KeyTime
 				((ObjectKeyFrame)c97).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, builder.qn ?? (builder.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpen_2))));
-				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, builder.qo ?? (builder.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackground_2))));
+				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, builder.qn ?? (builder.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpenInCompactDownOpening))));
+				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, builder.qo ?? (builder.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackgroundInCompactDownOpening))));
 				//TimelineCollection
 				var c99 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -55,7 +55,7 @@ namespace Uno.Toolkit.UI.__Resources
 				//Binding
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((ObjectKeyFrame)c102), ObjectKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CornerRadius"});
 				((DependencyObjectCollection<ObjectKeyFrame>)c101).Add((ObjectKeyFrame)c102);
-				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, builder.qp ?? (builder.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadius_2))));
+				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, builder.qp ?? (builder.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadiusInCompactDownOpening))));
 				//TimelineCollection
 				var c103 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -68,7 +68,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c106).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c106).Value = (object)"Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)c105).Add((ObjectKeyFrame)c106);
-				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, builder.qq ?? (builder.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibility_2))));
+				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, builder.qq ?? (builder.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibilityInCompactDownOpening))));
 				//TimelineCollection
 				var c107 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -81,7 +81,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c110).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c110).Value = (object)"Stretch";
 				((DependencyObjectCollection<ObjectKeyFrame>)c109).Add((ObjectKeyFrame)c110);
-				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, builder.qr ?? (builder.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignment_3))));
+				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, builder.qr ?? (builder.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInCompactDownOpening))));
 				//TimelineCollection
 				var c111 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -94,7 +94,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((ObjectKeyFrame)c114).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c114).Value = (object)"Visible";
 				((DependencyObjectCollection<ObjectKeyFrame>)c113).Add((ObjectKeyFrame)c114);
-				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, builder.qs ?? (builder.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibility_3))));
+				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, builder.qs ?? (builder.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInCompactDownOpening))));
 				//TimelineCollection
 				var c115 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -107,7 +107,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((DoubleKeyFrame)c118).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((DoubleKeyFrame)c118).Value = (double)1.0;
 				((DependencyObjectCollection<DoubleKeyFrame>)c117).Add((DoubleKeyFrame)c118);
-				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, builder.qt ?? (builder.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacity_3))));
+				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, builder.qt ?? (builder.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacityInCompactDownOpening))));
 				//TimelineCollection
 				var c119 = c92.Children;
 				//DoubleAnimationUsingKeyFrames

@@ -28,7 +28,7 @@ namespace Uno.Toolkit.UI.__Resources
 				storyboardChildren_0.KeyFrames.Add(storyboardChildren_0_KeyFrames_0);
 				// Each handler is created once and cached in a field of builder through ??=, so later
 				// calls reuse the same delegate instead of allocating a new one.
-				storyboard.Children.Add(storyboardChildren_0.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qa ?? (builder.qa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignment_2))));
+				storyboard.Children.Add(storyboardChildren_0.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qa ?? (builder.qa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[1] (ObjectAnimationUsingKeyFrames)
@@ -39,7 +39,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// convert.
 				storyboardChildren_1_KeyFrames_0.Value = "Visible";
 				storyboardChildren_1.KeyFrames.Add(storyboardChildren_1_KeyFrames_0);
-				storyboard.Children.Add(storyboardChildren_1.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qb ?? (builder.qb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibility_2))));
+				storyboard.Children.Add(storyboardChildren_1.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qb ?? (builder.qb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[2] (DoubleAnimationUsingKeyFrames)
@@ -55,7 +55,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// out over the span between the two key times.
 				storyboardChildren_2_KeyFrames_1.Value = 0d;
 				storyboardChildren_2.KeyFrames.Add(storyboardChildren_2_KeyFrames_1.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qc ?? (builder.qc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyFastDiscreteFrame))));
-				storyboard.Children.Add(storyboardChildren_2.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qd ?? (builder.qd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacity_2))));
+				storyboard.Children.Add(storyboardChildren_2.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qd ?? (builder.qd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacityInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[3] (DoubleAnimationUsingKeyFrames)
@@ -71,7 +71,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// default.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.OverflowContentCompactYTranslation" });
 				})));
-				storyboard.Children.Add(storyboardChildren_3.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qe ?? (builder.qe = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformY_2))));
+				storyboard.Children.Add(storyboardChildren_3.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qe ?? (builder.qe = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[4] (DoubleAnimationUsingKeyFrames)
@@ -84,7 +84,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// height, so it follows layout changes without rebuilding the storyboard.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.ContentHeight" });
 				})));
-				storyboard.Children.Add(storyboardChildren_4.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qf ?? (builder.qf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootMarginOffsetTransformY_2))));
+				storyboard.Children.Add(storyboardChildren_4.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qf ?? (builder.qf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootMarginOffsetTransformYInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[5] (DoubleAnimationUsingKeyFrames)
@@ -105,7 +105,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// delta it started from.
 				storyboardChildren_5_KeyFrames_1.Value = 0d;
 				storyboardChildren_5.KeyFrames.Add(storyboardChildren_5_KeyFrames_1.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qg ?? (builder.qg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyFastSplineFrame))));
-				storyboard.Children.Add(storyboardChildren_5.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qh ?? (builder.qh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentTransformY_2))));
+				storyboard.Children.Add(storyboardChildren_5.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qh ?? (builder.qh = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentTransformYInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[6] (DoubleAnimationUsingKeyFrames)
@@ -118,7 +118,7 @@ namespace Uno.Toolkit.UI.__Resources
 				storyboardChildren_6.KeyFrames.Add(storyboardChildren_6_KeyFrames_0);
 				var storyboardChildren_6_KeyFrames_1 = new Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 				storyboardChildren_6.KeyFrames.Add(storyboardChildren_6_KeyFrames_1.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qi ?? (builder.qi = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyNegativeCompactVerticalDeltaFrame))));
-				storyboard.Children.Add(storyboardChildren_6.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qj ?? (builder.qj = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootClipTransformY_2))));
+				storyboard.Children.Add(storyboardChildren_6.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qj ?? (builder.qj = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootClipTransformYInCompactUpClosing))));
 				#endregion
 
 				#region storyboard Children Children[7] (DoubleAnimationUsingKeyFrames)
@@ -129,7 +129,7 @@ namespace Uno.Toolkit.UI.__Resources
 				storyboardChildren_7.KeyFrames.Add(storyboardChildren_7_KeyFrames_0);
 				var storyboardChildren_7_KeyFrames_1 = new Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 				storyboardChildren_7.KeyFrames.Add(storyboardChildren_7_KeyFrames_1.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.qk ?? (builder.qk = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentHeightFrame))));
-				storyboard.Children.Add(storyboardChildren_7.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.ql ?? (builder.ql = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformY_2))));
+				storyboard.Children.Add(storyboardChildren_7.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(builder.ql ?? (builder.ql = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInCompactUpClosing))));
 				#endregion
 
 				// Assigning last means any handler that throws while building a child leaves the

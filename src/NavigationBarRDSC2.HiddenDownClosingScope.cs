@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.__Resources
                 // The handler is created once and cached in builder.vx. Later calls reuse that same
                 // delegate instead of allocating a new one.
                 storyboard.Children.Add(stretchAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    builder.vx ?? (builder.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupMoreButtonAnimation3))));
+                    builder.vx ?? (builder.vx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupMoreButtonAnimationInHiddenDownClosing))));
 
                 // Also a zero-time discrete frame, so the target is visible from the very start of
                 // the transition and any fade below can be seen.
@@ -43,7 +43,7 @@ namespace Uno.Toolkit.UI.__Resources
                     Value = "Visible"
                 });
                 storyboard.Children.Add(visibleAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    builder.vy ?? (builder.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupHighContrastBorderAnimation3))));
+                    builder.vy ?? (builder.vy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupHighContrastBorderAnimationInHiddenDownClosing))));
 
                 var fadeOutAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
@@ -55,9 +55,9 @@ namespace Uno.Toolkit.UI.__Resources
                 // until that time the value stays at 1.
                 fadeOutAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame { Value = 0d }
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        builder.vz ?? (builder.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupKeyFrame63))));
+                        builder.vz ?? (builder.vz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupOverflowContentRootOpacityKeyFrameInHiddenDownClosing))));
                 storyboard.Children.Add(fadeOutAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    builder.wa ?? (builder.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootOpacityAnimation3))));
+                    builder.wa ?? (builder.wa = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootOpacityAnimationInHiddenDownClosing))));
 
                 // Starts from 0 at time zero. The spline frame's target value, time and easing are
                 // all left to the builder.wb handler.
@@ -69,9 +69,9 @@ namespace Uno.Toolkit.UI.__Resources
                 });
                 splineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        builder.wb ?? (builder.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame64))));
+                        builder.wb ?? (builder.wb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupClipGeometryTransformKeyFrameInHiddenDownClosing))));
                 storyboard.Children.Add(splineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    builder.wc ?? (builder.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupClipGeometryTransformAnimation3))));
+                    builder.wc ?? (builder.wc = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupClipGeometryTransformAnimationInHiddenDownClosing))));
 
                 // The first frame's value is not fixed. It is bound through the templated parent
                 // to CommandBarTemplateSettings.ContentHeight, so the animation starts from the
@@ -97,9 +97,9 @@ namespace Uno.Toolkit.UI.__Resources
                 // collapses from its measured size.
                 contentHeightAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame { Value = 0d }
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        builder.wd ?? (builder.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame65))));
+                        builder.wd ?? (builder.wd = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupOverflowContentRootTransformKeyFrameInHiddenDownClosing))));
                 storyboard.Children.Add(contentHeightAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    builder.we ?? (builder.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootTransformAnimation3))));
+                    builder.we ?? (builder.we = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootTransformAnimationInHiddenDownClosing))));
 
                 var lastSplineAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
                 lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
@@ -109,9 +109,9 @@ namespace Uno.Toolkit.UI.__Resources
                 });
                 lastSplineAnimation.KeyFrames.Add(new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame()
                     .NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                        builder.wf ?? (builder.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame66))));
+                        builder.wf ?? (builder.wf = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupOverflowContentTransformKeyFrameInHiddenDownClosing))));
                 storyboard.Children.Add(lastSplineAnimation.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(
-                    builder.wg ?? (builder.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentTransformAnimation3))));
+                    builder.wg ?? (builder.wg = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentTransformAnimationInHiddenDownClosing))));
 
                 // Assigned only after every child has been added, so the transition never holds a
                 // partly built storyboard.

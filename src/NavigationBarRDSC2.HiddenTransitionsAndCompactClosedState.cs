@@ -6,7 +6,7 @@ namespace Uno.Toolkit.UI.__Resources
 	{
 		private sealed partial class VisualStateBuilder
 		{
-			internal void SetupMoreButtonAnimation1(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void SetupMoreButtonAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				// The target is set twice, by name and by direct reference. The name must match
 				// the template part's x:Name exactly, and the reference must already hold that
@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "VerticalAlignment");
 			}
 
-			internal void SetupHighContrastBorderAnimation1(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void SetupHighContrastBorderAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "HighContrastBorder");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._HighContrastBorderSubject);
@@ -28,7 +28,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
-			internal void SetupKeyFrame56(Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentRootOpacityKeyFrameInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
 			{
 				// KeyTime comes from a shared static resource, so all key frames using
 				// "ControlFastAnimationDuration" change together. This is a discrete frame, so the
@@ -42,7 +42,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_56, nameScope);
 			}
 
-			internal void SetupOverflowContentRootOpacityAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootOpacityAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRoot");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootSubject);
@@ -51,7 +51,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
-			internal void SetupClipGeometryTransformAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupClipGeometryTransformAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "ClipGeometryTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._ClipGeometryTransformSubject);
@@ -61,14 +61,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupOverflowContentRootTransformAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootTransformAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRootTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootTransformSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupOverflowContentRootMarginOffsetTransformAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootMarginOffsetTransformAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRootMarginOffsetTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootMarginOffsetTransformSubject);
@@ -79,7 +79,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Duration and easing both come from shared resources. The spline shapes progress
 			/// between frames but does not change the end value.
 			/// </summary>
-			internal void SetupKeyFrame57(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupContentTransformKeyFrameInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -87,14 +87,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_57, nameScope);
 			}
 
-			internal void SetupContentTransformAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupContentTransformAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "ContentTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._ContentTransformSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupKeyFrame58(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentRootClipTransformKeyFrameInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -106,14 +106,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_58, nameScope);
 			}
 
-			internal void SetupOverflowContentRootClipTransformAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootClipTransformAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRootClipTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootClipTransformSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupKeyFrame59(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentTransformKeyFrameInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -124,7 +124,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_59, nameScope);
 			}
 
-			internal void SetupOverflowContentTransformAnimation1(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentTransformAnimationInHiddenUpClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentTransformSubject);
@@ -147,7 +147,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c292, new Action(lazy.BuildStoryboard));
 			}
 
-			internal void SetupMoreButtonAnimation2(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void SetupMoreButtonAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				// This repeats the first transition's MoreButton target; each transition needs its
 				// own animation instance pointing at the same part.
@@ -156,14 +156,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "VerticalAlignment");
 			}
 
-			internal void SetupHighContrastBorderAnimation2(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void SetupHighContrastBorderAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "HighContrastBorder");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._HighContrastBorderSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
-			internal void SetupOverflowContentRootOpacityAnimation2(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootOpacityAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRoot");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootSubject);
@@ -175,7 +175,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// first and third use the fast duration. Changing one resource does not keep the
 			/// transitions in sync.
 			/// </summary>
-			internal void SetupKeyFrame60(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupClipGeometryTransformKeyFrameInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -183,14 +183,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_60, nameScope);
 			}
 
-			internal void SetupClipGeometryTransformAnimation2(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupClipGeometryTransformAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "ClipGeometryTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._ClipGeometryTransformSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupKeyFrame61(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentRootTransformKeyFrameInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -201,7 +201,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_61, nameScope);
 			}
 
-			internal void SetupOverflowContentRootTransformAnimation2(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootTransformAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				// Same transform as in the first transition. Its frame uses the normal duration,
 				// so it must stay consistent with the other frames in this transition.
@@ -210,7 +210,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupKeyFrame62(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentTransformKeyFrameInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -218,7 +218,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_62, nameScope);
 			}
 
-			internal void SetupOverflowContentTransformAnimation2(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentTransformAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentTransformSubject);
@@ -237,14 +237,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c308, new Action(lazy.BuildStoryboard));
 			}
 
-			internal void SetupMoreButtonAnimation3(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void SetupMoreButtonAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "MoreButton");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._MoreButtonSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "VerticalAlignment");
 			}
 
-			internal void SetupHighContrastBorderAnimation3(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+			internal void SetupHighContrastBorderAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "HighContrastBorder");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._HighContrastBorderSubject);
@@ -255,21 +255,21 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Like the earlier discrete frame, this one snaps at the fast duration instead of
 			/// easing.
 			/// </summary>
-			internal void SetupKeyFrame63(Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentRootOpacityKeyFrameInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_63 = keyFrame;
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_63, nameScope);
 			}
 
-			internal void SetupOverflowContentRootOpacityAnimation3(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootOpacityAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRoot");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
-			internal void SetupKeyFrame64(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupClipGeometryTransformKeyFrameInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -282,14 +282,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_64, nameScope);
 			}
 
-			internal void SetupClipGeometryTransformAnimation3(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupClipGeometryTransformAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "ClipGeometryTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._ClipGeometryTransformSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupKeyFrame65(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentRootTransformKeyFrameInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -299,14 +299,14 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_65, nameScope);
 			}
 
-			internal void SetupOverflowContentRootTransformAnimation3(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentRootTransformAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentRootTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentRootTransformSubject);
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Y");
 			}
 
-			internal void SetupKeyFrame66(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
+			internal void SetupOverflowContentTransformKeyFrameInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
@@ -318,7 +318,7 @@ namespace Uno.Toolkit.UI.__Resources
 				Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_66, nameScope);
 			}
 
-			internal void SetupOverflowContentTransformAnimation3(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void SetupOverflowContentTransformAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "OverflowContentTransform");
 				Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation, pb._OverflowContentTransformSubject);

@@ -43,10 +43,10 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 objectHandler;
 				if (handler1 == null)
 				{
-					// The handler wraps builder.SetupMoreButtonAnimation1, and XamlApply runs it on animation1 before the
+					// The handler wraps builder.SetupMoreButtonAnimationInHiddenUpClosing, and XamlApply runs it on animation1 before the
 					// animation is added. Whatever that method sets, such as a target or property,
 					// is in place before the storyboard sees the timeline.
-					builder.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupMoreButtonAnimation1);
+					builder.uz = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupMoreButtonAnimationInHiddenUpClosing);
 					handler1 = objectHandler;
 				}
 				// XamlApply returns the object it was given after running the handler. The cast to
@@ -65,7 +65,7 @@ namespace Uno.Toolkit.UI.__Resources
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.va;
 				if (handler2 == null)
 				{
-					builder.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupHighContrastBorderAnimation1);
+					builder.va = objectHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.SetupHighContrastBorderAnimationInHiddenUpClosing);
 					handler2 = objectHandler;
 				}
 				children2.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation2, handler2));
@@ -83,7 +83,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// <DiscreteDoubleKeyFrame />
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame secondKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)secondKeyFrame3).Value = 0d;
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, builder.vb ?? (builder.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupKeyFrame56))));
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, builder.vb ?? (builder.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupOverflowContentRootOpacityKeyFrameInHiddenUpClosing))));
 				// These locals are declared before the block that uses them. All assignments
 				// happen inside the nested block below, and none of them is read before it is set.
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler3 = builder.vc;
@@ -150,7 +150,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// time for the third animation's handler in builder.vc.
 					if (handler3 == null)
 					{
-						builder.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootOpacityAnimation1);
+						builder.vc = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootOpacityAnimationInHiddenUpClosing);
 						handler3 = timelineHandler;
 					}
 					children3.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation3, handler3));
@@ -170,7 +170,7 @@ namespace Uno.Toolkit.UI.__Resources
 					handler4 = builder.vd;
 					if (handler4 == null)
 					{
-						builder.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupClipGeometryTransformAnimation1);
+						builder.vd = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupClipGeometryTransformAnimationInHiddenUpClosing);
 						handler4 = timelineHandler;
 					}
 					children4.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation4, handler4));
@@ -190,7 +190,7 @@ namespace Uno.Toolkit.UI.__Resources
 					handler5 = builder.ve;
 					if (handler5 == null)
 					{
-						builder.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootTransformAnimation1);
+						builder.ve = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootTransformAnimationInHiddenUpClosing);
 						handler5 = timelineHandler;
 					}
 					children5.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation5, handler5));
@@ -209,7 +209,7 @@ namespace Uno.Toolkit.UI.__Resources
 					handler6 = builder.vf;
 					if (handler6 == null)
 					{
-						builder.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootMarginOffsetTransformAnimation1);
+						builder.vf = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootMarginOffsetTransformAnimationInHiddenUpClosing);
 						handler6 = timelineHandler;
 					}
 					children6.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation6, handler6));
@@ -237,14 +237,14 @@ namespace Uno.Toolkit.UI.__Resources
 						NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3 keyFrameHandler;
 						if (splineHandler7 == null)
 						{
-							builder.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame57);
+							builder.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupContentTransformKeyFrameInHiddenUpClosing);
 							splineHandler7 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame7, splineHandler7));
 						handler7 = builder.vh;
 						if (handler7 == null)
 						{
-							builder.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupContentTransformAnimation1);
+							builder.vh = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupContentTransformAnimationInHiddenUpClosing);
 							handler7 = timelineHandler;
 						}
 						children7.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation7, handler7));
@@ -265,14 +265,14 @@ namespace Uno.Toolkit.UI.__Resources
 						splineHandler8 = builder.vi;
 						if (splineHandler8 == null)
 						{
-							builder.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame58);
+							builder.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupOverflowContentRootClipTransformKeyFrameInHiddenUpClosing);
 							splineHandler8 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame8, splineHandler8));
 						handler8 = builder.vj;
 						if (handler8 == null)
 						{
-							builder.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootClipTransformAnimation1);
+							builder.vj = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentRootClipTransformAnimationInHiddenUpClosing);
 							handler8 = timelineHandler;
 						}
 						children8.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation8, handler8));
@@ -290,7 +290,7 @@ namespace Uno.Toolkit.UI.__Resources
 						splineHandler9 = builder.vk;
 						if (splineHandler9 == null)
 						{
-							builder.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupKeyFrame59);
+							builder.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupOverflowContentTransformKeyFrameInHiddenUpClosing);
 							splineHandler9 = keyFrameHandler;
 						}
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, splineHandler9));
@@ -300,7 +300,7 @@ namespace Uno.Toolkit.UI.__Resources
 						handler9 = builder.vl;
 						if (handler9 == null)
 						{
-							builder.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentTransformAnimation1);
+							builder.vl = timelineHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.SetupOverflowContentTransformAnimationInHiddenUpClosing);
 							handler9 = timelineHandler;
 						}
 						children9.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(animation9, handler9));
