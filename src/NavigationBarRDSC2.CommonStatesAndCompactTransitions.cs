@@ -61,11 +61,11 @@ namespace Uno.Toolkit.UI.__Resources
 				// reachable for as long as the transition can still be built.
 				var subject = new CompactUpOpeningScope();
 				subject.builder = this;
-				subject.c43 = c;
+				subject.visualTransition = c;
 				// The transition's storyboard is not built here. MarkupHelper receives a builder
 				// and creates the content only when it is needed. The helper object keeps a
 				// reference back to this instance so the builder can later reach pb and nameScope.
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c43, subject.BuildStoryboard);
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.visualTransition, subject.BuildStoryboard);
 			}
 			internal void ApplyBackgroundOpenInCompactUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{
@@ -195,8 +195,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// has its own helper type and builder member.
 				var subject = new CompactUpClosingScope();
 				subject.builder = this;
-				subject.c69 = c;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c69, subject.BuildStoryboard);
+				subject.visualTransition = c;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.visualTransition, subject.BuildStoryboard);
 			}
 			internal void TargetMoreButtonVerticalAlignmentInCompactUpClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c)
 			{
@@ -293,8 +293,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// helper and builder.
 				var subject = new CompactDownOpeningScope();
 				subject.builder = this;
-				subject.c90 = c;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.c90, subject.BuildStoryboard);
+				subject.visualTransition = c;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(subject.visualTransition, subject.BuildStoryboard);
 			}
 			internal void ApplyBackgroundOpenInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c)
 			{

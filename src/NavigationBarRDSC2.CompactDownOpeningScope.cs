@@ -26,7 +26,7 @@ namespace Uno.Toolkit.UI.__Resources
 			internal void BuildStoryboard()
 			{
 				//VisualTransition
-				var c91 = c90;
+				var c91 = visualTransition;
 				//Storyboard
 				var c92 = new Storyboard();
 				//TimelineCollection
@@ -179,7 +179,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Field holding a VisualTransition for this scope. It has the same name as a local in
 			/// CompactDownOpeningScope.BuildStoryboard, but the two are separate.
 			/// </summary>
-			public VisualTransition c112;
+			public VisualTransition visualTransition;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}

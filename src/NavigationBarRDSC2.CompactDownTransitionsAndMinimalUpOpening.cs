@@ -83,8 +83,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// The transition's storyboard is not built here. It is handed over to be created
 				// lazily, so the transition and this instance must stay paired in the object
 				// passed along.
-				var dd = new CompactDownClosingScope() { builder = this, c112 = transition };
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c112, dd.BuildStoryboard);
+				var dd = new CompactDownClosingScope() { builder = this, visualTransition = transition };
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.visualTransition, dd.BuildStoryboard);
 			}
 			internal void TargetMoreButtonVerticalAlignmentInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
@@ -174,8 +174,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// Like the other transition setup, this defers building the storyboard until the
 				// transition is first needed. The transition and this instance are captured
 				// together so the later build can reach both.
-				var dd = new MinimalUpOpeningScope() { builder = this, c129 = transition };
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.c129, dd.BuildStoryboard);
+				var dd = new MinimalUpOpeningScope() { builder = this, visualTransition = transition };
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(dd.visualTransition, dd.BuildStoryboard);
 			}
 			internal void TargetMoreButtonPaddingInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{

@@ -10,7 +10,7 @@ namespace Uno.Toolkit.UI.__Resources
 		{
 
 			/// <summary>
-			/// Names c345 and fills it with a single storyboard of eight key-frame animations.
+			/// Names visualState and fills it with a single storyboard of eight key-frame animations.
 			/// Every frame sits at tick 0, so entering the state applies all values at once with no
 			/// visible transition.
 			/// </summary>
@@ -19,8 +19,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// The name must match the state that the control's code asks for by string through
 				// the visual state manager. If it is renamed, switching to this state silently
 				// does nothing.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c345, @"CompactOpenDown");
-				Microsoft.UI.Xaml.VisualState state = c345;
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, @"CompactOpenDown");
+				Microsoft.UI.Xaml.VisualState state = visualState;
 				Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children1 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation1 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -176,7 +176,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// </summary>
 		private sealed partial class MinimalClosedStateScope
 		{
-			public Microsoft.UI.Xaml.VisualState c362;
+			public Microsoft.UI.Xaml.VisualState visualState;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}

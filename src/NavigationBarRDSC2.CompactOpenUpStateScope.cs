@@ -5,20 +5,19 @@ namespace Uno.Toolkit.UI.__Resources
 	
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
-		// c326
 		private sealed partial class CompactOpenUpStateScope
 		{
 			/// <summary>
-			/// Fills the VisualState held in c326 as "CompactOpenUp" and gives it a storyboard
+			/// Fills the VisualState held in visualState as "CompactOpenUp" and gives it a storyboard
 			/// whose children all use key frames at time zero, so every value is applied at once
 			/// when the state is entered rather than animated over time.
 			/// </summary>
 			internal void BuildStoryboard()
 			{
 				// VisualState
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c326, "CompactOpenUp");
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "CompactOpenUp");
 				// VisualState
-				global::Microsoft.UI.Xaml.VisualState s = c326;
+				global::Microsoft.UI.Xaml.VisualState s = visualState;
 				// Storyboard
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard x = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				// Storyboard
@@ -283,14 +282,13 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 		
-		// c345
 		private sealed partial class CompactOpenDownStateScope
 		{
 			/// <summary>
 			/// The VisualState this nested class builds; it must be set before its builder method
 			/// runs, since that method writes its name and storyboard directly.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.VisualState c345;
+			public global::Microsoft.UI.Xaml.VisualState visualState;
 			/// <summary>
 			/// Reference kept alongside the state for the builder to use; its type is only named
 			/// here.

@@ -7,13 +7,13 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class CompactUpClosingScope
 		{
 			/// <summary>
-			/// Builds the storyboard for the visual transition held in c69 and assigns it only
+			/// Builds the storyboard for the visual transition held in visualTransition and assigns it only
 			/// after all eight child animations are added, so the transition never holds a partly
 			/// built storyboard.
 			/// </summary>
 			internal void BuildStoryboard()
 			{
-				var rootVisualTransition = c69;
+				var rootVisualTransition = visualTransition;
 				var storyboard = new Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
 				#region storyboard Children Children[0] (ObjectAnimationUsingKeyFrames)
@@ -142,7 +142,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// <summary>
 			/// Holds the visual transition this nested class works with.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.VisualTransition c90;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}

@@ -9,7 +9,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class CompactUpOpeningScope
 		{
 			/// <summary>
-			/// Builds the storyboard for transition c43 and assigns it last, so the transition
+			/// Builds the storyboard for transition visualTransition and assigns it last, so the transition
 			/// carries no storyboard until every child timeline has been added. Each child is
 			/// created, filled with key frames, then passed through XamlApply with its handler
 			/// before being added to storyboard.Children.
@@ -20,7 +20,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 				// The transition is read once into a local, and every timeline built below ends up
 				// on this one instance.
-				global::Microsoft.UI.Xaml.VisualTransition transition = c43;
+				global::Microsoft.UI.Xaml.VisualTransition transition = visualTransition;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children1 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation1 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -278,7 +278,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// These fields hold a visual state and a reference to an instance of the enclosing
 			/// class's nested type VisualStateBuilder, for use by code that works with this scope.
 			/// </summary>
-			public Microsoft.UI.Xaml.VisualState c424;
+			public Microsoft.UI.Xaml.VisualState visualState;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 #pragma warning restore CS0105

@@ -8,17 +8,17 @@ namespace Uno.Toolkit.UI.__Resources
         /// </summary>
         private sealed class HiddenDownClosingScope
         {
-            public global::Microsoft.UI.Xaml.VisualTransition c308;
+            public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 
             public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
             /// <summary>
-            /// Replaces any storyboard already on c308 rather than adding to it, so calling this
+            /// Replaces any storyboard already on visualTransition rather than adding to it, so calling this
             /// twice leaves only the second set of animations.
             /// </summary>
             internal void BuildStoryboard()
             {
-                var transition = this.c308;
+                var transition = this.visualTransition;
                 var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
                 // A single discrete frame at time zero, so the new value is applied at once with
@@ -124,7 +124,7 @@ namespace Uno.Toolkit.UI.__Resources
         /// </summary>
         private sealed partial class CompactOpenUpStateScope
         {
-            public global::Microsoft.UI.Xaml.VisualState c326;
+            public global::Microsoft.UI.Xaml.VisualState visualState;
 
             public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
         }

@@ -7,7 +7,7 @@ namespace Uno.Toolkit.UI.__Resources
 		private sealed partial class HiddenDownOpeningScope
 		{
 			/// <summary>
-			/// Builds the storyboard for one visual state and assigns it to the state held in c292.
+			/// Builds the storyboard for one visual transition and assigns it to the transition held in visualTransition.
 			/// The animations are added in a fixed order and each one is set up by a shared handler
 			/// cached in a field of builder.
 			/// </summary>
@@ -15,7 +15,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// Captures the target state first so the storyboard is attached to it only after
 				// every child animation is complete.
-				var s = c292;
+				var s = visualTransition;
 				var x = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				var HiddenUpClosingScope = x.Children;
 				var by = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();

@@ -13,7 +13,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// The state is looked up by this name when the control switches visual states, so
 				// renaming it breaks that switch.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c439, "HiddenOpenDown");
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "HiddenOpenDown");
 				var storyboard = new Storyboard();
 
 				// Every frame in this storyboard is a discrete frame at time zero, so the state
@@ -84,20 +84,20 @@ namespace Uno.Toolkit.UI.__Resources
 				Storyboard.SetTargetProperty(overflowOffsetAnimation, "Y");
 				storyboard.Children.Add(overflowOffsetAnimation);
 
-				c439.Storyboard = storyboard;
+				visualState.Storyboard = storyboard;
 			}
 		}
 
 		private sealed class PrimaryCommandsOnlyStateScope
 		{
-			public VisualState c452;
+			public VisualState visualState;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
 				// This only collapses the overflow root. Primary commands keep whatever visibility
 				// they already have.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c452, "PrimaryCommandsOnly");
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "PrimaryCommandsOnly");
 				var storyboard = new Storyboard();
 
 				var overflowVisibilityAnimation = new ObjectAnimationUsingKeyFrames();
@@ -111,19 +111,19 @@ namespace Uno.Toolkit.UI.__Resources
 				Storyboard.SetTargetProperty(overflowVisibilityAnimation, "Visibility");
 				storyboard.Children.Add(overflowVisibilityAnimation);
 
-				c452.Storyboard = storyboard;
+				visualState.Storyboard = storyboard;
 			}
 		}
 
 		private sealed class SecondaryCommandsOnlyStateScope
 		{
-			public VisualState c455;
+			public VisualState visualState;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
 				// This only collapses the primary items, leaving the overflow area as it is.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c455, "SecondaryCommandsOnly");
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "SecondaryCommandsOnly");
 				var storyboard = new Storyboard();
 
 				var primaryVisibilityAnimation = new ObjectAnimationUsingKeyFrames();
@@ -137,25 +137,25 @@ namespace Uno.Toolkit.UI.__Resources
 				Storyboard.SetTargetProperty(primaryVisibilityAnimation, "Visibility");
 				storyboard.Children.Add(primaryVisibilityAnimation);
 
-				c455.Storyboard = storyboard;
+				visualState.Storyboard = storyboard;
 			}
 		}
 
 		private sealed class DynamicOverflowEnabledStateScope
 		{
-			public VisualState c460;
+			public VisualState visualState;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
 			{
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c460, "DynamicOverflowEnabled");
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "DynamicOverflowEnabled");
 				// This state uses setters instead of a storyboard. With the content column set to
 				// Auto and the primary column set to *, the content column sizes to its content
 				// and the primary commands take the remaining width.
-				c460.Setters.Add(new Setter(
+				visualState.Setters.Add(new Setter(
 					new TargetPropertyPath(builder.pb._ContentControlColumnDefinitionSubject, new PropertyPath("Width")),
 					"Auto"));
-				c460.Setters.Add(new Setter(
+				visualState.Setters.Add(new Setter(
 					new TargetPropertyPath(builder.pb._PrimaryItemsControlColumnDefinitionSubject, new PropertyPath("Width")),
 					"*"));
 			}
@@ -163,7 +163,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 		private sealed partial class CompactUpClosingScope
 		{
-			public VisualTransition c69;
+			public VisualTransition visualTransition;
 			public _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
 		}
 	}

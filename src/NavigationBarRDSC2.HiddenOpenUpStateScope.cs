@@ -13,7 +13,7 @@ namespace Uno.Toolkit.UI.__Resources
 		{
 			internal void BuildStoryboard()
 			{
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c424, "HiddenOpenUp");
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "HiddenOpenUp");
 				var storyboard = new Storyboard();
 
 				var clipAnimation = new DoubleAnimationUsingKeyFrames();
@@ -76,7 +76,7 @@ namespace Uno.Toolkit.UI.__Resources
 				storyboard.Children.Add(marginOffsetAnimation);
 
 				// The storyboard is attached only after all seven animations are added.
-				c424.Storyboard = storyboard;
+				visualState.Storyboard = storyboard;
 			}
 
 			/// <summary>
@@ -110,7 +110,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 		private sealed partial class HiddenOpenDownStateScope
 		{
-			public VisualState c439;
+			public VisualState visualState;
 			public VisualStateBuilder builder;
 		}
 	}

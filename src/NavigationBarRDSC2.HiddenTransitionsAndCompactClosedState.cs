@@ -143,8 +143,8 @@ namespace Uno.Toolkit.UI.__Resources
 				lazy.builder = this;
 				// The transition must be assigned before the action is passed on, because the
 				// action reads it from the helper.
-				lazy.c292 = transition;
-				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c292, new Action(lazy.BuildStoryboard));
+				lazy.visualTransition = transition;
+				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.visualTransition, new Action(lazy.BuildStoryboard));
 			}
 
 			internal void SetupMoreButtonAnimationInHiddenDownOpening(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
@@ -233,8 +233,8 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				var lazy = new _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.HiddenDownClosingScope();
 				lazy.builder = this;
-				lazy.c308 = transition;
-				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.c308, new Action(lazy.BuildStoryboard));
+				lazy.visualTransition = transition;
+				Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(lazy.visualTransition, new Action(lazy.BuildStoryboard));
 			}
 
 			internal void SetupMoreButtonAnimationInHiddenDownClosing(Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)

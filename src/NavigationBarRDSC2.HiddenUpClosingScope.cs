@@ -21,7 +21,7 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// The storyboard is built fresh on every call and is not shared. Only the
 				// transition read here ends up holding it.
-				global::Microsoft.UI.Xaml.VisualTransition transition = c269;
+				global::Microsoft.UI.Xaml.VisualTransition transition = visualTransition;
 				// Children are added in a fixed order: layout value, visibility value, one
 				// opacity-style track, then six vertical-offset tracks. Nothing in this method
 				// looks children up by index.
@@ -319,7 +319,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This field holds the transition for a separate part of the template. It is a public
 			/// field with no logic, and BuildStoryboard does not read it.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.VisualTransition c292;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			/// <summary>
 			/// This field is a reference back to an instance of the VisualStateBuilder type nested in the outer
 			/// resource class.

@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI.__Resources
             internal void BuildStoryboard()
             {
                 //Windows.UI.Xaml.VisualTransition
-                global::Microsoft.UI.Xaml.VisualTransition s = c247;
+                global::Microsoft.UI.Xaml.VisualTransition s = visualTransition;
                 //Windows.UI.Xaml.Media.Animation.Storyboard
                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard x = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
                 //System.Collections.Generic.IList<Windows.UI.Xaml.Media.Animation.Timeline>
@@ -276,7 +276,7 @@ namespace Uno.Toolkit.UI.__Resources
 
         private sealed partial class HiddenUpClosingScope
         {
-            public global::Microsoft.UI.Xaml.VisualTransition c269;
+            public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
             public global::Uno.Toolkit.UI.__Resources._NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2.VisualStateBuilder builder;
         }
     }

@@ -8,8 +8,8 @@ namespace Uno.Toolkit.UI.__Resources
 		{
 			internal void BuildStoryboard()
 			{
-				c362.Name = "MinimalClosed";
-				var visualState = c362;
+				visualState.Name = "MinimalClosed";
+				var visualState = visualState;
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
 				var offsetChildren = storyboard.Children;
@@ -109,7 +109,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 		private sealed partial class MinimalOpenUpStateScope
 		{
-			public global::Microsoft.UI.Xaml.VisualState c381;
+			public global::Microsoft.UI.Xaml.VisualState visualState;
 			public VisualStateBuilder builder;
 		}
 	}

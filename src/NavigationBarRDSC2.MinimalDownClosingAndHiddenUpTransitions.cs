@@ -74,8 +74,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// apart, so two transitions never share a builder closure.
 				var d = new MinimalDownClosingScope();
 				d.builder = this;
-				d.c220 = c220;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c220, d.BuildStoryboard);
+				d.visualTransition = c220;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.visualTransition, d.BuildStoryboard);
 			}
 			/// <summary>
 			/// Object key frames, not double frames, are needed because Padding is a Thickness, and
@@ -254,8 +254,8 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				var d = new HiddenUpOpeningScope();
 				d.builder = this;
-				d.c247 = c247;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c247, d.BuildStoryboard);
+				d.visualTransition = c247;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.visualTransition, d.BuildStoryboard);
 			}
 			internal void TargetMoreButtonVerticalAlignmentInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
 			{
@@ -361,8 +361,8 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				var d = new HiddenUpClosingScope();
 				d.builder = this;
-				d.c269 = c269;
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.c269, d.BuildStoryboard);
+				d.visualTransition = c269;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.visualTransition, d.BuildStoryboard);
 			}
 		}
 	}

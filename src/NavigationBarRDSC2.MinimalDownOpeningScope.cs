@@ -27,12 +27,12 @@ namespace Uno.Toolkit.UI.__Resources
 	internal partial class _NavigationBar_8aec9d88a722111ab5d41f3af68e3998_NavigationBarRDSC2
 	{
 		/// <summary>
-		/// Builds the storyboard for the transition held in c194 and uses builder as the source and
+		/// Builds the storyboard for the transition held in visualTransition and uses builder as the source and
 		/// cache of the apply handlers; both fields must be set before BuildStoryboard is called.
 		/// </summary>
 		private sealed class MinimalDownOpeningScope
 		{
-			public global::Microsoft.UI.Xaml.VisualTransition c194;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			public VisualStateBuilder builder;
 									public MinimalDownOpeningScope() {}
 			/// <summary>
@@ -43,7 +43,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// </summary>
 			internal void BuildStoryboard()
 			{
-				global::Microsoft.UI.Xaml.VisualTransition transition = c194;
+				global::Microsoft.UI.Xaml.VisualTransition transition = visualTransition;
 				Storyboard storyboard = new Storyboard();
 				TimelineCollection timelines1 = storyboard.Children;
 				ObjectAnimationUsingKeyFrames animation1 = new ObjectAnimationUsingKeyFrames();
@@ -238,12 +238,12 @@ namespace Uno.Toolkit.UI.__Resources
 			}
 		}
 		/// <summary>
-		/// Holds a second transition (c220) and its handler source (builder) in the same shape as MinimalDownOpeningScope,
+		/// Holds a second transition (visualTransition) and its handler source (builder) in the same shape as MinimalDownOpeningScope,
 		/// but has no build method of its own.
 		/// </summary>
 		private sealed partial class MinimalDownClosingScope
 		{
-			public global::Microsoft.UI.Xaml.VisualTransition c220;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			public VisualStateBuilder builder;
 									public MinimalDownClosingScope() {}
 		}

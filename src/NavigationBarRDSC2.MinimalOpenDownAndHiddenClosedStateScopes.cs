@@ -9,8 +9,8 @@ namespace Uno.Toolkit.UI.__Resources
 				// The name must match the string the control passes to
 				// VisualStateManager.GoToState; renaming it here alone means this state is never
 				// entered.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c400, "MinimalOpenDown");
-				global::Microsoft.UI.Xaml.VisualState state = c400;
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "MinimalOpenDown");
+				global::Microsoft.UI.Xaml.VisualState state = visualState;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection firstChildren = storyboard.Children;
@@ -150,7 +150,7 @@ namespace Uno.Toolkit.UI.__Resources
 		/// </summary>
 		private sealed class HiddenClosedStateScope
 		{
-			public global::Microsoft.UI.Xaml.VisualState c415;
+			public global::Microsoft.UI.Xaml.VisualState visualState;
 
 			public VisualStateBuilder builder;
 
@@ -158,8 +158,8 @@ namespace Uno.Toolkit.UI.__Resources
 			{
 				// This name must also match the string used in GoToState. It is the counterpart of
 				// the opened state above.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(c415, "HiddenClosed");
-				global::Microsoft.UI.Xaml.VisualState state = c415;
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "HiddenClosed");
+				global::Microsoft.UI.Xaml.VisualState state = visualState;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection clipChildren = storyboard.Children;
@@ -276,7 +276,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This is a VisualTransition field. Whatever it holds is shared through builder with the
 			/// other builders that use the same VisualStateBuilder.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.VisualTransition c43;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 
 			public VisualStateBuilder builder;
 		}

@@ -65,12 +65,12 @@ namespace Uno.Toolkit.UI.__Resources
 								// The transition and a back reference to this object are stored in
 								// a small holder, so the storyboard builder BuildStoryboard can run later
 								// with both still reachable.
-								var that = new MinimalUpClosingScope () {builder = this, c161 = c161 };
+								var that = new MinimalUpClosingScope () {builder = this, visualTransition = c161 };
 
 								// The transition's storyboard is built lazily through BuildStoryboard, only
 								// when the transition is first needed, which avoids building
 								// animations that never run.
-								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c161, that.BuildStoryboard);
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.visualTransition, that.BuildStoryboard);
 								
 							}
 
@@ -375,11 +375,11 @@ namespace Uno.Toolkit.UI.__Resources
 							{
 								// This holder works like the one in SetupMinimalUpClosingTransition but defers building to
 								// BuildStoryboard.
-								var that = new MinimalDownOpeningScope () {builder = this, c194 = c194 };
+								var that = new MinimalDownOpeningScope () {builder = this, visualTransition = c194 };
 
 								// The storyboard is built lazily through BuildStoryboard, only when the
 								// transition is first needed.
-								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.c194, that.BuildStoryboard);
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(that.visualTransition, that.BuildStoryboard);
 								
 							}
 

@@ -6,7 +6,7 @@ namespace Uno.Toolkit.UI.__Resources
 		{
 			internal void BuildStoryboard()
 			{
-				global::Microsoft.UI.Xaml.VisualTransition transition = c161;
+				global::Microsoft.UI.Xaml.VisualTransition transition = visualTransition;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children1 = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation1 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();

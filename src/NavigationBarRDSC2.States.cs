@@ -202,19 +202,19 @@ namespace Uno.Toolkit.UI.__Resources
 
 		private sealed partial class HiddenUpOpeningScope
 		{
-			public global::Microsoft.UI.Xaml.VisualTransition c247;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			public VisualStateBuilder builder;
 		}
 
 		private sealed partial class MinimalOpenDownStateScope
 		{
-			public global::Microsoft.UI.Xaml.VisualState c400;
+			public global::Microsoft.UI.Xaml.VisualState visualState;
 			public VisualStateBuilder builder;
 		}
 
 		private sealed partial class MinimalUpClosingScope
 		{
-			public global::Microsoft.UI.Xaml.VisualTransition c161;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			public VisualStateBuilder builder;
 		}
 
@@ -319,18 +319,18 @@ namespace Uno.Toolkit.UI.__Resources
 
 		private sealed partial class CompactDownClosingScope
 		{
-			internal void BuildStoryboard() => builder.BuildCompactDownClosingStoryboard(c112);
+			internal void BuildStoryboard() => builder.BuildCompactDownClosingStoryboard(visualTransition);
 		}
 
 		private sealed partial class MinimalDownClosingScope
 		{
-			internal void BuildStoryboard() => builder.BuildMinimalDownClosingStoryboard(c220);
+			internal void BuildStoryboard() => builder.BuildMinimalDownClosingStoryboard(visualTransition);
 		}
 
 		/// <summary>Builds the storyboard of the MinimalClosed to MinimalOpenUp transition from builder's handlers.</summary>
 		private sealed class MinimalUpOpeningScope
 		{
-			public global::Microsoft.UI.Xaml.VisualTransition c129;
+			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			public VisualStateBuilder builder;
 
 			internal void BuildStoryboard()
@@ -349,7 +349,7 @@ namespace Uno.Toolkit.UI.__Resources
 				storyboard.Children.Add(Doubles(builder.TargetPrimaryItemsControlOpacityInMinimalUpOpening, Start(0), Spline(builder.ApplyPrimaryItemsControlOpacityFrameInMinimalUpOpening, 1)));
 				storyboard.Children.Add(Doubles(builder.TargetOverflowContentRootClipTransformYInMinimalUpOpening, Start("TemplateSettings.NegativeMinimalVerticalDelta"), Spline(builder.ApplyOverflowContentRootClipTransformYFrameInMinimalUpOpening, 0)));
 				storyboard.Children.Add(Doubles(builder.TargetOverflowContentTransformYInMinimalUpOpening, Start("CommandBarTemplateSettings.OverflowContentHeight"), Spline(builder.ApplyOverflowContentTransformYFrameInMinimalUpOpening, 0)));
-				c129.Storyboard = storyboard;
+				visualTransition.Storyboard = storyboard;
 			}
 
 			private static global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame Frame(object value) =>
