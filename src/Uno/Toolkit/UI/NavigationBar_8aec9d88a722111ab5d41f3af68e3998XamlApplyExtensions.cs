@@ -17,69 +17,69 @@ namespace Uno.Toolkit.UI
 		/// extension method below takes the matching handler, so overload resolution picks the
 		/// right one from the receiver and delegate type.
 		/// </summary>
-		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c339);
-		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c365);
-		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame c359);
-		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c361);
+		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
+		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance);
+		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
+		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
 
 		/// <summary>
 		/// Several handler types share the ObjectAnimationUsingKeyFrames signature. Since they
 		/// differ only by delegate type, callers must construct the exact handler type to choose an
 		/// overload; a bare lambda or method group would be ambiguous.
 		/// </summary>
-		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c349);
-		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c355);
-		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c345);
-		public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c353);
-		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c343);
-		public delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c357);
-		public delegate void XamlApplyHandler12(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c340);
-		public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c351);
+		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler12(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
 		/// <summary>
 		/// This handler takes a VisualStateManager instance, so it can configure that object the
 		/// same way as the animation elements.
 		/// </summary>
-		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.VisualStateManager c358);
-		public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.VisualState c368);
-		public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.VisualState c375);
-		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.VisualStateGroup c359);
-		public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c341);
-		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c347);
+		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.VisualStateManager instance);
+		public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.VisualState instance);
+		public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.VisualState instance);
+		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.VisualStateGroup instance);
+		public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 		/// <summary>
 		/// Handler for ScaleTransform, which is configured after construction like the other
 		/// elements.
 		/// </summary>
-		public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Media.ScaleTransform c385);
-		public delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c347);
-		public delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c352);
+		public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Media.ScaleTransform instance);
+		public delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
+		public delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 
-		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c354);
-		public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c356);
-		public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c344);
-		public delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c358);
-		public delegate void XamlApplyHandler28(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c359);
-		public delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c352);
-		public delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c341);
-		public delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c353);
-		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c355);
-		public delegate void XamlApplyHandler33(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c357);
-		public delegate void XamlApplyHandler34(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c340);
-		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c338);
-		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c346);
+		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler28(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler33(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler34(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 		/// <summary>
 		/// Several VisualStateGroup handler types coexist; the delegate type decides which overload
 		/// runs.
 		/// </summary>
-		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.VisualStateGroup c375);
-		public delegate void XamlApplyHandler38(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c339);
-		public delegate void XamlApplyHandler39(global::Microsoft.UI.Xaml.VisualState c376);
-		public delegate void XamlApplyHandler40(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c387);
-		public delegate void XamlApplyHandler41(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c393);
-		public delegate void XamlApplyHandler42(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c396);
-		public delegate void XamlApplyHandler43(global::Microsoft.UI.Xaml.VisualState c367);
-		public delegate void XamlApplyHandler44(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c405);
+		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.VisualStateGroup instance);
+		public delegate void XamlApplyHandler38(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler39(global::Microsoft.UI.Xaml.VisualState instance);
+		public delegate void XamlApplyHandler40(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler41(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler42(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler43(global::Microsoft.UI.Xaml.VisualState instance);
+		public delegate void XamlApplyHandler44(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 
-		public delegate void XamlApplyHandler46(global::Microsoft.UI.Xaml.VisualStateGroup c338);
+		public delegate void XamlApplyHandler46(global::Microsoft.UI.Xaml.VisualStateGroup instance);
 
 /// <summary>
 /// Runs the handler on the key frame and returns the same instance. This lets a frame be configured
