@@ -39,8 +39,8 @@ namespace Uno.Toolkit.UI.__Resources
 				var c97 = new DiscreteObjectKeyFrame();
 				//KeyTime
 				((ObjectKeyFrame)c97).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)c96).Add((ObjectKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, builder.qn ?? (builder.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpenInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c94).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, builder.qo ?? (builder.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackgroundInCompactDownOpening))));
+				c96.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c97, builder.qn ?? (builder.qn = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpenInCompactDownOpening))));
+				c94.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c95, builder.qo ?? (builder.qo = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootBackgroundInCompactDownOpening))));
 				//TimelineCollection
 				var c99 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -54,8 +54,8 @@ namespace Uno.Toolkit.UI.__Resources
 				//RelativeSource
 				//Binding
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((ObjectKeyFrame)c102), ObjectKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CornerRadius"});
-				((DependencyObjectCollection<ObjectKeyFrame>)c101).Add((ObjectKeyFrame)c102);
-				((DependencyObjectCollection<Timeline>)c99).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, builder.qp ?? (builder.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadiusInCompactDownOpening))));
+				c101.Add(c102);
+				c99.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c100, builder.qp ?? (builder.qp = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetContentRootCornerRadiusInCompactDownOpening))));
 				//TimelineCollection
 				var c103 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -67,8 +67,8 @@ namespace Uno.Toolkit.UI.__Resources
 				//KeyTime
 				((ObjectKeyFrame)c106).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c106).Value = (object)"Visible";
-				((DependencyObjectCollection<ObjectKeyFrame>)c105).Add((ObjectKeyFrame)c106);
-				((DependencyObjectCollection<Timeline>)c103).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, builder.qq ?? (builder.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibilityInCompactDownOpening))));
+				c105.Add(c106);
+				c103.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c104, builder.qq ?? (builder.qq = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetOpenBorderVisibilityInCompactDownOpening))));
 				//TimelineCollection
 				var c107 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -80,8 +80,8 @@ namespace Uno.Toolkit.UI.__Resources
 				//KeyTime
 				((ObjectKeyFrame)c110).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c110).Value = (object)"Stretch";
-				((DependencyObjectCollection<ObjectKeyFrame>)c109).Add((ObjectKeyFrame)c110);
-				((DependencyObjectCollection<Timeline>)c107).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, builder.qr ?? (builder.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInCompactDownOpening))));
+				c109.Add(c110);
+				c107.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c108, builder.qr ?? (builder.qr = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInCompactDownOpening))));
 				//TimelineCollection
 				var c111 = c92.Children;
 				//ObjectAnimationUsingKeyFrames
@@ -93,8 +93,8 @@ namespace Uno.Toolkit.UI.__Resources
 				//KeyTime
 				((ObjectKeyFrame)c114).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((ObjectKeyFrame)c114).Value = (object)"Visible";
-				((DependencyObjectCollection<ObjectKeyFrame>)c113).Add((ObjectKeyFrame)c114);
-				((DependencyObjectCollection<Timeline>)c111).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, builder.qs ?? (builder.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInCompactDownOpening))));
+				c113.Add(c114);
+				c111.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c112, builder.qs ?? (builder.qs = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInCompactDownOpening))));
 				//TimelineCollection
 				var c115 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -106,8 +106,8 @@ namespace Uno.Toolkit.UI.__Resources
 				//KeyTime
 				((DoubleKeyFrame)c118).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((DoubleKeyFrame)c118).Value = (double)1.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c117).Add((DoubleKeyFrame)c118);
-				((DependencyObjectCollection<Timeline>)c115).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, builder.qt ?? (builder.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacityInCompactDownOpening))));
+				c117.Add(c118);
+				c115.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c116, builder.qt ?? (builder.qt = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootOpacityInCompactDownOpening))));
 				//TimelineCollection
 				var c119 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -119,15 +119,15 @@ namespace Uno.Toolkit.UI.__Resources
 				//KeyTime
 				((DoubleKeyFrame)c122).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
 				((DoubleKeyFrame)c122).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c121).Add((DoubleKeyFrame)c122);
+				c121.Add(c122);
 				//DoubleKeyFrameCollection
 				var c123 = c120.KeyFrames;
 				//SplineDoubleKeyFrame
 				var c124 = new SplineDoubleKeyFrame();
 				//Value
 				((DoubleKeyFrame)c124).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c123).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, builder.qu ?? (builder.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyClipGeometryTransformYFrameInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c119).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, builder.qv ?? (builder.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformYInCompactDownOpening))));
+				c123.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c124, builder.qu ?? (builder.qu = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyClipGeometryTransformYFrameInCompactDownOpening))));
+				c119.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c120, builder.qv ?? (builder.qv = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformYInCompactDownOpening))));
 				//TimelineCollection
 				var c125 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -138,13 +138,13 @@ namespace Uno.Toolkit.UI.__Resources
 				var c128 = new DiscreteDoubleKeyFrame();
 				//KeyTime
 				((DoubleKeyFrame)c128).KeyTime = (KeyTime)TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)c127).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, builder.qw ?? (builder.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootTransformYDiscreteFrameInCompactDownOpening))));
+				c127.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c128, builder.qw ?? (builder.qw = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootTransformYDiscreteFrameInCompactDownOpening))));
 				//DoubleKeyFrameCollection
 				var c129 = c126.KeyFrames;
 				//SplineDoubleKeyFrame
 				var c130 = new SplineDoubleKeyFrame();
-				((DependencyObjectCollection<DoubleKeyFrame>)c129).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, builder.qx ?? (builder.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c125).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, builder.qy ?? (builder.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInCompactDownOpening))));
+				c129.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c130, builder.qx ?? (builder.qx = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening))));
+				c125.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c126, builder.qy ?? (builder.qy = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInCompactDownOpening))));
 				//TimelineCollection
 				var c131 = c92.Children;
 				//DoubleAnimationUsingKeyFrames
@@ -158,15 +158,15 @@ namespace Uno.Toolkit.UI.__Resources
 				//RelativeSource
 				//Binding
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((DoubleKeyFrame)c134), DoubleKeyFrame.ValueProperty, new Binding(){RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), Path = (PropertyPath)"CommandBarTemplateSettings.NegativeOverflowContentHeight"});
-				((DependencyObjectCollection<DoubleKeyFrame>)c133).Add((DoubleKeyFrame)c134);
+				c133.Add(c134);
 				//DoubleKeyFrameCollection
 				var c135 = c132.KeyFrames;
 				//SplineDoubleKeyFrame
 				var c136 = new SplineDoubleKeyFrame();
 				//Value
 				((DoubleKeyFrame)c136).Value = (double)0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)c135).Add((DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, builder.qz ?? (builder.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentTransformYFrameInCompactDownOpening))));
-				((DependencyObjectCollection<Timeline>)c131).Add((Timeline)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, builder.ra ?? (builder.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInCompactDownOpening))));
+				c135.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c136, builder.qz ?? (builder.qz = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentTransformYFrameInCompactDownOpening))));
+				c131.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(c132, builder.ra ?? (builder.ra = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInCompactDownOpening))));
 				//Storyboard
 				var c137 = c92;
 				((VisualTransition)c91).Storyboard = (Storyboard)c137;

@@ -26,7 +26,7 @@ namespace Uno.Toolkit.UI.__Resources
 				pb._component_18 = keyFrame;
 				// The frame is stored and then given the template's name scope, so that named
 				// lookups made from it resolve within this template instead of the page.
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_18, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_18, nameScope);
 			}
 			internal void TargetClipGeometryTransformYInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -46,7 +46,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// time of zero and the value is applied at the start of the animation.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_19 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_19, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_19, nameScope);
 			}
 			internal void ApplyOverflowContentRootTransformYSplineFrameInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame keyFrame)
 			{
@@ -57,7 +57,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// If the bar measures 56, the transform ends at Y = 56.
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.ContentHeight" });
 				pb._component_20 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_20, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_20, nameScope);
 			}
 			internal void TargetOverflowContentRootTransformYInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -70,7 +70,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_21 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_21, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_21, nameScope);
 			}
 			internal void TargetOverflowContentTransformYInCompactDownOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -105,7 +105,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// the layout moves.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_22 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_22, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_22, nameScope);
 			}
 			internal void TargetOverflowContentRootOpacityInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -127,7 +127,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// fails without an exception, and the frame then animates to its default value.
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.CompactVerticalDelta" });
 				pb._component_23 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_23, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_23, nameScope);
 			}
 			internal void TargetClipGeometryTransformYInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -144,7 +144,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// how long the move takes.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_24 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_24, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_24, nameScope);
 			}
 			internal void TargetOverflowContentRootTransformYInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -161,7 +161,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// transform 120 units above its rest position.
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CommandBarTemplateSettings.NegativeOverflowContentHeight" });
 				pb._component_25 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_25, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_25, nameScope);
 			}
 			internal void TargetOverflowContentTransformYInCompactDownClosing(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -192,7 +192,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// frame applies at time zero, so the value changes at once rather than easing in.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "AppBarThemeMinimalHeight", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_26 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_26, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_26, nameScope);
 			}
 			internal void TargetMoreButtonMinHeightInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
@@ -254,7 +254,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// default value.
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.MinimalVerticalDelta" });
 				pb._component_27 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_27, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_27, nameScope);
 			}
 			internal void TargetContentTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -269,7 +269,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_28 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_28, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_28, nameScope);
 			}
 			internal void TargetContentControlOpacityInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -283,7 +283,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_29 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_29, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_29, nameScope);
 			}
 			internal void TargetPrimaryItemsControlOpacityInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
@@ -296,7 +296,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				pb._component_30 = keyFrame;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)pb._component_30, nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(pb._component_30, nameScope);
 			}
 			internal void TargetOverflowContentRootClipTransformYInMinimalUpOpening(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{

@@ -30,7 +30,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame xd = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(xd)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(xc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(xd, builder.wj ?? (builder.wj = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpenKeyFrame)))));
+				xc.Add((NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(xd, builder.wj ?? (builder.wj = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyBackgroundOpenKeyFrame)))));
 				// Storyboard
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cl = builder.wk;
 				// Each handler is created once and kept in a field of builder, so later calls of this
@@ -61,7 +61,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame co = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(co)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(cn)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(co, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c329) => 
+				cn.Add((NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(co, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c329) => 
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(c329)), global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CornerRadius")})));
 				})))));
@@ -94,7 +94,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(ct)).Value = "Visible";
 				// ObjectAnimationUsingKeyFrames
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(cs)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(ct));
+				cs.Add((ct));
 				// Storyboard
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 cu = builder.wm;
 				// Cached handler for the timeline that switches a part to "Visible"; the string is
@@ -118,7 +118,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame cy = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(cy)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(cx)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c333) => 
+				cx.Add((NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(cy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c333) => 
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c333)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("TemplateSettings.CompactVerticalDelta")})));
 				})))));
@@ -152,7 +152,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(dd)).Value = "Stretch";
 				// ObjectAnimationUsingKeyFrames
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(dc)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(dd));
+				dc.Add((dd));
 				// Storyboard
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 de = builder.wo;
 				// Cached handler for the timeline that sets "Stretch", which is how the content is
@@ -179,7 +179,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// ObjectKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(di)).Value = "Visible";
 				// ObjectAnimationUsingKeyFrames
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)(dh)).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)(di));
+				dh.Add((di));
 				// Storyboard
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 dj = builder.wp;
 				// Cached handler for a second timeline that sets "Visible", targeting a different
@@ -205,7 +205,7 @@ namespace Uno.Toolkit.UI.__Resources
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn)).Value = 1d;
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(dm)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dn));
+				dm.Add((dn));
 				// DoubleAnimationUsingKeyFrames
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 dp = builder.wq;
 				// Cached handler for the timeline whose fixed value is 1, the only double in this
@@ -229,7 +229,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame dt = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dt)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(ds)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dt, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c341) => 
+				ds.Add((NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dt, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c341) => 
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c341)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.OverflowContentCompactYTranslation")})));
 				})))));
@@ -257,7 +257,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame dy = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				// DoubleKeyFrame
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(dy)).KeyTime = ((global::Microsoft.UI.Xaml.Media.Animation.KeyTime)(global::System.TimeSpan.FromTicks(0)));
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)(dx)).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c343) => 
+				dx.Add((NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(dy, new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame c343) => 
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)(c343)), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, ((global::Microsoft.UI.Xaml.Data.BindingBase)(new global::Microsoft.UI.Xaml.Data.Binding{RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = new global::Microsoft.UI.Xaml.PropertyPath("CommandBarTemplateSettings.ContentHeight")})));
 				})))));

@@ -307,11 +307,11 @@ namespace Uno.Toolkit.UI.__Resources
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c460, () =>
 				{
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(c460, "DynamicOverflowEnabled");
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)c460.Setters).Add(
+					c460.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(pb._ContentControlColumnDefinitionSubject, @"Width"), @"Auto")
 		#line hidden
 					);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)c460.Setters).Add(
+					c460.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(pb._PrimaryItemsControlColumnDefinitionSubject, @"Width"), @"*")
 		#line hidden
 					);

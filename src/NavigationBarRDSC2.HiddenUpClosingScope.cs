@@ -34,7 +34,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame1 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1).Value = (object)"Stretch";
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)keyFrames1).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame1);
+				keyFrames1.Add(keyFrame1);
 				// Each XamlApply handler is created once and stored in a field on builder. Later calls
 				// reuse that same delegate instead of allocating a new one. The null check is the
 				// only place the field gets filled, so clearing the field means the next call
@@ -61,7 +61,7 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2).Value = (object)"Visible";
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)keyFrames2).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame2);
+				keyFrames2.Add(keyFrame2);
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.va;
 				if (handler2 == null)
 				{
@@ -77,13 +77,13 @@ namespace Uno.Toolkit.UI.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame firstKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame3).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame3).Value = 1d;
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame3);
+				keyFrames3.Add(firstKeyFrame3);
 				global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection secondKeyFrames3 = animation3.KeyFrames;
 				//------------------------------
 				// <DiscreteDoubleKeyFrame />
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame secondKeyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)secondKeyFrame3).Value = 0d;
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)secondKeyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, builder.vb ?? (builder.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupOverflowContentRootOpacityKeyFrameInHiddenUpClosing))));
+				secondKeyFrames3.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(secondKeyFrame3, builder.vb ?? (builder.vb = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.SetupOverflowContentRootOpacityKeyFrameInHiddenUpClosing))));
 				// These locals are declared before the block that uses them. All assignments
 				// happen inside the nested block below, and none of them is read before it is set.
 				NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler3 = builder.vc;
@@ -163,7 +163,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// the frame gets no value from the binding.
 					keyFrame4 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame4).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames4).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame4, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					keyFrames4.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame4, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
 					})));
@@ -183,7 +183,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// position.
 					keyFrame5 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame5).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames5).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					keyFrames5.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame5, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.OverflowContentHiddenYTranslation" });
 					})));
@@ -202,7 +202,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// fixed number.
 					keyFrame6 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame6).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames6).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					keyFrames6.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(keyFrame6, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"CommandBarTemplateSettings.ContentHeight" });
 					})));
@@ -221,7 +221,7 @@ namespace Uno.Toolkit.UI.__Resources
 					// the value moves from 48 down to 0.
 					firstKeyFrame7 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame7).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(firstKeyFrame7, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
+					keyFrames7.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(firstKeyFrame7, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2((global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame keyFrame) =>
 					{
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)keyFrame), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Microsoft.UI.Xaml.PropertyPath)"TemplateSettings.HiddenVerticalDelta" });
 					})));
@@ -240,7 +240,7 @@ namespace Uno.Toolkit.UI.__Resources
 							builder.vg = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupContentTransformKeyFrameInHiddenUpClosing);
 							splineHandler7 = keyFrameHandler;
 						}
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames7).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame7, splineHandler7));
+						splineKeyFrames7.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame7, splineHandler7));
 						handler7 = builder.vh;
 						if (handler7 == null)
 						{
@@ -256,7 +256,7 @@ namespace Uno.Toolkit.UI.__Resources
 						firstKeyFrame8 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8).Value = 0d;
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame8);
+						keyFrames8.Add(firstKeyFrame8);
 						splineKeyFrames8 = animation8.KeyFrames;
 						// The end value of this spline frame is not set here. Only the handler
 						// cached in builder.vi can supply it, so without that handler the frame keeps
@@ -268,7 +268,7 @@ namespace Uno.Toolkit.UI.__Resources
 							builder.vi = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupOverflowContentRootClipTransformKeyFrameInHiddenUpClosing);
 							splineHandler8 = keyFrameHandler;
 						}
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames8).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame8, splineHandler8));
+						splineKeyFrames8.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame8, splineHandler8));
 						handler8 = builder.vj;
 						if (handler8 == null)
 						{
@@ -282,7 +282,7 @@ namespace Uno.Toolkit.UI.__Resources
 						firstKeyFrame9 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
 						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 						((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9).Value = 0d;
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)firstKeyFrame9);
+						keyFrames9.Add(firstKeyFrame9);
 						splineKeyFrames9 = animation9.KeyFrames;
 						// This is the same setup as splineKeyFrame8: the value and timing come
 						// from the handler in builder.vk.
@@ -293,7 +293,7 @@ namespace Uno.Toolkit.UI.__Resources
 							builder.vk = keyFrameHandler = new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.SetupOverflowContentTransformKeyFrameInHiddenUpClosing);
 							splineHandler9 = keyFrameHandler;
 						}
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)splineKeyFrames9).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, splineHandler9));
+						splineKeyFrames9.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineKeyFrame9, splineHandler9));
 						// This is the last cached timeline handler. Each of the nine animations
 						// has its own field on builder, from uz through vl, so no two animations share
 						// a handler.

@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.__Resources
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame dp = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)dp).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)dp).Value = (object)"Stretch";
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)@do).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)dp);
+                @do.Add(dp);
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 @is = builder.um;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 d;
                 if (@is == null)
@@ -55,7 +55,7 @@ namespace Uno.Toolkit.UI.__Resources
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @and = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@and).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@and).Value = (object)"Visible";
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)@add).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@and);
+                @add.Add(@and);
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 aum = builder.un;
                 if (aum == null)
                 {
@@ -77,7 +77,7 @@ namespace Uno.Toolkit.UI.__Resources
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame auq = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)auq).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)auq).Value = (double)1;
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)aup).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)auq);
+                aup.Add(auq);
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 aut = builder.uo;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 e;
                 if (aut == null)
@@ -99,7 +99,7 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame aux = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)aux).KeyTime = global::System.TimeSpan.FromTicks(0L);
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)auw).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(aux, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c254 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c254), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.HiddenVerticalDelta")});})));
+                auw.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(aux, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c254 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c254), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.HiddenVerticalDelta")});})));
                 //Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avb = builder.up;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 f;
@@ -121,7 +121,7 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame avf = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avf).KeyTime = global::System.TimeSpan.FromTicks(0L);
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)ave).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avf, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c256 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c256), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentHiddenYTranslation")});})));
+                ave.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avf, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c256 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c256), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentHiddenYTranslation")});})));
                 //Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avj = builder.uq;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 g;
@@ -143,7 +143,7 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame avn = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avn).KeyTime = global::System.TimeSpan.FromTicks(0L);
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)avm).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avn, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c258 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c258), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.ContentHeight")});})));
+                avm.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avn, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c258 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c258), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.ContentHeight")});})));
                 //Windows.UI.Xaml.Media.Animation.DoubleKeyFrame
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 avr = builder.ur;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 h;
@@ -166,7 +166,7 @@ namespace Uno.Toolkit.UI.__Resources
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame avv = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avv).KeyTime = global::System.TimeSpan.FromTicks(0L);
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avv).Value = (double)0;
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)avu).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)avv);
+                avu.Add(avv);
                 //System.Collections.Generic.IList<Windows.UI.Xaml.Media.Animation.DoubleKeyFrame>
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection avw = avt.KeyFrames;
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
@@ -181,7 +181,7 @@ namespace Uno.Toolkit.UI.__Resources
                         );
                     awa = i;
                 }
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)avw).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avx, awa));
+                avw.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(avx, awa));
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 awd = builder.ut;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 j;
@@ -203,7 +203,7 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame awh = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)awh).KeyTime = global::System.TimeSpan.FromTicks(0L);
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)awg).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awh, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c263 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c263), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.NegativeHiddenVerticalDelta")});})));
+                awg.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awh, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c263 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c263), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.NegativeHiddenVerticalDelta")});})));
                 //System.Collections.Generic.IList<Windows.UI.Xaml.Media.Animation.DoubleKeyFrame>
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection awj = awf.KeyFrames;
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
@@ -219,7 +219,7 @@ namespace Uno.Toolkit.UI.__Resources
                         );
                     awn = k;
                 }
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)awj).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awk, awn));
+                awj.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awk, awn));
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 awq = builder.uv;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 l;
@@ -241,7 +241,7 @@ namespace Uno.Toolkit.UI.__Resources
                 //Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame
                 global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame awu = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame();
                 ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)awu).KeyTime = global::System.TimeSpan.FromTicks(0L);
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)awt).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awu, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c266 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c266), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentHeight")});})));
+                awt.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awu, new NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(c266 => {global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)c266), global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = (global::Microsoft.UI.Xaml.PropertyPath)("CommandBarTemplateSettings.OverflowContentHeight")});})));
                 //System.Collections.Generic.IList<Windows.UI.Xaml.Media.Animation.DoubleKeyFrame>
                 global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection aww = aws.KeyFrames;
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
@@ -257,7 +257,7 @@ namespace Uno.Toolkit.UI.__Resources
                         );
                     axa = m;
                 }
-                ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)aww).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awx, axa));
+                aww.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(awx, axa));
                 //Windows.UI.Xaml.Media.Animation.SplineDoubleKeyFrame
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 axd = builder.ux;
                 NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 n;

@@ -54,7 +54,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// read as four thickness values (left, top, right, bottom), so a target that is
 				// not a Thickness gets a value it cannot use.
 				frame1.Value = "14,11,14,0";
-				((DependencyObjectCollection<ObjectKeyFrame>)frames1).Add(frame1);
+				frames1.Add(frame1);
 				// Each handler is created once and cached on builder, so later builds of this
 				// transition reuse the same delegate instead of allocating a new one; the null
 				// check is the only place the cache is filled.
@@ -73,7 +73,7 @@ namespace Uno.Toolkit.UI.__Resources
 				ObjectKeyFrameCollection frames2 = animation2.KeyFrames;
 				DiscreteObjectKeyFrame frame2 = new DiscreteObjectKeyFrame();
 				frame2.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<ObjectKeyFrame>)frames2).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame2, builder.td ?? (builder.td = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyMoreButtonMinHeightFrameInMinimalDownOpening))));
+				frames2.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame2, builder.td ?? (builder.td = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler21(builder.ApplyMoreButtonMinHeightFrameInMinimalDownOpening))));
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler2 = builder.te;
 				if(handler2 == null) {builder.te = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonMinHeightInMinimalDownOpening); handler2 = objectHandler;
 				}
@@ -86,7 +86,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// Like the padding string, this text is read as an enum value of the targeted
 				// property, so it must match a member name of that property's type exactly.
 				frame3.Value = "Stretch";
-				((DependencyObjectCollection<ObjectKeyFrame>)frames3).Add(frame3);
+				frames3.Add(frame3);
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler3 = builder.tf;
 				if(handler3 == null) {builder.tf = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetMoreButtonVerticalAlignmentInMinimalDownOpening); handler3 = objectHandler;
 				}
@@ -97,7 +97,7 @@ namespace Uno.Toolkit.UI.__Resources
 				DiscreteObjectKeyFrame frame4 = new DiscreteObjectKeyFrame();
 				frame4.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				frame4.Value = "Visible";
-				((DependencyObjectCollection<ObjectKeyFrame>)frames4).Add(frame4);
+				frames4.Add(frame4);
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22 handler4 = builder.tg;
 				if(handler4 == null) {builder.tg = objectHandler = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler22(builder.TargetHighContrastBorderVisibilityInMinimalDownOpening); handler4 = objectHandler;
 				}
@@ -110,7 +110,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// A zero-time discrete frame makes the opacity jump to 1.0 at the start of the
 				// transition rather than fade.
 				frame5.Value = 1.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)frames5).Add(frame5);
+				frames5.Add(frame5);
 				global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4 handler5 = builder.th;
 				// All locals for the sixth to tenth animations are declared together up front and
 				// assigned one by one below; each group of four uses only its own numbered set.
@@ -126,7 +126,7 @@ namespace Uno.Toolkit.UI.__Resources
 				// sets the start value, then a spline frame that eases to the end value; the
 				// spline frame's timing and easing come from its handler.
 				frame6.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)frames6).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame6, keyFrame =>
+				frames6.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame6, keyFrame =>
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((DoubleKeyFrame) keyFrame), DoubleKeyFrame.ValueProperty, new Binding() {
 						RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
@@ -143,7 +143,7 @@ namespace Uno.Toolkit.UI.__Resources
 				splineHandler6 = builder.ti;
 				if(splineHandler6 == null) {builder.ti = splineHandler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyClipGeometryTransformYFrameInMinimalDownOpening);
 				}
-				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames6).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame6, splineHandler6));
+				splineFrames6.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame6, splineHandler6));
 				handler6 = builder.tj;
 				if(handler6 == null) {builder.tj = handler6 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetClipGeometryTransformYInMinimalDownOpening);
 				}
@@ -159,14 +159,14 @@ namespace Uno.Toolkit.UI.__Resources
 				// handlers, so they can target different parts or properties while sharing the
 				// same value range.
 				frame7.Value = 0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)frames7).Add(frame7);
+				frames7.Add(frame7);
 				splineFrames7 = animation7.KeyFrames;
 				splineFrame7 = new SplineDoubleKeyFrame();
 				splineFrame7.Value = 1.0;
 				splineHandler7 = builder.tk;
 				if(splineHandler7 == null) {builder.tk = splineHandler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyContentControlOpacityFrameInMinimalDownOpening);
 				}
-				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames7).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame7, splineHandler7));
+				splineFrames7.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame7, splineHandler7));
 				handler7 = builder.tl;
 				if(handler7 == null) {builder.tl = handler7 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetContentControlOpacityInMinimalDownOpening);
 				}
@@ -177,14 +177,14 @@ namespace Uno.Toolkit.UI.__Resources
 				frame8 = new DiscreteDoubleKeyFrame();
 				frame8.KeyTime = global::System.TimeSpan.FromTicks(0L);
 				frame8.Value = 0.0;
-				((DependencyObjectCollection<DoubleKeyFrame>)frames8).Add(frame8);
+				frames8.Add(frame8);
 				splineFrames8 = animation8.KeyFrames;
 				splineFrame8 = new SplineDoubleKeyFrame();
 				splineFrame8.Value = 1.0;
 				splineHandler8 = builder.tm;
 				if(splineHandler8 == null) {builder.tm = splineHandler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyPrimaryItemsControlOpacityFrameInMinimalDownOpening);
 				}
-				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames8).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame8, splineHandler8));
+				splineFrames8.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame8, splineHandler8));
 				handler8 = builder.tn;
 				if(handler8 == null) {builder.tn = handler8 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetPrimaryItemsControlOpacityInMinimalDownOpening);
 				}
@@ -194,7 +194,7 @@ namespace Uno.Toolkit.UI.__Resources
 				frames9 = animation9.KeyFrames;
 				frame9 = new DiscreteDoubleKeyFrame();
 				frame9.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)frames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame9, builder.to ?? (builder.to = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootTransformYDiscreteFrameInMinimalDownOpening))));
+				frames9.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame9, builder.to ?? (builder.to = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler2(builder.ApplyOverflowContentRootTransformYDiscreteFrameInMinimalDownOpening))));
 				splineFrames9 = animation9.KeyFrames;
 				splineFrame9 = new SplineDoubleKeyFrame();
 				// splineFrame9 gets no Value here, so its end value depends entirely on
@@ -202,7 +202,7 @@ namespace Uno.Toolkit.UI.__Resources
 				splineHandler9 = builder.tp;
 				if(splineHandler9 == null) {builder.tp = splineHandler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentRootTransformYSplineFrameInMinimalDownOpening);
 				}
-				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames9).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame9, splineHandler9));
+				splineFrames9.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame9, splineHandler9));
 				handler9 = builder.tq;
 				if(handler9 == null) {builder.tq = handler9 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentRootTransformYInMinimalDownOpening);
 				}
@@ -212,7 +212,7 @@ namespace Uno.Toolkit.UI.__Resources
 				frames10 = animation10.KeyFrames;
 				frame10 = new DiscreteDoubleKeyFrame();
 				frame10.KeyTime = global::System.TimeSpan.FromTicks(0L);
-				((DependencyObjectCollection<DoubleKeyFrame>)frames10).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame10, keyFrame =>
+				frames10.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(frame10, keyFrame =>
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(((DoubleKeyFrame) keyFrame), DoubleKeyFrame.ValueProperty, new Binding() {
 						RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
@@ -227,7 +227,7 @@ namespace Uno.Toolkit.UI.__Resources
 				splineHandler10 = builder.tr;
 				if(splineHandler10 == null) {builder.tr = splineHandler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler3(builder.ApplyOverflowContentTransformYFrameInMinimalDownOpening);
 				}
-				((DependencyObjectCollection<DoubleKeyFrame>)splineFrames10).Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame10, splineHandler10));
+				splineFrames10.Add(NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.NavigationBar_8aec9d88a722111ab5d41f3af68e3998_XamlApply(splineFrame10, splineHandler10));
 				handler10 = builder.ts;
 				if(handler10 == null) {builder.ts = handler10 = new global::Uno.Toolkit.UI.NavigationBar_8aec9d88a722111ab5d41f3af68e3998XamlApplyExtensions.XamlApplyHandler4(builder.TargetOverflowContentTransformYInMinimalDownOpening);
 				}
