@@ -19,17 +19,17 @@ namespace Uno.Toolkit.UI.__Resources
 			/// state is first needed. Every animation uses a single key frame at time zero, so the
 			/// state switches instantly rather than animating.
 			/// </summary>
-			internal void ApplyCompactOpenDownState(VisualState c345)
+			internal void ApplyCompactOpenDownState(VisualState visualState)
 			{
 				// The state is registered in the name scope up front, so it can be found by name
 				// even before the lazy storyboard is built.
-				nameScope.RegisterName("CompactOpenDown", c345);
-				pb.CompactOpenDown = c345;
+				nameScope.RegisterName("CompactOpenDown", visualState);
+				pb.CompactOpenDown = visualState;
 				// The storyboard is built inside this action. Anything the action references must
 				// still be valid when the state is first used, not just when this method runs.
-				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c345, new Action(() =>
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, new Action(() =>
 				{
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(c345, "CompactOpenDown");
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "CompactOpenDown");
 					var storyboard = new Storyboard();
 
 					var backgroundAnimation = new ObjectAnimationUsingKeyFrames();
@@ -110,7 +110,7 @@ namespace Uno.Toolkit.UI.__Resources
 
 					// The storyboard is attached only after all of its children are added, so the
 					// state never holds a partly built storyboard.
-					c345.Storyboard = storyboard;
+					visualState.Storyboard = storyboard;
 				}));
 			}
 

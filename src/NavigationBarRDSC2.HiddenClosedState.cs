@@ -7,18 +7,18 @@ namespace Uno.Toolkit.UI.__Resources
 	{
 		private sealed partial class VisualStateBuilder
 		{
-			internal void ApplyHiddenClosedState(global::Microsoft.UI.Xaml.VisualState c415)
+			internal void ApplyHiddenClosedState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				// Registering the name lets lookups for "HiddenClosed" in this scope find this
 				// state.
-				nameScope.RegisterName("HiddenClosed", c415);
-				pb.HiddenClosed = c415;
+				nameScope.RegisterName("HiddenClosed", visualState);
+				pb.HiddenClosed = visualState;
 				// The storyboard is built inside a callback handed to the state, not here, so none
 				// of the animations below exist until that callback runs.
-				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c415, () =>
+				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(c415, "HiddenClosed");
-					global::Microsoft.UI.Xaml.VisualState state = c415;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "HiddenClosed");
+					global::Microsoft.UI.Xaml.VisualState state = visualState;
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection slideChildren = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames slideAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();

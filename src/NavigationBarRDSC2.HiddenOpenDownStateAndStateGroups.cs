@@ -10,20 +10,20 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Registers the HiddenOpenDown state and, on first use, builds a storyboard that sets
 			/// clip, button alignment, border visibility, opacity and overflow offset.
 			/// </summary>
-			internal void ApplyHiddenOpenDownState(global::Microsoft.UI.Xaml.VisualState c439)
+			internal void ApplyHiddenOpenDownState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
-				nameScope.RegisterName("HiddenOpenDown",c439);
+				nameScope.RegisterName("HiddenOpenDown",visualState);
 		#pragma warning disable 618
-				pb.HiddenOpenDown =c439;
+				pb.HiddenOpenDown =visualState;
 		#pragma warning restore 618
 				// Everything inside this lambda runs only when the state is first used. Only the
 				// name registration and field assignment above happen eagerly, so lookups by name
 				// work before the storyboard exists.
-				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c439, () =>
+				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
 					// The name is set again here because this lambda builds the state's contents
 					// separately from the registration above.
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(c439, "HiddenOpenDown");
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "HiddenOpenDown");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard223081308 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
@@ -160,7 +160,7 @@ namespace Uno.Toolkit.UI.__Resources
 					;
 					// The storyboard is attached only after all its children and targets are
 					// configured.
-					c439.Storyboard = storyboard223081308;
+					visualState.Storyboard = storyboard223081308;
 				});
 			}
 
@@ -168,11 +168,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The group is registered for name lookup only. Its states are built by their own
 			/// methods.
 			/// </summary>
-			internal void RegisterDisplayModeStates(global::Microsoft.UI.Xaml.VisualStateGroup c450)
+			internal void RegisterDisplayModeStates(global::Microsoft.UI.Xaml.VisualStateGroup group)
 			{
-				nameScope.RegisterName("DisplayModeStates",c450);
+				nameScope.RegisterName("DisplayModeStates",group);
 		#pragma warning disable 618
-				pb.DisplayModeStates =c450;
+				pb.DisplayModeStates =group;
 		#pragma warning restore 618
 			}
 
@@ -180,23 +180,23 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This state has no storyboard or setters. Entering it lets properties changed by the
 			/// other states in the group return to their template values.
 			/// </summary>
-			internal void RegisterBothCommandsState(global::Microsoft.UI.Xaml.VisualState c451)
+			internal void RegisterBothCommandsState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
-				nameScope.RegisterName("BothCommands",c451);
+				nameScope.RegisterName("BothCommands",visualState);
 		#pragma warning disable 618
-				pb.BothCommands =c451;
+				pb.BothCommands =visualState;
 		#pragma warning restore 618
 			}
 
-			internal void ApplyPrimaryCommandsOnlyState(global::Microsoft.UI.Xaml.VisualState c452)
+			internal void ApplyPrimaryCommandsOnlyState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
-				nameScope.RegisterName("PrimaryCommandsOnly",c452);
+				nameScope.RegisterName("PrimaryCommandsOnly",visualState);
 		#pragma warning disable 618
-				pb.PrimaryCommandsOnly =c452;
+				pb.PrimaryCommandsOnly =visualState;
 		#pragma warning restore 618
-				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c452, () =>
+				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(c452, "PrimaryCommandsOnly");
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "PrimaryCommandsOnly");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard223081726 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
@@ -227,19 +227,19 @@ namespace Uno.Toolkit.UI.__Resources
 					}
 		#line hidden
 					;
-					c452.Storyboard = storyboard223081726;
+					visualState.Storyboard = storyboard223081726;
 				});
 			}
 
-			internal void ApplySecondaryCommandsOnlyState(global::Microsoft.UI.Xaml.VisualState c455)
+			internal void ApplySecondaryCommandsOnlyState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
-				nameScope.RegisterName("SecondaryCommandsOnly",c455);
+				nameScope.RegisterName("SecondaryCommandsOnly",visualState);
 		#pragma warning disable 618
-				pb.SecondaryCommandsOnly =c455;
+				pb.SecondaryCommandsOnly =visualState;
 		#pragma warning restore 618
-				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c455, () =>
+				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(c455, "SecondaryCommandsOnly");
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "SecondaryCommandsOnly");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard223081765 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
@@ -270,7 +270,7 @@ namespace Uno.Toolkit.UI.__Resources
 					}
 		#line hidden
 					;
-					c455.Storyboard = storyboard223081765;
+					visualState.Storyboard = storyboard223081765;
 				});
 			}
 
@@ -278,11 +278,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The group is registered for name lookup only. Its states are built by their own
 			/// methods.
 			/// </summary>
-			internal void RegisterAvailableCommandsStates(global::Microsoft.UI.Xaml.VisualStateGroup c458)
+			internal void RegisterAvailableCommandsStates(global::Microsoft.UI.Xaml.VisualStateGroup group)
 			{
-				nameScope.RegisterName("AvailableCommandsStates",c458);
+				nameScope.RegisterName("AvailableCommandsStates",group);
 		#pragma warning disable 618
-				pb.AvailableCommandsStates =c458;
+				pb.AvailableCommandsStates =group;
 		#pragma warning restore 618
 			}
 
@@ -290,28 +290,28 @@ namespace Uno.Toolkit.UI.__Resources
 			/// This state has no setters. The column widths set by DynamicOverflowEnabled apply
 			/// only while that state is active and revert when this one is entered.
 			/// </summary>
-			internal void RegisterDynamicOverflowDisabledState(global::Microsoft.UI.Xaml.VisualState c459)
+			internal void RegisterDynamicOverflowDisabledState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
-				nameScope.RegisterName("DynamicOverflowDisabled",c459);
+				nameScope.RegisterName("DynamicOverflowDisabled",visualState);
 		#pragma warning disable 618
-				pb.DynamicOverflowDisabled =c459;
+				pb.DynamicOverflowDisabled =visualState;
 		#pragma warning restore 618
 			}
 
-			internal void ApplyDynamicOverflowEnabledState(global::Microsoft.UI.Xaml.VisualState c460)
+			internal void ApplyDynamicOverflowEnabledState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
-				nameScope.RegisterName("DynamicOverflowEnabled",c460);
+				nameScope.RegisterName("DynamicOverflowEnabled",visualState);
 		#pragma warning disable 618
-				pb.DynamicOverflowEnabled =c460;
+				pb.DynamicOverflowEnabled =visualState;
 		#pragma warning restore 618
-				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c460, () =>
+				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(c460, "DynamicOverflowEnabled");
-					c460.Setters.Add(
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "DynamicOverflowEnabled");
+					visualState.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(pb._ContentControlColumnDefinitionSubject, @"Width"), @"Auto")
 		#line hidden
 					);
-					c460.Setters.Add(
+					visualState.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(pb._PrimaryItemsControlColumnDefinitionSubject, @"Width"), @"*")
 		#line hidden
 					);
@@ -322,11 +322,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// The group is registered for name lookup only. Its states are built by their own
 			/// methods.
 			/// </summary>
-			internal void RegisterDynamicOverflowStates(global::Microsoft.UI.Xaml.VisualStateGroup c461)
+			internal void RegisterDynamicOverflowStates(global::Microsoft.UI.Xaml.VisualStateGroup group)
 			{
-				nameScope.RegisterName("DynamicOverflowStates",c461);
+				nameScope.RegisterName("DynamicOverflowStates",group);
 		#pragma warning disable 618
-				pb.DynamicOverflowStates =c461;
+				pb.DynamicOverflowStates =group;
 		#pragma warning restore 618
 			}
 		}

@@ -68,13 +68,13 @@ namespace Uno.Toolkit.UI.__Resources
 			/// and the transition, and d.BuildStoryboard runs only when the transition is first needed, so
 			/// unused transitions cost nothing up front.
 			/// </summary>
-			internal void SetupMinimalDownClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c220)
+			internal void SetupMinimalDownClosingTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				// A separate helper instance per call keeps each transition's captured state
 				// apart, so two transitions never share a builder closure.
 				var d = new MinimalDownClosingScope();
 				d.builder = this;
-				d.visualTransition = c220;
+				d.visualTransition = transition;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.visualTransition, d.BuildStoryboard);
 			}
 			/// <summary>
@@ -250,11 +250,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Same lazy pattern as the other transitions: the storyboard is produced by d.BuildStoryboard on
 			/// first use, with this builder and the transition captured in the helper.
 			/// </summary>
-			internal void SetupHiddenUpOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c247)
+			internal void SetupHiddenUpOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				var d = new HiddenUpOpeningScope();
 				d.builder = this;
-				d.visualTransition = c247;
+				d.visualTransition = transition;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.visualTransition, d.BuildStoryboard);
 			}
 			internal void TargetMoreButtonVerticalAlignmentInHiddenUpOpening(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
@@ -357,11 +357,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// <summary>
 			/// Another lazily built transition. d.BuildStoryboard runs only when the transition is needed.
 			/// </summary>
-			internal void SetupHiddenUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c269)
+			internal void SetupHiddenUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 			{
 				var d = new HiddenUpClosingScope();
 				d.builder = this;
-				d.visualTransition = c269;
+				d.visualTransition = transition;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(d.visualTransition, d.BuildStoryboard);
 			}
 		}

@@ -11,26 +11,26 @@ namespace Uno.Toolkit.UI.__Resources
 	{
 		private sealed partial class VisualStateBuilder
 		{
-			internal void ApplyMinimalOpenUpState(global::Microsoft.UI.Xaml.VisualState c381)
+			internal void ApplyMinimalOpenUpState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				// The state is registered in the template's name scope so it can be looked up as
 				// "MinimalOpenUp" when the control switches states.
-				nameScope.RegisterName("MinimalOpenUp", c381);
-				pb.MinimalOpenUp = c381;
+				nameScope.RegisterName("MinimalOpenUp", visualState);
+				pb.MinimalOpenUp = visualState;
 
 				// The storyboard is built only the first time this state is needed, so templates
 				// that never enter it skip creating its animations. The name registration and the
 				// assignment to pb above run right away, so the state can be found by name before
 				// its storyboard exists.
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
-					c381,
+					visualState,
 					() =>
 					{
 						// The name is set again inside the deferred builder, so the state carries
 						// it once its contents are built.
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(c381, "MinimalOpenUp");
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "MinimalOpenUp");
 
-						global::Microsoft.UI.Xaml.VisualState s = c381;
+						global::Microsoft.UI.Xaml.VisualState s = visualState;
 						// Storyboard
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard x = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 

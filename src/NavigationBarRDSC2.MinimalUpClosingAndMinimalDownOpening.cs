@@ -60,12 +60,12 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void SetupMinimalUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition c161)
+							internal void SetupMinimalUpClosingTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 							{
 								// The transition and a back reference to this object are stored in
 								// a small holder, so the storyboard builder BuildStoryboard can run later
 								// with both still reachable.
-								var that = new MinimalUpClosingScope () {builder = this, visualTransition = c161 };
+								var that = new MinimalUpClosingScope () {builder = this, visualTransition = transition };
 
 								// The transition's storyboard is built lazily through BuildStoryboard, only
 								// when the transition is first needed, which avoids building
@@ -371,11 +371,11 @@ namespace Uno.Toolkit.UI.__Resources
 								
 							}
 
-							internal void SetupMinimalDownOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition c194)
+							internal void SetupMinimalDownOpeningTransition(global::Microsoft.UI.Xaml.VisualTransition transition)
 							{
 								// This holder works like the one in SetupMinimalUpClosingTransition but defers building to
 								// BuildStoryboard.
-								var that = new MinimalDownOpeningScope () {builder = this, visualTransition = c194 };
+								var that = new MinimalDownOpeningScope () {builder = this, visualTransition = transition };
 
 								// The storyboard is built lazily through BuildStoryboard, only when the
 								// transition is first needed.
