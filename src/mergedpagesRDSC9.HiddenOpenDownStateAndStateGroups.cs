@@ -31,7 +31,7 @@ namespace Uno.Toolkit.UI.__Resources
 	using Microsoft.UI.Xaml.Resources;
 	internal partial class _mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2b_mergedpages_WinUIRDSC9 
 	{
-		private sealed partial class co
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// A zero-tick key time, so every frame that uses it applies its value at the start of

@@ -11,7 +11,7 @@ namespace Uno.Toolkit.UI.__Resources
 {
 	internal partial class _mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2b_mergedpages_WinUIRDSC9
 	{
-		private sealed partial class co
+		private sealed partial class VisualStateBuilder
 		{
 			/// <summary>
 			/// Sets up the root grid of the toolbar: it registers the grid under its name, stores
@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI.__Resources
 			/// transition names must match exactly the names the control passes when it changes
 			/// state. A name with no match is ignored and the change has no visible effect.
 			/// </summary>
-			internal void apn(global::Microsoft.UI.Xaml.Controls.Grid layoutRoot)
+			internal void ApplyVisualStateGroups(global::Microsoft.UI.Xaml.Controls.Grid layoutRoot)
 			{
 				// The grid is registered in the name scope before anything else, so that lookups
 				// by "LayoutRoot" find it.
@@ -367,7 +367,7 @@ namespace Uno.Toolkit.UI.__Resources
 									mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2bXamlApplyExtensions.XamlApplyHandler17 minimalOpenUpApply = amx;
 									if (minimalOpenUpApply == null)
 									{
-										amx = stateHandler = new mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2bXamlApplyExtensions.XamlApplyHandler17(axy);
+										amx = stateHandler = new mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2bXamlApplyExtensions.XamlApplyHandler17(ApplyMinimalOpenUpState);
 										minimalOpenUpApply = stateHandler;
 									}
 									((global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.VisualState>)minimalOpenUpList).Add(mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2bXamlApplyExtensions.mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2b_XamlApply(minimalOpenUpState, minimalOpenUpApply));

@@ -1,12 +1,12 @@
 namespace Uno.Toolkit.UI.__Resources {
     internal partial class _mergedpages_WinUI_8a1a9f23a98975721b4aea9da7aa7a2b_mergedpages_WinUIRDSC9 {
-        private sealed partial class co {
+        private sealed partial class VisualStateBuilder {
             /// <summary>
             /// Builds the "MinimalOpenUp" visual state: every animation uses a single discrete key
             /// frame at time zero, so entering the state snaps each value into place rather than
             /// tweening it.
             /// </summary>
-            internal void axy(Microsoft.UI.Xaml.VisualState visualState)
+            internal void ApplyMinimalOpenUpState(Microsoft.UI.Xaml.VisualState visualState)
                 {
                     // Registering the state in the template's name scope before the lazy body runs
                     // lets it be looked up by name even though its storyboard is not built yet.

@@ -9,11 +9,11 @@ namespace Uno.Toolkit.UI.__Resources
 			/// Points the given key-frame animation at Opacity; it still needs a target element set
 			/// elsewhere to animate anything.
 			/// </summary>
-			internal void abp(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
+			internal void TargetOpacity(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation)
 			{
 				// Storyboard resolves the path on the target at run time, so a misspelt name fails
 				// only when played.
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 			}
 		}
 	}
