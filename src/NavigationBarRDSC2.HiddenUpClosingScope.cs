@@ -317,7 +317,7 @@ namespace Uno.Toolkit.UI.__Resources
 		{
 			/// <summary>
 			/// This field holds the transition for a separate part of the template. It is a public
-			/// field with no logic, and BuildStoryboard does not read it.
+			/// field with no logic, and HiddenUpClosingScope.BuildStoryboard does not read it.
 			/// </summary>
 			public global::Microsoft.UI.Xaml.VisualTransition visualTransition;
 			/// <summary>
